@@ -1,0 +1,143 @@
+using System.ComponentModel;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace tns
+{
+  using BigDecimal = LiquidTechnologies.Runtime.Net45.BigDecimal;
+  using BigInteger = LiquidTechnologies.Runtime.Net45.BigInteger;
+}
+
+namespace tns {
+  using AttributeAttribute = LiquidTechnologies.Runtime.Net45.AttributeAttribute;
+  using BitsAttribute = LiquidTechnologies.Runtime.Net45.BitsAttribute;
+  using ChoiceDiscriminatorAttribute = LiquidTechnologies.Runtime.Net45.ChoiceDiscriminatorAttribute;
+  using ChoiceIndexAttribute = LiquidTechnologies.Runtime.Net45.ChoiceIndexAttribute;
+  using ChoiceUniqueAttribute = LiquidTechnologies.Runtime.Net45.ChoiceUniqueAttribute;
+  using Conversions = LiquidTechnologies.Runtime.Net45.Conversions;
+  using ConverterAttribute = LiquidTechnologies.Runtime.Net45.ConverterAttribute;
+  using DefaultValueAttribute = LiquidTechnologies.Runtime.Net45.DefaultValueAttribute;
+  using ElementInfoAllMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoAllMndAttribute;
+  using ElementInfoAllOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoAllOptAttribute;
+  using ElementInfoChoiceClsMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceClsMndAttribute;
+  using ElementInfoChoiceClsOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceClsOptAttribute;
+  using ElementInfoChoiceEnumMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceEnumMndAttribute;
+  using ElementInfoChoiceEnumOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceEnumOptAttribute;
+  using ElementInfoChoicePrimMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoicePrimMndAttribute;
+  using ElementInfoChoicePrimOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoicePrimOptAttribute;
+  using ElementInfoChoiceXmlElementOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceXmlElementOptAttribute;
+  using ElementInfoChoiceXsrClsMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceXsrClsMndAttribute;
+  using ElementInfoChoiceXsrClsOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceXsrClsOptAttribute;
+  using ElementInfoChoiceXsrPrimMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceXsrPrimMndAttribute;
+  using ElementInfoChoiceXsrPrimOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoChoiceXsrPrimOptAttribute;
+  using ElementInfoSeqClsColAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute;
+  using ElementInfoSeqEnumColAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumColAttribute;
+  using ElementInfoSeqEnumMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute;
+  using ElementInfoSeqEnumOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumOptAttribute;
+  using ElementInfoSeqPrimColAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimColAttribute;
+  using ElementInfoSeqPrimMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute;
+  using ElementInfoSeqPrimOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute;
+  using ElementInfoSeqXmlElementMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqXmlElementMndAttribute;
+  using ElementInfoSeqXmlElementOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqXmlElementOptAttribute;
+  using ElementInfoSeqXsrClsMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqXsrClsMndAttribute;
+  using ElementInfoSeqXsrClsOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqXsrClsOptAttribute;
+  using ElementInfoSeqXsrPrimMndAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqXsrPrimMndAttribute;
+  using ElementInfoSeqXsrPrimOptAttribute = LiquidTechnologies.Runtime.Net45.ElementInfoSeqXsrPrimOptAttribute;
+  using ErrorAttribute = LiquidTechnologies.Runtime.Net45.ErrorAttribute;
+  using IgnoreAttribute = LiquidTechnologies.Runtime.Net45.IgnoreAttribute;
+  using INillable = LiquidTechnologies.Runtime.Net45.INillable;
+  using ListUtils = LiquidTechnologies.Runtime.Net45.ListUtils;
+  using OpenContentAttribute = LiquidTechnologies.Runtime.Net45.OpenContentAttribute;
+  using Registration = ZENNEREN.Registration;
+  using ValidationEventArgs = global::System.Xml.Schema.ValidationEventArgs;
+  using ValidationEventHandler = global::System.Xml.Schema.ValidationEventHandler;
+  using WhitespaceUtils = LiquidTechnologies.Runtime.Net45.WhitespaceUtils;
+  using XmlCommonBase = ZENNEREN.XmlCommonBase;
+  using XmlErrorHandler = LiquidTechnologies.Runtime.Net45.XmlErrorHandler;
+  using XmlObjectBase = LiquidTechnologies.Runtime.Net45.XmlObjectBase;
+  using XmlObjectCollection = ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Building>;
+  using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute;
+  using XsiHelper = LiquidTechnologies.Runtime.Net45.XsiHelper;
+  using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
+
+  /// <summary><para>Definition of the element <c>&lt;Buildings&gt;</c>.</para></summary>
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "Buildings", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
+  public partial class Buildings : XmlCommonBase {
+    /// <summary>
+    /// This stores every Building child in document order. Init always assigns it, so it is never
+    /// null after construction.
+    /// </summary>
+    protected XmlObjectCollection m_BuildingCol;
+
+    /// <summary>Default constructor to create a new instance of the element <c>&lt;Buildings&gt;</c>.</summary>
+    public Buildings() {
+      _elementName = "Buildings";
+      Init();
+    }
+    /// <summary>
+    /// This uses the caller's tag instead of Buildings. Init still runs, so the collection starts
+    /// empty.
+    /// </summary>
+    public Buildings(string elementName) {
+      _elementName = elementName;
+      Init();
+    }
+
+    /// <summary>Initialises the internal state of the element, this overwrites all the child element data.</summary>
+    protected override void Init() {
+      // This is a shared static, so creating any element, including each clone, resets it to 0.
+      Registration.iRegistrationIndicator = 0;
+      // A fresh empty collection is made on every Init. A reference taken from BuildingCol before
+      // a later Init keeps the old collection.
+      m_BuildingCol = new XmlObjectCollection("Building", "http://www.cynolin.com.au", 0, -1, false);
+    }
+    
+    /// <summary>Creates a copy of the element, this copy can then be changed without affecting the original.</summary>
+    /// <returns>The copy of the element object.</returns>
+    public override object Clone() {
+      // The constructor has already given the copy an empty collection, so the loop below only
+      // appends.
+      Buildings copy = new Buildings(_elementName);
+      // Buildings are cloned one by one, so the copy holds no shared child objects. Document order
+      // is kept.
+      foreach(Feature_OpenSpace_Building obj in m_BuildingCol)
+        copy.m_BuildingCol.Add((Feature_OpenSpace_Building)obj.Clone());
+      return copy;
+    }
+    protected override string TargetNamespace
+    {
+        get { return "http://www.cynolin.com.au";}
+    }
+    /// <summary>Gets an element collection for <c>&lt;Building&gt;</c>.</summary>
+    [ElementInfoSeqClsColAttribute("Building", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    public XmlObjectCollection BuildingCol {
+      // There is no setter. Callers add and remove through this collection, which stays the same
+      // object until Init runs again.
+      get { return m_BuildingCol; }
+    }
+    public override string Namespace{
+        // This must agree with TargetNamespace and the namespace in the attributes.
+        get { return "http://www.cynolin.com.au";}
+    }
+    public override XmlObjectBase GetBase()
+    {
+      return this;
+    }
+
+    /// <summary>
+    /// The XmlSchemaProvider method named by the XmlSchemaProviderAttribute. 
+    /// It adds the schemas to the given set and returns the qualified name of the element.
+    /// </summary>
+    /// <param name="xs">The XSD schemas.</param>
+    /// <returns>The XmlQualifiedName of the element <c>&lt;Buildings&gt;</c>.</returns>
+    public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
+    {
+      // XmlSerializer finds this method through the name in XmlSchemaProviderAttribute, so keep
+      // the name and the public static signature. The returned name must match the class
+      // attribute.
+      xs.Add(GetXmlSchemaSet());
+      return new System.Xml.XmlQualifiedName("Buildings", "http://www.cynolin.com.au");
+    }
+  } // Buildings.
+} // tns.

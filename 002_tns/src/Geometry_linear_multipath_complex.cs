@@ -1,0 +1,140 @@
+using LiquidTechnologies.Runtime.Net45;
+using System.CodeDom.Compiler;
+using System.Linq;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using tns;
+namespace tns
+{
+	/// <summary>
+	/// ZENNEREN.XmlCommonBase All classes generated are derived from the ZENNEREN.XmlCommonBase class.
+	/// </summary>
+	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.NormalElement, "geometry_linear_multipath_complex", "http://www.adac.com.au", true /* Generate IsDefined() Methods */, false /* Don't generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
+	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
+	public class Geometry_linear_multipath_complex : ZENNEREN.XmlCommonBase
+	{
+		/// <summary>
+		/// Always holds a PolylineD after construction, because Init creates one and the Polyline
+		/// setter refuses null; only Clone can leave it null, when the source field was null.
+		/// </summary>
+		protected PolylineD m_Polyline;
+
+		/// <summary>
+		/// The default constructor. 
+		/// </summary>
+		public Geometry_linear_multipath_complex()
+		{
+			_elementName = @"geometry_linear_multipath_complex";
+			// Init has to run after _elementName is assigned, because it is the one place that
+			// creates the mandatory Polyline child.
+			Init();
+		}
+		/// <summary>
+		/// The constructor that takes the containing XML element name as a parameter.
+		///  This is used if an element is defined as containing an inline complex type.
+		/// </summary>
+		/// <param name="elementName">The containing element name</param>
+		public Geometry_linear_multipath_complex(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		/// <summary>
+		/// Used to initialise the object
+		/// </summary>
+		protected override void Init()
+		{
+			ZENNEREN.Registration.iRegistrationIndicator = 0;
+			// The child is named "Polyline" here so a new object already has the mandatory element
+			// under the name the setter would give it.
+			m_Polyline = new PolylineD("Polyline");
+		}
+		/// <summary>
+		/// Creates an exact copy of the object
+		/// </summary> 
+		public override object Clone()
+		{
+			Geometry_linear_multipath_complex DeepClone = new Geometry_linear_multipath_complex(_elementName);
+			// The copy's Init has already made a fresh Polyline, so this reset keeps a null source
+			// field null in the copy instead of leaving that default in place.
+			DeepClone.m_Polyline = null;
+			if(m_Polyline != null) DeepClone.m_Polyline = (PolylineD)m_Polyline.Clone();
+			return (object)DeepClone;
+		}
+		#region Properties
+
+		/// <summary>
+		/// This property used to get the target namespace of the XML schema for this class. This information can be used in the XmlSerializer constructor to support serializating an object to a different namespace.
+		/// </summary>
+		protected override string TargetNamespace
+		{
+			get 
+			{
+				return @"http://www.adac.com.au";
+			}
+		}
+
+
+		/// <summary>
+		/// Mandatory element in a sequence, so Polyline must be present for the object to match the
+		/// schema.
+		/// </summary>
+		[ElementInfoSeqClsMndAttribute("Polyline", "http://www.adac.com.au", XmlObjectBase.XmlElementType.NormalElement, typeof(PolylineD), true /* Generate IsDefined() methods */)]
+		/// <summary>
+		/// Represents the Polyline element.
+		/// </summary>
+		public PolylineD Polyline
+		{
+			get
+			{
+				return this.m_Polyline;
+			}
+			set
+			{
+				// Null is rejected here because Polyline is mandatory, which leaves the null check
+				// on the next line always true.
+				Throw_IfPropertyIsNull(value, "Polyline");
+				// The assigned object is renamed to "Polyline" so that it serialises under this
+				// element whatever name it was created with.
+				if(value!=null) SetElementName(value, "Polyline");
+				this.m_Polyline = value;
+				this.NotifyPropertyChanged("Polyline");
+			}
+		}
+		#endregion Properties
+
+		/// <summary>
+		/// Gets the schema namespace for this class.
+		/// Derived classes will redefine this property.
+		/// </summary>
+		/// <returns>The XML Namespace</returns>
+		public override string Namespace
+		{
+			get
+			{
+				return @"http://www.adac.com.au";
+			}
+		}
+		/// <summary>
+		/// Provides access to the top level object for this XML instance.
+		///  Derived classes will redefine this method..
+		/// </summary>
+		/// <returns>The top level object for this XML instance</returns>
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+		/// <summary>
+		/// the XML schema provider
+		/// </summary>
+		/// <param name="xs"></param>
+		/// <returns></returns>
+		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
+		{
+			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
+			return new System.Xml.XmlQualifiedName("geometry_linear_multipath_complex","http://www.adac.com.au");
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace Infralution.Licensing.Forms
+{
+    /// <summary>
+    /// Choices the user can make when an evaluation dialog closes.
+    /// </summary>
+    enum EvaluationDialogResult
+    {
+        Exit,
+        Continue,
+        InstallLicense
+    }
+}

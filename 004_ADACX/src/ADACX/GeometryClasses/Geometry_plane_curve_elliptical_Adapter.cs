@@ -1,0 +1,114 @@
+using Teigha.DatabaseServices;
+using Teigha.Geometry;
+
+namespace ADACX.GeometryClasses
+{
+  partial class Geometry_plane_curve_elliptical_Adapter
+  {
+    /// <summary>
+    /// Constructor.
+    /// </summary>
+    public Geometry_plane_curve_elliptical_Adapter(Teigha.DatabaseServices.Ellipse ellipse)
+    {
+      // Converts at once, so the ellipse is read at construction time.
+      _ellipse = ToXmlEntity(ellipse);
+    }
+
+    /// <summary>
+    /// Constructor.
+    /// </summary>
+    public Geometry_plane_curve_elliptical_Adapter(tns.Geometry_plane_curve_elliptical ellipse)
+    {
+      // Keeps the given record as is; no conversion runs until CadEntity is read.
+      _ellipse = ellipse;
+    }
+
+    /// <summary>
+    /// Returns whether or not the data entity is a list.
+    /// </summary>
+    public bool IsEntityList
+    {
+      get
+      {
+        return _isEntityList;
+      }
+    }
+
+    /// <summary>
+    /// Gets or sets a Xml entity.
+    /// </summary>
+    public tns.Geometry_plane_curve_elliptical XmlEntity
+    {
+      get
+      {
+        return _ellipse;
+      }
+      set
+      {
+        _ellipse = value;
+      }
+    }
+
+    /// <summary>
+    /// Gets or sets a Cad entity.
+    /// </summary>
+    public Teigha.DatabaseServices.Ellipse CadEntity
+    {
+      get
+      {
+        // Builds a new ellipse object on every read; it is not added to any drawing.
+        return ToCadEntity(_ellipse);
+      }
+      set
+      {
+        _ellipse = ToXmlEntity(value);
+      }
+    }
+
+    /// <summary>
+    /// Converts Xml to Cad
+    /// </summary>
+    internal static Teigha.DatabaseServices.Ellipse ToCadEntity(tns.Geometry_plane_curve_elliptical elip)
+    {
+      Point3d center = new Point3d(elip.CentrePoint.X, elip.CentrePoint.Y, elip.CentrePoint.Z);
+      Point3d sp = new Point3d(elip.FromPoint.X, elip.FromPoint.Y, elip.FromPoint.Z);
+      Point3d ep = new Point3d(elip.ToPoint.X, elip.ToPoint.Y, elip.ToPoint.Z);
+
+      // Angles are measured from the world X axis, not from the ellipse's own major axis.
+      Vector3d majorAxisVector = Vector3d.XAxis;
+      // GetAngleTo is unsigned, so both angles fall between 0 and pi and points below the centre
+      // are mirrored.
+      double sma = majorAxisVector.GetAngleTo(center.GetVectorTo(sp)); //angle to FromPoint
+      double ema = majorAxisVector.GetAngleTo(center.GetVectorTo(ep)); //angle to ToPoint
+
+      // The chord from start to end is passed as the major axis vector, and SemiMinor as the
+      // radius ratio, matching how ToXmlEntity stores it.
+      Teigha.DatabaseServices.Ellipse cad = new Teigha.DatabaseServices.Ellipse(center, Vector3d.ZAxis, 
+        sp.GetVectorTo(ep),
+        (double)elip.SemiMinor,
+        (double)sma,
+        (double)ema);
+
+      return cad;
+    }
+
+    /// <summary>
+    /// Converts Cad to Xml.
+    /// </summary>
+    internal static tns.Geometry_plane_curve_elliptical ToXmlEntity(Teigha.DatabaseServices.Ellipse ellipse)
+    {
+      tns.Geometry_plane_curve_elliptical elip = new tns.Geometry_plane_curve_elliptical();
+      // A null ellipse gives a record with default values rather than an exception.
+      if (ellipse != null)
+      {
+        elip.CentrePoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.Center);
+        elip.FromPoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.StartPoint);
+        elip.ToPoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.EndPoint);
+        // The ratio of minor to major radius is stored in SemiMinor; the major radius itself is
+        // not stored.
+        elip.SemiMinor = ellipse.RadiusRatio;
+      }
+      return elip;
+    }
+  }
+}

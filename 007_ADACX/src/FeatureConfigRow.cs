@@ -1,0 +1,9 @@
+namespace ADACX
+{
+    /// <summary>
+    /// Has no members and is not used by the shown code.
+    /// </summary>
+    class FeatureConfigRow
+    {
+    }
+}
