@@ -1,0 +1,1 @@
+namespace Bricscad.ApplicationServices { public class Tmp {} }

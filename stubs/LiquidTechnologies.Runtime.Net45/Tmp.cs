@@ -1,0 +1,1 @@
+namespace LiquidTechnologies.Runtime.Net45 { public class Tmp {} }

@@ -1,0 +1,1 @@
+namespace Teigha.Runtime { public interface IExtensionApplication { void Initialize(); void Terminate(); } }
