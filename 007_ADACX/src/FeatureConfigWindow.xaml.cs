@@ -68,7 +68,7 @@ namespace ADACX
             InitializeComponent();
             // finds the path for the the AppConfig.cfg file
             string fileName = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            fileName += "\\..\\Support\\ADACX_config.cfg";
+            fileName += "\\..\\Support\\ADACX_Config.cfg";
             
             _appConfigData = AppConfig.GetConfig(fileName);
             appDatagrid.ItemsSource = _appConfigData;
@@ -90,9 +90,9 @@ namespace ADACX
             // InitializeComponent runs after the fields are set, but before any grid is filled.
             InitializeComponent();
             
-            // This relative name resolves against the current working directory, not the
-            // executable's folder as in the default constructor.
-            appDatagrid.ItemsSource = _appConfigData = AppConfig.GetConfig("ADACX_config.cfg");
+            // The same file as the default constructor and the plug-in read: Support beside the
+            // assembly's folder.
+            appDatagrid.ItemsSource = _appConfigData = AppConfig.GetConfig(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\..\\Support\\ADACX_Config.cfg");
             datagrid.ItemsSource = _fieldsData = FeatureConfig.GetConfig(configFileName);
             // LabelStyles.cfg is read from the same folder as the chosen feature config.
             styleDatagrid.ItemsSource = _labelStylesData = LabelStyleConfig.GetConfig(_folderPath);
@@ -204,9 +204,9 @@ namespace ADACX
                 MessageBoxButton.OKCancel, MessageBoxImage.Hand) != MessageBoxResult.OK)
                 return;
 
-             // Saved by relative name to the current directory, which the default constructor does
-             // not read from.
-             AppConfig.SaveConfig(_appConfigData, "ADACX_config.cfg");
+             // Saved to the file it was read from, Support beside the assembly's folder, which the
+             // plug-in reads.
+             AppConfig.SaveConfig(_appConfigData, System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\..\\Support\\ADACX_Config.cfg");
              status.Text = "Application Config Saved";
         }
 
