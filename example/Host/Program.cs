@@ -62,7 +62,10 @@ namespace Host
         public static Assembly Load(string path)
         {
             Assembly plugin = Assembly.LoadFrom(path);
-            foreach (Type type in plugin.GetTypes())
+            Type[] types;
+            try { types = plugin.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); } // WPF types don't load on Mono
+            foreach (Type type in types)
             {
                 foreach (MethodInfo method in type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance))
                 {
