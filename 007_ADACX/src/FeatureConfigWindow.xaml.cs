@@ -90,9 +90,8 @@ namespace ADACX
             // InitializeComponent runs after the fields are set, but before any grid is filled.
             InitializeComponent();
             
-            // The same file as the default constructor and the plug-in read: Support beside the
-            // assembly's folder.
-            appDatagrid.ItemsSource = _appConfigData = AppConfig.GetConfig(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\..\\Support\\ADACX_Config.cfg");
+            // The same file as the plug-in reads.
+            appDatagrid.ItemsSource = _appConfigData = AppConfig.GetConfig(AdacxEntry.AppPath + "\\Support\\ADACX_Config.cfg");
             datagrid.ItemsSource = _fieldsData = FeatureConfig.GetConfig(configFileName);
             // LabelStyles.cfg is read from the same folder as the chosen feature config.
             styleDatagrid.ItemsSource = _labelStylesData = LabelStyleConfig.GetConfig(_folderPath);
@@ -204,9 +203,8 @@ namespace ADACX
                 MessageBoxButton.OKCancel, MessageBoxImage.Hand) != MessageBoxResult.OK)
                 return;
 
-             // Saved to the file it was read from, Support beside the assembly's folder, which the
-             // plug-in reads.
-             AppConfig.SaveConfig(_appConfigData, System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\..\\Support\\ADACX_Config.cfg");
+             // Saved to the file it was read from, which the plug-in reads.
+             AppConfig.SaveConfig(_appConfigData, AdacxEntry.AppPath + "\\Support\\ADACX_Config.cfg");
              status.Text = "Application Config Saved";
         }
 

@@ -56,7 +56,7 @@ namespace ADACX
                 _binPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
                 //set tool application path
-                string[] array = _binPath.Split(new char[] { '\\' });
+                string[] array = _binPath.Split(new char[] { '\\', '/' });
                 // The last path segment is dropped to get the parent of the assembly folder. For
                 // example "C:\X\ADACX\bin" becomes "C:\X\ADACX". Support, Schemas and
                 // FeatureBlocks all hang off that parent.

@@ -134,7 +134,7 @@ namespace ADACX
         }
 
         System.Windows.Forms.Label label1;
-        System.Windows.Forms.ComboBox comboBox1;
+        internal System.Windows.Forms.ComboBox comboBox1;
         System.Windows.Forms.Button btnToggleTabs;
     }
 }

@@ -398,7 +398,7 @@ def command(cmd_name, cmd_flag):
             using (TD.DatabaseServices.Transaction tr = db.TransactionManager.StartTransaction())
             {
                 string utf8Preamble = Encoding.UTF8.GetString(Encoding.UTF8.GetPreamble());
-                TD.DatabaseServices.BlockTableRecord ms = CadManager.GetModelSpace(tr);
+                TD.DatabaseServices.BlockTableRecord ms = CadManager.GetModelSpace(tr, TD.DatabaseServices.OpenMode.ForRead);
                 foreach (TD.DatabaseServices.ObjectId id in ms)
                 {
                     // Only block references in model space carrying ADACX data are rewritten.
@@ -443,7 +443,7 @@ def command(cmd_name, cmd_flag):
             {
                 int failCount = 0;
                 string utf8Preamble = Encoding.UTF8.GetString(Encoding.UTF8.GetPreamble());
-                TD.DatabaseServices.BlockTableRecord ms = CadManager.GetModelSpace(tr);
+                TD.DatabaseServices.BlockTableRecord ms = CadManager.GetModelSpace(tr, TD.DatabaseServices.OpenMode.ForRead);
                 foreach (TD.DatabaseServices.ObjectId id in ms)
                 {   //read block
                     if (id.ObjectClass.DxfName == "INSERT" && CadManager.IsADACBlock(tr, id, "ADACX"))
@@ -463,13 +463,16 @@ def command(cmd_name, cmd_flag):
                         string geometryType = feature.Geometry.GetType().Name;
                         // The geometry is rebuilt from the block itself, using the type that the
                         // feature's schema declares.
-                        dynamic geoXml = FeatureGeometry.FileGeometryBlock(geometryType, id).ToXml();
+                        dynamic geoXml = ((dynamic)FeatureGeometry.FileGeometryBlock(geometryType, id)).ToXml();
                         System.Xml.XmlDocument geoDoc = new System.Xml.XmlDocument();
                         // Loading the XML and taking only the inner XML of the root drops the
                         // declaration, so it is not nested inside the Geometry element.
                         geoDoc.LoadXml(geoXml);//remove UTF-8 headers
                         xDoc.SelectSingleNode("//AA:Geometry", nsmgr).InnerXml = geoDoc.DocumentElement.InnerXml;
-                        rbfResult = FeatureIO.StringToResultBuffer(data, false);
+                        rbfResult = FeatureIO.StringToResultBuffer(xDoc.OuterXml, false);
+                        TD.DatabaseServices.Entity ent = tr.GetObject(id, TD.DatabaseServices.OpenMode.ForRead, true) as TD.DatabaseServices.Entity;
+                        TD.DatabaseServices.DBDictionary xds = tr.GetObject(ent.ExtensionDictionary, TD.DatabaseServices.OpenMode.ForRead) as TD.DatabaseServices.DBDictionary;
+                        (tr.GetObject(xds.GetAt("ADACX"), TD.DatabaseServices.OpenMode.ForWrite) as TD.DatabaseServices.Xrecord).Data = rbfResult;
                     }
                 }
                 tr.Commit();
@@ -525,6 +528,262 @@ def command(cmd_name, cmd_flag):
                 System.Windows.Forms.MessageBox.Show("Error: " + ex.Message + "\n\n" + ex.StackTrace);
             }
         }
+    }
+
+    /// <summary>
+    /// The plug-in's modeless main panel. It joins the feature manager to the user: a feature type
+    /// list and a property grid for the current feature, and one button per job (new feature,
+    /// select, update, add data to a block, project details, import, export, zoom, attribute editor
+    /// and the feature type editor).
+    /// </summary>
+    public class ADAC_MainFrm : Form
+    {
+        /// <summary>
+        /// Turns on the trace lines that FeatureIO, FeatureGeometry and CadManager write through log.
+        /// </summary>
+        public static bool LoggingOn = false;
+
+        /// <summary>
+        /// Appends one line to the log file that the error messages name.
+        /// </summary>
+        public static void log(string line)
+        {
+            File.AppendAllText("C:\\ADACX\\adacxlog.txt", line + Environment.NewLine);
+        }
+
+        FeatureManager _featureManager;
+        object _feature;
+
+        public ADAC_MainFrm()
+        {
+            InitializeComponent();
+            // The constructor of FeatureManager writes a default project into a drawing that has none.
+            _featureManager = new FeatureManager(new CadManager(), new XmlManager());
+            UpdateDocument(false);
+        }
+
+        /// <summary>
+        /// Reads the features of the current drawing again, after another drawing became current.
+        /// </summary>
+        public void UpdateDocument(bool updateGeometry)
+        {
+            _featureManager.Cad.GetCurrentDoc();
+            _featureManager.ReadFromCAD(updateGeometry);
+            lblStatus.Text = FeatureTools.FlattenFeatureCollection(_featureManager.Features).Count + " features in the drawing";
+        }
+
+        void ADAC_MainFrm_Load(object sender, EventArgs e)
+        {
+            if (Settings.Default.DialogLocation != System.Drawing.Point.Empty) Location = Settings.Default.DialogLocation;
+            Size = Settings.Default.FormSize;
+        }
+
+        void ADAC_MainFrm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Settings.Default.DialogLocation = Location;
+            Settings.Default.FormSize = Size;
+        }
+
+        void ShowFeature(object feature)
+        {
+            _feature = feature;
+            pgridFeature.SelectedObject = feature;
+        }
+
+        void cboFeatureType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A new adapter of the chosen type, to fill in before it is drawn with New.
+            ShowFeature(Assembly.GetExecutingAssembly().CreateInstance("ADACX.Feature_" + cboFeatureType.Text + "_Adapter"));
+        }
+
+        void btnNew_Click(object sender, EventArgs e)
+        {
+            if (_feature == null) return;
+            using (CadManager.LockDocument())
+            {
+                if (FeatureTools.DrawFeature(((dynamic)_feature).BaseClass)) UpdateDocument(false);
+            }
+        }
+
+        void btnSelect_Click(object sender, EventArgs e)
+        {
+            ShowFeature(_featureManager.SelectFeature());
+        }
+
+        void btnUpdate_Click(object sender, EventArgs e)
+        {
+            if (_feature == null) return;
+            using (CadManager.LockDocument())
+            {
+                _featureManager.UpdateFeature(_feature);
+            }
+        }
+
+        void btnAddToBlock_Click(object sender, EventArgs e)
+        {
+            if (_feature == null) return;
+            using (CadManager.LockDocument())
+            {
+                _featureManager.AddDataToExistingObject(((dynamic)_feature).BaseClass);
+                UpdateDocument(false);
+            }
+        }
+
+        void btnProject_Click(object sender, EventArgs e)
+        {
+            ProjectDetails projectDetails = new ProjectDetails();
+            projectDetails.ADAC_Adapter = _featureManager.GetProject();
+            if (projectDetails.ShowDialog(this) == DialogResult.OK)
+                SaveProject(projectDetails.ADAC_Adapter);
+        }
+
+        internal void SaveProject(Feature_ADAC_Adapter project)
+        {
+            using (CadManager.LockDocument())
+            {
+                _featureManager.SaveProject(project);
+            }
+        }
+
+        void btnImport_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.InitialDirectory = Settings.Default.OpenSaveDirectory;
+            openFileDialog.Filter = "ADAC XML (*.xml)|*.xml";
+            if (openFileDialog.ShowDialog(this) == DialogResult.OK)
+                ImportXml(openFileDialog.FileName);
+        }
+
+        /// <summary>
+        /// Loads an ADAC file's features and project, and draws each feature in the drawing.
+        /// </summary>
+        internal void ImportXml(string fileName)
+        {
+            Settings.Default.OpenSaveDirectory = Path.GetDirectoryName(fileName);
+            if (!AdacxUtils.CheckXmlVersion(fileName)) return;
+            using (CadManager.LockDocument())
+            {
+                _featureManager.ReadFromXML(fileName);
+                foreach (FeatureEnvelope feature in FeatureTools.FlattenFeatureCollection(_featureManager.Features))
+                    FeatureTools.DrawFeatureFromXML((XmlCommonBase)feature.Feature);
+                UpdateDocument(false);
+            }
+        }
+
+        void btnExport_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.InitialDirectory = Settings.Default.OpenSaveDirectory;
+            saveFileDialog.Filter = "ADAC XML (*.xml)|*.xml";
+            if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
+                ExportXml(saveFileDialog.FileName);
+        }
+
+        internal void ExportXml(string fileName)
+        {
+            Settings.Default.OpenSaveDirectory = Path.GetDirectoryName(fileName);
+            using (CadManager.LockDocument())
+            {
+                _featureManager.WriteToXml(fileName);
+            }
+        }
+
+        void btnZoom_Click(object sender, EventArgs e)
+        {
+            if (_feature == null) return;
+            CadManager.ZoomObject(((dynamic)_feature).CadId, Settings.Default.ZoomFactor);
+        }
+
+        void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (_feature == null) return;
+            Form editor = new Form();
+            editor.Text = "ADAC Feature Editor";
+            editor.Size = new System.Drawing.Size(500, 600);
+            editor.Controls.Add(new RalnezoPanel(((dynamic)_feature).BaseClass, cboFeatureType.Text) { Dock = DockStyle.Fill, AutoScroll = true });
+            editor.ShowDialog(this);
+            pgridFeature.Refresh();
+        }
+
+        void btnFeatureTypes_Click(object sender, EventArgs e)
+        {
+            new Form1().Show(this);
+        }
+
+        void InitializeComponent()
+        {
+            this.cboFeatureType = new System.Windows.Forms.ComboBox();
+            this.pgridFeature = new System.Windows.Forms.PropertyGrid();
+            this.pnlButtons = new System.Windows.Forms.FlowLayoutPanel();
+            this.lblStatus = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // cboFeatureType
+            // 
+            this.cboFeatureType.Dock = System.Windows.Forms.DockStyle.Top;
+            this.cboFeatureType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            using (Form1 form1 = new Form1())
+            {
+                // The feature types as the feature type editor lists them.
+                this.cboFeatureType.Items.AddRange(form1.comboBox1.Items.Cast<object>().ToArray());
+            }
+            this.cboFeatureType.Name = "cboFeatureType";
+            this.cboFeatureType.SelectedIndexChanged += new System.EventHandler(this.cboFeatureType_SelectedIndexChanged);
+            // 
+            // pgridFeature
+            // 
+            this.pgridFeature.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pgridFeature.Name = "pgridFeature";
+            // 
+            // pnlButtons
+            // 
+            this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnlButtons.Height = 64;
+            this.pnlButtons.Name = "pnlButtons";
+            AddButton("New", this.btnNew_Click);
+            AddButton("Select", this.btnSelect_Click);
+            AddButton("Update", this.btnUpdate_Click);
+            AddButton("Add to block", this.btnAddToBlock_Click);
+            AddButton("Zoom", this.btnZoom_Click);
+            AddButton("Edit", this.btnEdit_Click);
+            AddButton("Project", this.btnProject_Click);
+            AddButton("Import", this.btnImport_Click);
+            AddButton("Export", this.btnExport_Click);
+            AddButton("Feature types", this.btnFeatureTypes_Click);
+            // 
+            // lblStatus
+            // 
+            this.lblStatus.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblStatus.Name = "lblStatus";
+            // 
+            // ADAC_MainFrm
+            // 
+            this.Controls.Add(this.pgridFeature);
+            this.Controls.Add(this.cboFeatureType);
+            this.Controls.Add(this.pnlButtons);
+            this.Controls.Add(this.lblStatus);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
+            this.Name = "ADAC_MainFrm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "ADACX";
+            this.Load += new System.EventHandler(this.ADAC_MainFrm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ADAC_MainFrm_FormClosing);
+            this.ResumeLayout(false);
+        }
+
+        void AddButton(string text, EventHandler click)
+        {
+            Button button = new Button();
+            button.Text = text;
+            button.AutoSize = true;
+            button.Click += click;
+            this.pnlButtons.Controls.Add(button);
+        }
+
+        System.Windows.Forms.ComboBox cboFeatureType;
+        System.Windows.Forms.PropertyGrid pgridFeature;
+        System.Windows.Forms.FlowLayoutPanel pnlButtons;
+        System.Windows.Forms.Label lblStatus;
     }
 
 }
