@@ -1,1 +1,0 @@
-namespace Bricscad.ApplicationServices { public class Tmp {} }

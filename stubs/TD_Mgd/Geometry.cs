@@ -1,0 +1,421 @@
+// Stand-in for the CAD host's geometry library (Teigha.Geometry): points, vectors, matrices, planes
+// and the few curves the plug-in builds, with real 2-D/3-D math.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Teigha.Geometry
+{
+    public class Tolerance
+    {
+        public Tolerance(double equalVector, double equalPoint) { EqualVector = equalVector; EqualPoint = equalPoint; }
+        public double EqualVector { get; }
+        public double EqualPoint { get; }
+        public static Tolerance Global { get; set; } = new Tolerance(1e-12, 1e-10);
+    }
+
+    public struct Vector2d
+    {
+        public Vector2d(double x, double y) { X = x; Y = y; }
+        public double X { get; }
+        public double Y { get; }
+        public static Vector2d XAxis => new Vector2d(1, 0);
+        public static Vector2d YAxis => new Vector2d(0, 1);
+        public double Length => Math.Sqrt(X * X + Y * Y);
+        public double Angle { get { double a = Math.Atan2(Y, X); return a < 0 ? a + 2 * Math.PI : a; } }
+        public Vector2d GetNormal() { double l = Length; return l == 0 ? this : new Vector2d(X / l, Y / l); }
+        public double DotProduct(Vector2d v) => X * v.X + Y * v.Y;
+        public double GetAngleTo(Vector2d v) => Math.Abs(SignedAngleTo(v));
+        internal double SignedAngleTo(Vector2d v) => Math.Atan2(X * v.Y - Y * v.X, DotProduct(v));
+        public Vector2d RotateBy(double angle) => new Vector2d(X * Math.Cos(angle) - Y * Math.Sin(angle), X * Math.Sin(angle) + Y * Math.Cos(angle));
+        public bool IsZeroLength() => Length <= Tolerance.Global.EqualVector;
+        public Vector2d Negate() => -this;
+        public static Vector2d operator +(Vector2d a, Vector2d b) => new Vector2d(a.X + b.X, a.Y + b.Y);
+        public static Vector2d operator -(Vector2d a, Vector2d b) => new Vector2d(a.X - b.X, a.Y - b.Y);
+        public static Vector2d operator -(Vector2d a) => new Vector2d(-a.X, -a.Y);
+        public static Vector2d operator *(Vector2d a, double s) => new Vector2d(a.X * s, a.Y * s);
+        public static Vector2d operator *(double s, Vector2d a) => a * s;
+        public static Vector2d operator /(Vector2d a, double s) => new Vector2d(a.X / s, a.Y / s);
+        public override string ToString() => "(" + X + "," + Y + ")";
+    }
+
+    public struct Point2d
+    {
+        public Point2d(double x, double y) { X = x; Y = y; }
+        public double X { get; }
+        public double Y { get; }
+        public static Point2d Origin => new Point2d(0, 0);
+        public Vector2d GetVectorTo(Point2d p) => new Vector2d(p.X - X, p.Y - Y);
+        public double GetDistanceTo(Point2d p) => GetVectorTo(p).Length;
+        public Point2d Add(Vector2d v) => this + v;
+        public Point2d Subtract(Vector2d v) => this - v;
+        public Vector2d GetAsVector() => new Vector2d(X, Y);
+        public Point2d RotateBy(double angle, Point2d center) => center + (this - center).RotateBy(angle);
+        public bool IsEqualTo(Point2d p) => GetDistanceTo(p) <= Tolerance.Global.EqualPoint;
+        public static Point2d operator +(Point2d p, Vector2d v) => new Point2d(p.X + v.X, p.Y + v.Y);
+        public static Point2d operator -(Point2d p, Vector2d v) => new Point2d(p.X - v.X, p.Y - v.Y);
+        public static Vector2d operator -(Point2d a, Point2d b) => new Vector2d(a.X - b.X, a.Y - b.Y);
+        public static bool operator ==(Point2d a, Point2d b) => a.X == b.X && a.Y == b.Y;
+        public static bool operator !=(Point2d a, Point2d b) => !(a == b);
+        public override bool Equals(object o) => o is Point2d p && p == this;
+        public override int GetHashCode() => X.GetHashCode() ^ (Y.GetHashCode() * 31);
+        public override string ToString() => "(" + X + "," + Y + ")";
+    }
+
+    public struct Vector3d
+    {
+        public Vector3d(double x, double y, double z) { X = x; Y = y; Z = z; }
+        public double X { get; }
+        public double Y { get; }
+        public double Z { get; }
+        public static Vector3d XAxis => new Vector3d(1, 0, 0);
+        public static Vector3d YAxis => new Vector3d(0, 1, 0);
+        public static Vector3d ZAxis => new Vector3d(0, 0, 1);
+        public double Length => Math.Sqrt(X * X + Y * Y + Z * Z);
+        public double LengthSqrd => X * X + Y * Y + Z * Z;
+        public Vector3d GetNormal() { double l = Length; return l == 0 ? this : new Vector3d(X / l, Y / l, Z / l); }
+        public double DotProduct(Vector3d v) => X * v.X + Y * v.Y + Z * v.Z;
+        public Vector3d CrossProduct(Vector3d v) => new Vector3d(Y * v.Z - Z * v.Y, Z * v.X - X * v.Z, X * v.Y - Y * v.X);
+        public double GetAngleTo(Vector3d v) => Math.Atan2(CrossProduct(v).Length, DotProduct(v));
+        /// <summary>Angle from this vector to v turning counter-clockwise about refAxis, 0 to 2 pi.</summary>
+        public double GetAngleTo(Vector3d v, Vector3d refAxis)
+        {
+            double a = GetAngleTo(v);
+            return CrossProduct(v).DotProduct(refAxis) < 0 ? 2 * Math.PI - a : a;
+        }
+        public Vector3d GetPerpendicularVector() => Math.Abs(X) < 1.0 / 64 && Math.Abs(Y) < 1.0 / 64 ? YAxis.CrossProduct(this).GetNormal() : ZAxis.CrossProduct(this).GetNormal();
+        public bool IsZeroLength() => Length <= Tolerance.Global.EqualVector;
+        public bool IsParallelTo(Vector3d v) => CrossProduct(v).Length <= Tolerance.Global.EqualVector * Length * v.Length + 1e-12;
+        public bool IsPerpendicularTo(Vector3d v) => Math.Abs(GetNormal().DotProduct(v.GetNormal())) <= 1e-9;
+        public bool IsEqualTo(Vector3d v) => (this - v).Length <= Tolerance.Global.EqualVector;
+        public Vector3d Negate() => -this;
+        public Vector3d MultiplyBy(double s) => this * s;
+        public Vector3d DivideBy(double s) => this / s;
+        public Vector3d Add(Vector3d v) => this + v;
+        public Vector3d Subtract(Vector3d v) => this - v;
+        public Vector3d TransformBy(Matrix3d m) => m.Apply(this);
+        public Vector3d RotateBy(double angle, Vector3d axis) => TransformBy(Matrix3d.Rotation(angle, axis, Point3d.Origin));
+        public Vector2d Convert2d(Plane plane) { Vector3d v = plane.ToLocal(this); return new Vector2d(v.X, v.Y); }
+        public double[] ToArray() => new[] { X, Y, Z };
+        public static Vector3d operator +(Vector3d a, Vector3d b) => new Vector3d(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
+        public static Vector3d operator -(Vector3d a, Vector3d b) => new Vector3d(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+        public static Vector3d operator -(Vector3d a) => new Vector3d(-a.X, -a.Y, -a.Z);
+        public static Vector3d operator *(Vector3d a, double s) => new Vector3d(a.X * s, a.Y * s, a.Z * s);
+        public static Vector3d operator *(double s, Vector3d a) => a * s;
+        public static Vector3d operator *(Matrix3d m, Vector3d v) => m.Apply(v);
+        public static Vector3d operator /(Vector3d a, double s) => new Vector3d(a.X / s, a.Y / s, a.Z / s);
+        public static bool operator ==(Vector3d a, Vector3d b) => a.X == b.X && a.Y == b.Y && a.Z == b.Z;
+        public static bool operator !=(Vector3d a, Vector3d b) => !(a == b);
+        public override bool Equals(object o) => o is Vector3d v && v == this;
+        public override int GetHashCode() => X.GetHashCode() ^ (Y.GetHashCode() * 31) ^ (Z.GetHashCode() * 17);
+        public override string ToString() => "(" + X + "," + Y + "," + Z + ")";
+    }
+
+    public struct Point3d
+    {
+        public Point3d(double x, double y, double z) { X = x; Y = y; Z = z; }
+        public Point3d(double[] xyz) : this(xyz[0], xyz[1], xyz.Length > 2 ? xyz[2] : 0) { }
+        public double X { get; }
+        public double Y { get; }
+        public double Z { get; }
+        public static Point3d Origin => new Point3d(0, 0, 0);
+        public Vector3d GetVectorTo(Point3d p) => new Vector3d(p.X - X, p.Y - Y, p.Z - Z);
+        public double DistanceTo(Point3d p) => GetVectorTo(p).Length;
+        public Vector3d GetAsVector() => new Vector3d(X, Y, Z);
+        public Point3d Add(Vector3d v) => this + v;
+        public Point3d Subtract(Vector3d v) => this - v;
+        public Point3d TransformBy(Matrix3d m) => m.Apply(this);
+        public Point3d RotateBy(double angle, Vector3d axis, Point3d center) => TransformBy(Matrix3d.Rotation(angle, axis, center));
+        /// <summary>The point's coordinates in the plane's own 2-D system (projected onto the plane).</summary>
+        public Point2d Convert2d(Plane plane) => plane.ParameterOf(this);
+        public bool IsEqualTo(Point3d p) => DistanceTo(p) <= Tolerance.Global.EqualPoint;
+        public bool IsEqualTo(Point3d p, Tolerance tol) => DistanceTo(p) <= tol.EqualPoint;
+        public double[] ToArray() => new[] { X, Y, Z };
+        public static Point3d operator +(Point3d p, Vector3d v) => new Point3d(p.X + v.X, p.Y + v.Y, p.Z + v.Z);
+        public static Point3d operator -(Point3d p, Vector3d v) => new Point3d(p.X - v.X, p.Y - v.Y, p.Z - v.Z);
+        public static Vector3d operator -(Point3d a, Point3d b) => new Vector3d(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+        public static Point3d operator *(Matrix3d m, Point3d p) => m.Apply(p);
+        public static bool operator ==(Point3d a, Point3d b) => a.X == b.X && a.Y == b.Y && a.Z == b.Z;
+        public static bool operator !=(Point3d a, Point3d b) => !(a == b);
+        public override bool Equals(object o) => o is Point3d p && p == this;
+        public override int GetHashCode() => X.GetHashCode() ^ (Y.GetHashCode() * 31) ^ (Z.GetHashCode() * 17);
+        public override string ToString() => "(" + X + "," + Y + "," + Z + ")";
+    }
+
+    public class Point3dCollection : IEnumerable<Point3d>
+    {
+        readonly List<Point3d> items = new List<Point3d>();
+        public Point3dCollection() { }
+        public Point3dCollection(Point3d[] points) { items.AddRange(points); }
+        public int Count => items.Count;
+        public Point3d this[int i] { get => items[i]; set => items[i] = value; }
+        public int Add(Point3d p) { items.Add(p); return items.Count - 1; }
+        public void Clear() => items.Clear();
+        public bool Contains(Point3d p) => items.Contains(p);
+        public int IndexOf(Point3d p) => items.IndexOf(p);
+        public void RemoveAt(int i) => items.RemoveAt(i);
+        public IEnumerator<Point3d> GetEnumerator() => items.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
+    }
+
+    public struct CoordinateSystem3d
+    {
+        public CoordinateSystem3d(Point3d origin, Vector3d xAxis, Vector3d yAxis)
+        {
+            Origin = origin; Xaxis = xAxis; Yaxis = yAxis; Zaxis = xAxis.CrossProduct(yAxis);
+        }
+        public Point3d Origin { get; }
+        public Vector3d Xaxis { get; }
+        public Vector3d Yaxis { get; }
+        public Vector3d Zaxis { get; }
+    }
+
+    /// <summary>A 4x4 affine transform acting on column vectors.</summary>
+    public struct Matrix3d
+    {
+        readonly double[] e; // row-major 16 entries; null means identity
+
+        Matrix3d(double[] entries) { e = entries; }
+        public Matrix3d(double[] entries, bool copy) : this((double[])entries.Clone()) { }
+
+        double[] E => e ?? new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
+        public double this[int row, int column] => E[row * 4 + column];
+        public static Matrix3d Identity => new Matrix3d(null);
+
+        public static Matrix3d Displacement(Vector3d v) => new Matrix3d(new double[] { 1, 0, 0, v.X, 0, 1, 0, v.Y, 0, 0, 1, v.Z, 0, 0, 0, 1 });
+        public static Matrix3d Scaling(double s, Point3d center) =>
+            new Matrix3d(new double[] { s, 0, 0, center.X * (1 - s), 0, s, 0, center.Y * (1 - s), 0, 0, s, center.Z * (1 - s), 0, 0, 0, 1 });
+
+        /// <summary>Counter-clockwise rotation by angle about the axis through center (right-hand rule).</summary>
+        public static Matrix3d Rotation(double angle, Vector3d axis, Point3d center)
+        {
+            Vector3d u = axis.GetNormal();
+            double c = Math.Cos(angle), s = Math.Sin(angle), t = 1 - c;
+            double x = u.X, y = u.Y, z = u.Z;
+            var r = new Matrix3d(new double[]
+            {
+                t * x * x + c,     t * x * y - s * z, t * x * z + s * y, 0,
+                t * x * y + s * z, t * y * y + c,     t * y * z - s * x, 0,
+                t * x * z - s * y, t * y * z + s * x, t * z * z + c,     0,
+                0, 0, 0, 1
+            });
+            return Displacement(center.GetAsVector()) * r * Displacement(-center.GetAsVector());
+        }
+
+        public static Matrix3d Mirroring(Plane plane)
+        {
+            Vector3d n = plane.Normal;
+            double[] m = { 1 - 2 * n.X * n.X, -2 * n.X * n.Y, -2 * n.X * n.Z, 0,
+                           -2 * n.Y * n.X, 1 - 2 * n.Y * n.Y, -2 * n.Y * n.Z, 0,
+                           -2 * n.Z * n.X, -2 * n.Z * n.Y, 1 - 2 * n.Z * n.Z, 0, 0, 0, 0, 1 };
+            Vector3d o = plane.PointOnPlane.GetAsVector();
+            return Displacement(o) * new Matrix3d(m) * Displacement(-o);
+        }
+
+        /// <summary>Maps the coordinate system (origin, x, y, z) onto the world system.</summary>
+        public static Matrix3d AlignCoordinateSystem(Point3d fromOrigin, Vector3d fromXAxis, Vector3d fromYAxis, Vector3d fromZAxis,
+            Point3d toOrigin, Vector3d toXAxis, Vector3d toYAxis, Vector3d toZAxis)
+        {
+            return FromAxes(toOrigin, toXAxis, toYAxis, toZAxis) * FromAxes(fromOrigin, fromXAxis, fromYAxis, fromZAxis).Inverse();
+        }
+
+        internal static Matrix3d FromAxes(Point3d o, Vector3d x, Vector3d y, Vector3d z) =>
+            new Matrix3d(new double[] { x.X, y.X, z.X, o.X, x.Y, y.Y, z.Y, o.Y, x.Z, y.Z, z.Z, o.Z, 0, 0, 0, 1 });
+
+        /// <summary>The object coordinate system of a normal (the arbitrary axis rule of drawing files).</summary>
+        internal static Vector3d ArbitraryXAxis(Vector3d normal)
+        {
+            Vector3d n = normal.GetNormal();
+            Vector3d ax = Math.Abs(n.X) < 1.0 / 64 && Math.Abs(n.Y) < 1.0 / 64 ? Vector3d.YAxis.CrossProduct(n) : Vector3d.ZAxis.CrossProduct(n);
+            return ax.GetNormal();
+        }
+
+        public static Matrix3d PlaneToWorld(Vector3d normal)
+        {
+            Vector3d n = normal.GetNormal();
+            Vector3d x = ArbitraryXAxis(n);
+            return FromAxes(Point3d.Origin, x, n.CrossProduct(x), n);
+        }
+        public static Matrix3d PlaneToWorld(Plane plane)
+        {
+            CoordinateSystem3d cs = plane.GetCoordinateSystem();
+            return FromAxes(cs.Origin, cs.Xaxis, cs.Yaxis, cs.Zaxis);
+        }
+        public static Matrix3d WorldToPlane(Vector3d normal) => PlaneToWorld(normal).Inverse();
+        public static Matrix3d WorldToPlane(Plane plane) => PlaneToWorld(plane).Inverse();
+
+        public CoordinateSystem3d CoordinateSystem3d
+        {
+            get
+            {
+                double[] m = E;
+                return new CoordinateSystem3d(new Point3d(m[3], m[7], m[11]), new Vector3d(m[0], m[4], m[8]), new Vector3d(m[1], m[5], m[9]));
+            }
+        }
+        public Vector3d Translation { get { double[] m = E; return new Vector3d(m[3], m[7], m[11]); } }
+
+        public double GetDeterminant()
+        {
+            double[] m = E;
+            return m[0] * (m[5] * m[10] - m[6] * m[9]) - m[1] * (m[4] * m[10] - m[6] * m[8]) + m[2] * (m[4] * m[9] - m[5] * m[8]);
+        }
+        /// <summary>Uniform scale of the linear part (cube root of the determinant's size).</summary>
+        public double GetScale() => Math.Pow(Math.Abs(GetDeterminant()), 1.0 / 3);
+
+        public Matrix3d Inverse()
+        {
+            double[] a = E, inv = new double[16];
+            // Gauss-Jordan on a copy
+            double[] m = (double[])a.Clone();
+            for (int i = 0; i < 16; i++) inv[i] = i % 5 == 0 ? 1 : 0;
+            for (int c = 0; c < 4; c++)
+            {
+                int p = c;
+                for (int r = c + 1; r < 4; r++) if (Math.Abs(m[r * 4 + c]) > Math.Abs(m[p * 4 + c])) p = r;
+                if (Math.Abs(m[p * 4 + c]) < 1e-300) throw new InvalidOperationException("Matrix is singular.");
+                if (p != c)
+                    for (int k = 0; k < 4; k++)
+                    {
+                        double t = m[c * 4 + k]; m[c * 4 + k] = m[p * 4 + k]; m[p * 4 + k] = t;
+                        t = inv[c * 4 + k]; inv[c * 4 + k] = inv[p * 4 + k]; inv[p * 4 + k] = t;
+                    }
+                double d = m[c * 4 + c];
+                for (int k = 0; k < 4; k++) { m[c * 4 + k] /= d; inv[c * 4 + k] /= d; }
+                for (int r = 0; r < 4; r++)
+                {
+                    if (r == c) continue;
+                    double f = m[r * 4 + c];
+                    if (f == 0) continue;
+                    for (int k = 0; k < 4; k++) { m[r * 4 + k] -= f * m[c * 4 + k]; inv[r * 4 + k] -= f * inv[c * 4 + k]; }
+                }
+            }
+            return new Matrix3d(inv);
+        }
+
+        public Matrix3d PreMultiplyBy(Matrix3d left) => left * this;
+        public Matrix3d PostMultiplyBy(Matrix3d right) => this * right;
+
+        public static Matrix3d operator *(Matrix3d a, Matrix3d b)
+        {
+            double[] x = a.E, y = b.E, r = new double[16];
+            for (int i = 0; i < 4; i++)
+                for (int j = 0; j < 4; j++)
+                    r[i * 4 + j] = x[i * 4] * y[j] + x[i * 4 + 1] * y[4 + j] + x[i * 4 + 2] * y[8 + j] + x[i * 4 + 3] * y[12 + j];
+            return new Matrix3d(r);
+        }
+
+        internal Point3d Apply(Point3d p)
+        {
+            if (e == null) return p;
+            double[] m = e;
+            return new Point3d(m[0] * p.X + m[1] * p.Y + m[2] * p.Z + m[3], m[4] * p.X + m[5] * p.Y + m[6] * p.Z + m[7], m[8] * p.X + m[9] * p.Y + m[10] * p.Z + m[11]);
+        }
+        internal Vector3d Apply(Vector3d v)
+        {
+            if (e == null) return v;
+            double[] m = e;
+            return new Vector3d(m[0] * v.X + m[1] * v.Y + m[2] * v.Z, m[4] * v.X + m[5] * v.Y + m[6] * v.Z, m[8] * v.X + m[9] * v.Y + m[10] * v.Z);
+        }
+
+        public bool IsEqualTo(Matrix3d m)
+        {
+            double[] a = E, b = m.E;
+            for (int i = 0; i < 16; i++) if (Math.Abs(a[i] - b[i]) > 1e-10) return false;
+            return true;
+        }
+        public double[] ToArray() => (double[])E.Clone();
+        public override string ToString() => "(" + string.Join(",", E) + ")";
+    }
+
+    /// <summary>An infinite plane through a point with a normal; its 2-D system follows the arbitrary axis rule.</summary>
+    public class Plane
+    {
+        public Plane() : this(Point3d.Origin, Vector3d.ZAxis) { }
+        public Plane(Point3d origin, Vector3d normal)
+        {
+            PointOnPlane = origin;
+            Normal = normal.GetNormal();
+            xAxis = Matrix3d.ArbitraryXAxis(Normal);
+        }
+        public Plane(Point3d origin, Vector3d uAxis, Vector3d vAxis)
+        {
+            PointOnPlane = origin;
+            Normal = uAxis.CrossProduct(vAxis).GetNormal();
+            xAxis = uAxis.GetNormal();
+        }
+        readonly Vector3d xAxis;
+        public Point3d PointOnPlane { get; }
+        public Vector3d Normal { get; }
+        public CoordinateSystem3d GetCoordinateSystem() => new CoordinateSystem3d(PointOnPlane, xAxis, Normal.CrossProduct(xAxis));
+        public Point3d EvaluatePoint(Point2d p) => PointOnPlane + xAxis * p.X + Normal.CrossProduct(xAxis) * p.Y;
+        public Point2d ParameterOf(Point3d p)
+        {
+            Vector3d v = ToLocal(PointOnPlane.GetVectorTo(p));
+            return new Point2d(v.X, v.Y);
+        }
+        internal Vector3d ToLocal(Vector3d v) => new Vector3d(v.DotProduct(xAxis), v.DotProduct(Normal.CrossProduct(xAxis)), v.DotProduct(Normal));
+        public double DistanceTo(Point3d p) => Math.Abs(PointOnPlane.GetVectorTo(p).DotProduct(Normal));
+    }
+
+    /// <summary>A circular arc in the plane, counter-clockwise from StartAngle to EndAngle unless IsClockWise.</summary>
+    public class CircularArc2d
+    {
+        public CircularArc2d(Point2d center, double radius)
+            : this(center, radius, 0, 2 * Math.PI, Vector2d.XAxis, false) { }
+
+        /// <summary>Angles measured from refVec; with isClockWise the arc runs clockwise from start to end.</summary>
+        public CircularArc2d(Point2d center, double radius, double startAngle, double endAngle, Vector2d refVec, bool isClockWise)
+        {
+            Center = center; Radius = radius; IsClockWise = isClockWise;
+            double refAngle = refVec.Angle;
+            double s = startAngle + refAngle, e = endAngle + refAngle;
+            StartPoint = center + new Vector2d(Math.Cos(s), Math.Sin(s)) * radius;
+            EndPoint = center + new Vector2d(Math.Cos(e), Math.Sin(e)) * radius;
+            double sweep = isClockWise ? startAngle - endAngle : endAngle - startAngle;
+            while (sweep < 0) sweep += 2 * Math.PI;
+            while (sweep > 2 * Math.PI) sweep -= 2 * Math.PI;
+            Sweep = sweep;
+        }
+
+        /// <summary>The arc from startPoint through point to endPoint.</summary>
+        public CircularArc2d(Point2d startPoint, Point2d point, Point2d endPoint)
+        {
+            double ax = startPoint.X, ay = startPoint.Y, bx = point.X, by = point.Y, cx = endPoint.X, cy = endPoint.Y;
+            double d = 2 * (ax * (by - cy) + bx * (cy - ay) + cx * (ay - by));
+            if (Math.Abs(d) < 1e-300) throw new ArgumentException("The three points are collinear.");
+            double a2 = ax * ax + ay * ay, b2 = bx * bx + by * by, c2 = cx * cx + cy * cy;
+            Center = new Point2d((a2 * (by - cy) + b2 * (cy - ay) + c2 * (ay - by)) / d, (a2 * (cx - bx) + b2 * (ax - cx) + c2 * (bx - ax)) / d);
+            Radius = Center.GetDistanceTo(startPoint);
+            StartPoint = startPoint; EndPoint = endPoint;
+            // clockwise when the middle point lies to the right of start -> end
+            double cross = (bx - ax) * (cy - ay) - (by - ay) * (cx - ax);
+            IsClockWise = cross < 0;
+            double sa = (startPoint - Center).Angle, ea = (endPoint - Center).Angle;
+            double sweep = IsClockWise ? sa - ea : ea - sa;
+            while (sweep < 0) sweep += 2 * Math.PI;
+            Sweep = sweep;
+        }
+
+        public Point2d Center { get; }
+        public double Radius { get; }
+        public Point2d StartPoint { get; }
+        public Point2d EndPoint { get; }
+        public bool IsClockWise { get; }
+        /// <summary>Angle swept from start to end, 0 to 2 pi.</summary>
+        internal double Sweep { get; }
+        public double StartAngle => (StartPoint - Center).Angle;
+        public double EndAngle => (EndPoint - Center).Angle;
+        public Vector2d ReferenceVector => Vector2d.XAxis;
+    }
+
+    public class CircularArc3d
+    {
+        public CircularArc3d(Point3d center, Vector3d normal, double radius)
+        {
+            Center = center; Normal = normal.GetNormal(); Radius = radius;
+        }
+        public Point3d Center { get; }
+        public Vector3d Normal { get; }
+        public double Radius { get; }
+    }
+}

@@ -1,1 +1,0 @@
-namespace Teigha.Runtime { public interface IExtensionApplication { void Initialize(); void Terminate(); } }
