@@ -1,7 +1,6 @@
 // Stand-in for the CAD host's application layer (Bricscad.ApplicationServices, Bricscad.Windows):
 // one document on the working drawing, the main window, system variables and modeless dialogs.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Bricscad.EditorInput;
@@ -37,7 +36,6 @@ namespace Bricscad.ApplicationServices
             {
                 case "EXTMIN": return db.Extmin;
                 case "EXTMAX": return db.Extmax;
-                case "CLAYER": return db.Clayer;
             }
             if (!variables.TryGetValue(name, out object value)) throw new RtException(ErrorStatus.InvalidInput, "Unknown system variable " + name);
             return value;
@@ -45,7 +43,6 @@ namespace Bricscad.ApplicationServices
 
         public static void SetSystemVariable(string name, object value)
         {
-            if (name.Equals("CLAYER", StringComparison.OrdinalIgnoreCase)) { HostApplicationServices.WorkingDatabase.Clayer = (string)value; return; }
             if (!variables.TryGetValue(name, out object old) || value == null || old.GetType() != value.GetType())
                 throw new RtException(ErrorStatus.InvalidInput, "Cannot set system variable " + name);
             variables[name] = value;
@@ -67,13 +64,12 @@ namespace Bricscad.ApplicationServices
     public delegate void DocumentCollectionEventHandler(object sender, DocumentCollectionEventArgs e);
 
     /// <summary>The open documents: one, always the active one.</summary>
-    public class DocumentCollection : IEnumerable
+    public class DocumentCollection
     {
         internal DocumentCollection() { MdiActiveDocument = new Document(); }
         public Document MdiActiveDocument { get; }
-        public int Count => 1;
+        /// <summary>Raised when another document becomes current: with one document, never.</summary>
         public event DocumentCollectionEventHandler DocumentBecameCurrent { add { } remove { } }
-        public IEnumerator GetEnumerator() { yield return MdiActiveDocument; }
     }
 
     public class Document
@@ -107,18 +103,18 @@ namespace Bricscad.Windows
 
 namespace Bricscad.DatabaseServices
 {
-    /// <summary>Keeps the namespace the plug-in imports (it uses no type of it).</summary>
+    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
     internal static class NamespaceMarker { }
 }
 
 namespace Bricscad.Geometry
 {
-    /// <summary>Keeps the namespace the plug-in imports (it uses no type of it).</summary>
+    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
     internal static class NamespaceMarker { }
 }
 
 namespace BrxMgd
 {
-    /// <summary>Keeps the namespace the plug-in imports (it uses no type of it).</summary>
+    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
     internal static class NamespaceMarker { }
 }

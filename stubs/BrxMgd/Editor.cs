@@ -2,7 +2,8 @@
 // output; each prompt writes its message and reads the answer as one line of standard input.
 // Answers: point "x,y" or "x,y,z"; angle in degrees; entity "<hex handle>" optionally followed by a
 // space and "x,y,z" (the picked point); selection: hex handles separated by spaces or commas; string:
-// the text. An empty answer, "cancel" (any case) or the end of input cancels the prompt.
+// the text. An empty answer, "cancel" (any case) or the end of input cancels the prompt. Answers read
+// from redirected input are echoed, so the output reads like the typed session.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -87,7 +88,6 @@ namespace Bricscad.EditorInput
     {
         readonly TypedValue[] values;
         public SelectionFilter(TypedValue[] value) { values = value; }
-        public TypedValue[] GetFilter() => values;
 
         internal bool Accepts(Entity e)
         {
@@ -140,7 +140,6 @@ namespace Bricscad.EditorInput
             Console.Write(parameter == null || parameter.Length == 0 ? message : string.Format(message, parameter));
 
         public void Regen() { }
-        public void UpdateScreen() { }
 
         public ViewTableRecord GetCurrentView() => new ViewTableRecord
         { Width = view.Width, Height = view.Height, CenterPoint = view.CenterPoint, Target = view.Target, ViewDirection = view.ViewDirection, ViewTwist = view.ViewTwist };
@@ -152,6 +151,7 @@ namespace Bricscad.EditorInput
             Console.Write(message);
             string line = Console.In.ReadLine();
             if (line == null) return null;
+            if (Console.IsInputRedirected) Console.WriteLine(line);
             line = line.Trim();
             return line.Length == 0 || line.Equals("cancel", StringComparison.OrdinalIgnoreCase) ? null : line;
         }

@@ -1,7 +1,7 @@
 // Stand-in for the CAD host's colour types (Teigha.Colors): colours by the 256-entry colour index.
 namespace Teigha.Colors
 {
-    public enum ColorMethod : byte { ByLayer = 192, ByBlock = 193, ByColor = 194, ByAci = 195, Foreground = 197, None = 200 }
+    public enum ColorMethod : byte { ByAci = 195 }
 
     public sealed class Color
     {
@@ -9,6 +9,5 @@ namespace Teigha.Colors
         public ColorMethod ColorMethod { get; }
         public short ColorIndex { get; }
         public static Color FromColorIndex(ColorMethod colorMethod, short colorIndex) => new Color(colorMethod, colorIndex);
-        public override string ToString() => ColorMethod == ColorMethod.ByAci ? ColorIndex.ToString() : ColorMethod.ToString();
     }
 }

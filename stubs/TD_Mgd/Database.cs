@@ -11,17 +11,13 @@ using RtException = Teigha.Runtime.Exception;
 
 namespace Teigha.DatabaseServices
 {
-    public enum OpenMode { ForRead = 0, ForWrite = 1, ForNotify = 2 }
+    public enum OpenMode { ForRead = 0, ForWrite = 1 }
 
     public enum DxfCode
     {
         Start = 0,
-        Text = 1,
         LayerName = 8,
-        BinaryChunk = 310,
-        ExtendedDataAsciiString = 1000,
-        ExtendedDataRegAppName = 1001,
-        ExtendedDataHandle = 1005
+        BinaryChunk = 310
     }
 
     /// <summary>The drawing's persistent name of an object: a number shown in hexadecimal.</summary>
@@ -63,11 +59,8 @@ namespace Teigha.DatabaseServices
         public ObjectIdCollection() { }
         public ObjectIdCollection(ObjectId[] ids) { items.AddRange(ids); }
         public int Count => items.Count;
-        public ObjectId this[int index] { get => items[index]; set => items[index] = value; }
+        public ObjectId this[int index] => items[index];
         public int Add(ObjectId id) { items.Add(id); return items.Count - 1; }
-        public void Remove(ObjectId id) => items.Remove(id);
-        public bool Contains(ObjectId id) => items.Contains(id);
-        public void Clear() => items.Clear();
         public void CopyTo(ObjectId[] array, int index) => items.CopyTo(array, index);
         public IEnumerator<ObjectId> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -77,7 +70,6 @@ namespace Teigha.DatabaseServices
     {
         readonly List<DBObject> items = new List<DBObject>();
         public int Count => items.Count;
-        public DBObject this[int index] => items[index];
         public int Add(DBObject o) { items.Add(o); return items.Count - 1; }
         public IEnumerator<DBObject> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
@@ -160,8 +152,6 @@ namespace Teigha.DatabaseServices
         public ObjectId OwnerId => owner == null || owner.db == null ? ObjectId.Null : new ObjectId(owner);
         public bool IsErased => erased;
         public bool IsWriteEnabled => writeEnabled;
-        public bool IsReadEnabled => true;
-        public bool IsNewObject => db == null;
         public bool IsDisposed { get; private set; }
 
         public void UpgradeOpen() => writeEnabled = true;
@@ -366,17 +356,17 @@ namespace Teigha.DatabaseServices
 
     public class BlockTable : SymbolTable { }
     public class LayerTable : SymbolTable { }
-    public class TextStyleTable : SymbolTable { }
+    internal class TextStyleTable : SymbolTable { }
     public class RegAppTable : SymbolTable { }
-    public class DimStyleTable : SymbolTable { }
+    internal class DimStyleTable : SymbolTable { }
 
     public class LayerTableRecord : SymbolTableRecord
     {
         public Teigha.Colors.Color Color { get; set; } = Teigha.Colors.Color.FromColorIndex(Teigha.Colors.ColorMethod.ByAci, 7);
     }
-    public class TextStyleTableRecord : SymbolTableRecord { }
+    internal class TextStyleTableRecord : SymbolTableRecord { }
     public class RegAppTableRecord : SymbolTableRecord { }
-    public class DimStyleTableRecord : SymbolTableRecord { }
+    internal class DimStyleTableRecord : SymbolTableRecord { }
 
     /// <summary>A block definition or layout: an ordered list of entities and a base point.</summary>
     public class BlockTableRecord : SymbolTableRecord, IEnumerable<ObjectId>
@@ -492,7 +482,6 @@ namespace Teigha.DatabaseServices
 
         public void AddNewlyCreatedDBObject(DBObject obj, bool add)
         {
-            if (obj.db == null) throw new RtException(ErrorStatus.NotInDatabase);
             if (add) created.Add(obj); else created.Remove(obj);
         }
 
@@ -526,7 +515,6 @@ namespace Teigha.DatabaseServices
             return t;
         }
         public Transaction TopTransaction => stack.Count == 0 ? null : stack[stack.Count - 1];
-        public int NumberOfActiveTransactions => stack.Count;
 
         public DBObject GetObject(ObjectId id, OpenMode mode) => Transaction.Open(id, mode, false);
         public DBObject GetObject(ObjectId id, OpenMode mode, bool openErased) => Transaction.Open(id, mode, openErased);
@@ -604,14 +592,10 @@ namespace Teigha.DatabaseServices
         public TransactionManager TransactionManager { get; }
         public ObjectId BlockTableId => blockTableId;
         public ObjectId LayerTableId => layerTableId;
-        public ObjectId TextStyleTableId => textStyleTableId;
         public ObjectId RegAppTableId => regAppTableId;
-        public ObjectId DimStyleTableId => dimStyleTableId;
         public ObjectId NamedObjectsDictionaryId => namedObjectsDictionaryId;
         public ObjectId CurrentSpaceId => BlockTable[BlockTableRecord.ModelSpace];
         public ObjectId Dimstyle => ((DimStyleTable)dimStyleTableId.obj)["Standard"];
-        public ObjectId Textstyle => ((TextStyleTable)textStyleTableId.obj)["Standard"];
-        public string Clayer { get; set; } = "0";
         public string Filename { get; private set; } = "";
 
         /// <summary>Lower corner of the model space entities' extents (1e20 each way when there are none).</summary>

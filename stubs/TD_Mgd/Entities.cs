@@ -11,10 +11,10 @@ using RtException = Teigha.Runtime.Exception;
 
 namespace Teigha.DatabaseServices
 {
-    public enum LineWeight { ByLineWeightDefault = -3, ByBlock = -2, ByLayer = -1, LineWeight000 = 0 }
-    public enum TextHorizontalMode { TextLeft = 0, TextCenter = 1, TextRight = 2, TextAlign = 3, TextMid = 4, TextFit = 5 }
-    public enum TextVerticalMode { TextBase = 0, TextBottom = 1, TextVerticalMid = 2, TextTop = 3 }
-    public enum Poly2dType { SimplePoly = 0, FitCurvePoly = 1, QuadSplinePoly = 2, CubicSplinePoly = 3 }
+    public enum LineWeight { ByBlock = -2, ByLayer = -1 }
+    public enum TextHorizontalMode { TextLeft = 0 }
+    public enum TextVerticalMode { TextBase = 0 }
+    public enum Poly2dType { SimplePoly = 0, FitCurvePoly = 1 }
     public enum Poly3dType { SimplePoly = 0, QuadSplinePoly = 1, CubicSplinePoly = 2 }
 
     /// <summary>Base of everything drawn: layer, visibility, extents, transforms.</summary>
@@ -35,9 +35,9 @@ namespace Teigha.DatabaseServices
         public bool Visible { get; set; } = true;
         public LineWeight LineWeight { get; set; } = LineWeight.ByLayer;
 
-        public void SetDatabaseDefaults() => layer = (db ?? HostApplicationServices.WorkingDatabase)?.Clayer ?? "0";
+        /// <summary>Takes the drawing's current settings (its current layer is always "0" here).</summary>
+        public void SetDatabaseDefaults() => layer = "0";
         public void Highlight() { }
-        public void Unhighlight() { }
 
         internal abstract void AddExtents(ref Extents3d ext);
         public Extents3d GeometricExtents
@@ -114,12 +114,8 @@ namespace Teigha.DatabaseServices
         Point3d Start, End;
         public override Point3d StartPoint => Start;
         public override Point3d EndPoint => End;
-        public void SetStartPoint(Point3d p) => Start = p;
-        public void SetEndPoint(Point3d p) => End = p;
-        public double Length => Start.DistanceTo(End);
-        public Vector3d Delta => Start.GetVectorTo(End);
-        public override double EndParam => Length;
-        public override Point3d GetPointAtParameter(double value) => Length == 0 ? Start : Start + Delta.GetNormal() * value;
+        public override double EndParam => Start.DistanceTo(End);
+        public override Point3d GetPointAtParameter(double value) => Start + Start.GetVectorTo(End).GetNormal() * value;
         internal override void AddExtents(ref Extents3d ext) { ext.AddPoint(Start); ext.AddPoint(End); }
         public override void TransformBy(Matrix3d m) { Start = m.Apply(Start); End = m.Apply(End); }
     }
@@ -160,8 +156,7 @@ namespace Teigha.DatabaseServices
         public double Radius { get; set; }
         public double StartAngle { get; set; }
         public double EndAngle { get; set; }
-        public double TotalAngle { get { double a = (EndAngle - StartAngle) % (2 * Math.PI); return a <= 0 ? a + 2 * Math.PI : a; } }
-        public double Length => Radius * TotalAngle;
+        internal double TotalAngle { get { double a = (EndAngle - StartAngle) % (2 * Math.PI); return a <= 0 ? a + 2 * Math.PI : a; } }
         public override double StartParam => StartAngle;
         public override double EndParam => StartAngle + TotalAngle;
         public override Point3d StartPoint => GetPointAtParameter(StartAngle);
@@ -204,8 +199,6 @@ namespace Teigha.DatabaseServices
         public Vector3d MajorAxis { get; private set; } = Vector3d.XAxis;
         public double RadiusRatio { get; private set; } = 1;
         public Vector3d MinorAxis => Normal.CrossProduct(MajorAxis) * RadiusRatio;
-        public double MajorRadius => MajorAxis.Length;
-        public double MinorRadius => MajorAxis.Length * RadiusRatio;
         public double StartAngle => AngleOf(startParam);
         public double EndAngle => AngleOf(endParam);
         public override double StartParam => startParam;
@@ -243,14 +236,11 @@ namespace Teigha.DatabaseServices
 
         public void AddVertexAt(int index, Point2d pt, double bulge, double startWidth, double endWidth) =>
             vertices.Insert(index, new Vertex { Point = pt, Bulge = bulge, StartWidth = startWidth, EndWidth = endWidth });
-        public void RemoveVertexAt(int index) => vertices.RemoveAt(index);
         public Point2d GetPoint2dAt(int index) => vertices[index].Point;
         public Point3d GetPoint3dAt(int index) => ToWorld(vertices[index].Point);
         public double GetBulgeAt(int index) => vertices[index].Bulge;
-        public void SetPointAt(int index, Point2d pt) { var v = vertices[index]; v.Point = pt; vertices[index] = v; }
-        public void SetBulgeAt(int index, double bulge) { var v = vertices[index]; v.Bulge = bulge; vertices[index] = v; }
-        public double GetStartWidthAt(int index) => vertices[index].StartWidth;
-        public double GetEndWidthAt(int index) => vertices[index].EndWidth;
+        internal double GetStartWidthAt(int index) => vertices[index].StartWidth;
+        internal double GetEndWidthAt(int index) => vertices[index].EndWidth;
 
         Point3d ToWorld(Point2d p) => Ocs(Normal).Apply(new Point3d(p.X, p.Y, Elevation));
         int SegmentCount => vertices.Count < 2 ? 0 : (closed ? vertices.Count : vertices.Count - 1);
@@ -497,7 +487,6 @@ namespace Teigha.DatabaseServices
     public class DBText : Entity
     {
         public Point3d Position { get; set; }
-        public Point3d AlignmentPoint { get; set; }
         public string TextString { get; set; } = "";
         public double Height { get; set; } = 0.2;
         public double WidthFactor { get; set; } = 1;
@@ -526,7 +515,6 @@ namespace Teigha.DatabaseServices
             Vector3d x = m.Apply(OcsDirection(Rotation, Normal));
             Height *= x.Length;
             Position = m.Apply(Position);
-            AlignmentPoint = m.Apply(AlignmentPoint);
             Normal = m.Apply(Normal).GetNormal();
             Rotation = OcsAngle(x, Normal);
         }
@@ -535,9 +523,7 @@ namespace Teigha.DatabaseServices
     public class AttributeDefinition : DBText
     {
         public string Tag { get; set; } = "";
-        public string Prompt { get; set; } = "";
         public bool Invisible { get; set; }
-        public bool Constant { get; set; }
     }
 
     public class AttributeReference : DBText
@@ -549,7 +535,7 @@ namespace Teigha.DatabaseServices
         public void SetAttributeFromBlock(AttributeDefinition attDef, Matrix3d blockTransform)
         {
             Tag = attDef.Tag; TextString = attDef.TextString; Invisible = attDef.Invisible;
-            Position = attDef.Position; AlignmentPoint = attDef.AlignmentPoint; Height = attDef.Height; WidthFactor = attDef.WidthFactor;
+            Position = attDef.Position; Height = attDef.Height; WidthFactor = attDef.WidthFactor;
             Rotation = attDef.Rotation; Oblique = attDef.Oblique; Thickness = attDef.Thickness; Normal = attDef.Normal;
             TextStyleId = attDef.TextStyleId; HorizontalMode = attDef.HorizontalMode; VerticalMode = attDef.VerticalMode;
             IsMirroredInX = attDef.IsMirroredInX; IsMirroredInY = attDef.IsMirroredInY;
@@ -608,7 +594,6 @@ namespace Teigha.DatabaseServices
         public int NumVertices => points.Count;
         public bool AppendVertex(Point3d vertex) { points.Add(vertex); return true; }
         public Point3d VertexAt(int index) => points[index];
-        public void SetVertexAt(int index, Point3d point) => points[index] = point;
 
         /// <summary>Brings the leader's last vertex to its annotation's insertion point.</summary>
         public void EvaluateLeader()

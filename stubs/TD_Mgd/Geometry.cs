@@ -20,16 +20,12 @@ namespace Teigha.Geometry
         public double X { get; }
         public double Y { get; }
         public static Vector2d XAxis => new Vector2d(1, 0);
-        public static Vector2d YAxis => new Vector2d(0, 1);
         public double Length => Math.Sqrt(X * X + Y * Y);
         public double Angle { get { double a = Math.Atan2(Y, X); return a < 0 ? a + 2 * Math.PI : a; } }
-        public Vector2d GetNormal() { double l = Length; return l == 0 ? this : new Vector2d(X / l, Y / l); }
         public double DotProduct(Vector2d v) => X * v.X + Y * v.Y;
         public double GetAngleTo(Vector2d v) => Math.Abs(SignedAngleTo(v));
         internal double SignedAngleTo(Vector2d v) => Math.Atan2(X * v.Y - Y * v.X, DotProduct(v));
         public Vector2d RotateBy(double angle) => new Vector2d(X * Math.Cos(angle) - Y * Math.Sin(angle), X * Math.Sin(angle) + Y * Math.Cos(angle));
-        public bool IsZeroLength() => Length <= Tolerance.Global.EqualVector;
-        public Vector2d Negate() => -this;
         public static Vector2d operator +(Vector2d a, Vector2d b) => new Vector2d(a.X + b.X, a.Y + b.Y);
         public static Vector2d operator -(Vector2d a, Vector2d b) => new Vector2d(a.X - b.X, a.Y - b.Y);
         public static Vector2d operator -(Vector2d a) => new Vector2d(-a.X, -a.Y);
@@ -48,7 +44,6 @@ namespace Teigha.Geometry
         public Vector2d GetVectorTo(Point2d p) => new Vector2d(p.X - X, p.Y - Y);
         public double GetDistanceTo(Point2d p) => GetVectorTo(p).Length;
         public Point2d Add(Vector2d v) => this + v;
-        public Point2d Subtract(Vector2d v) => this - v;
         public Vector2d GetAsVector() => new Vector2d(X, Y);
         public Point2d RotateBy(double angle, Point2d center) => center + (this - center).RotateBy(angle);
         public bool IsEqualTo(Point2d p) => GetDistanceTo(p) <= Tolerance.Global.EqualPoint;
@@ -72,7 +67,6 @@ namespace Teigha.Geometry
         public static Vector3d YAxis => new Vector3d(0, 1, 0);
         public static Vector3d ZAxis => new Vector3d(0, 0, 1);
         public double Length => Math.Sqrt(X * X + Y * Y + Z * Z);
-        public double LengthSqrd => X * X + Y * Y + Z * Z;
         public Vector3d GetNormal() { double l = Length; return l == 0 ? this : new Vector3d(X / l, Y / l, Z / l); }
         public double DotProduct(Vector3d v) => X * v.X + Y * v.Y + Z * v.Z;
         public Vector3d CrossProduct(Vector3d v) => new Vector3d(Y * v.Z - Z * v.Y, Z * v.X - X * v.Z, X * v.Y - Y * v.X);
@@ -83,26 +77,16 @@ namespace Teigha.Geometry
             double a = GetAngleTo(v);
             return CrossProduct(v).DotProduct(refAxis) < 0 ? 2 * Math.PI - a : a;
         }
-        public Vector3d GetPerpendicularVector() => Math.Abs(X) < 1.0 / 64 && Math.Abs(Y) < 1.0 / 64 ? YAxis.CrossProduct(this).GetNormal() : ZAxis.CrossProduct(this).GetNormal();
         public bool IsZeroLength() => Length <= Tolerance.Global.EqualVector;
-        public bool IsParallelTo(Vector3d v) => CrossProduct(v).Length <= Tolerance.Global.EqualVector * Length * v.Length + 1e-12;
         public bool IsPerpendicularTo(Vector3d v) => Math.Abs(GetNormal().DotProduct(v.GetNormal())) <= 1e-9;
         public bool IsEqualTo(Vector3d v) => (this - v).Length <= Tolerance.Global.EqualVector;
-        public Vector3d Negate() => -this;
-        public Vector3d MultiplyBy(double s) => this * s;
-        public Vector3d DivideBy(double s) => this / s;
-        public Vector3d Add(Vector3d v) => this + v;
-        public Vector3d Subtract(Vector3d v) => this - v;
         public Vector3d TransformBy(Matrix3d m) => m.Apply(this);
-        public Vector3d RotateBy(double angle, Vector3d axis) => TransformBy(Matrix3d.Rotation(angle, axis, Point3d.Origin));
         public Vector2d Convert2d(Plane plane) { Vector3d v = plane.ToLocal(this); return new Vector2d(v.X, v.Y); }
-        public double[] ToArray() => new[] { X, Y, Z };
         public static Vector3d operator +(Vector3d a, Vector3d b) => new Vector3d(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
         public static Vector3d operator -(Vector3d a, Vector3d b) => new Vector3d(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
         public static Vector3d operator -(Vector3d a) => new Vector3d(-a.X, -a.Y, -a.Z);
         public static Vector3d operator *(Vector3d a, double s) => new Vector3d(a.X * s, a.Y * s, a.Z * s);
         public static Vector3d operator *(double s, Vector3d a) => a * s;
-        public static Vector3d operator *(Matrix3d m, Vector3d v) => m.Apply(v);
         public static Vector3d operator /(Vector3d a, double s) => new Vector3d(a.X / s, a.Y / s, a.Z / s);
         public static bool operator ==(Vector3d a, Vector3d b) => a.X == b.X && a.Y == b.Y && a.Z == b.Z;
         public static bool operator !=(Vector3d a, Vector3d b) => !(a == b);
@@ -123,18 +107,13 @@ namespace Teigha.Geometry
         public double DistanceTo(Point3d p) => GetVectorTo(p).Length;
         public Vector3d GetAsVector() => new Vector3d(X, Y, Z);
         public Point3d Add(Vector3d v) => this + v;
-        public Point3d Subtract(Vector3d v) => this - v;
         public Point3d TransformBy(Matrix3d m) => m.Apply(this);
-        public Point3d RotateBy(double angle, Vector3d axis, Point3d center) => TransformBy(Matrix3d.Rotation(angle, axis, center));
         /// <summary>The point's coordinates in the plane's own 2-D system (projected onto the plane).</summary>
         public Point2d Convert2d(Plane plane) => plane.ParameterOf(this);
         public bool IsEqualTo(Point3d p) => DistanceTo(p) <= Tolerance.Global.EqualPoint;
-        public bool IsEqualTo(Point3d p, Tolerance tol) => DistanceTo(p) <= tol.EqualPoint;
-        public double[] ToArray() => new[] { X, Y, Z };
         public static Point3d operator +(Point3d p, Vector3d v) => new Point3d(p.X + v.X, p.Y + v.Y, p.Z + v.Z);
         public static Point3d operator -(Point3d p, Vector3d v) => new Point3d(p.X - v.X, p.Y - v.Y, p.Z - v.Z);
         public static Vector3d operator -(Point3d a, Point3d b) => new Vector3d(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
-        public static Point3d operator *(Matrix3d m, Point3d p) => m.Apply(p);
         public static bool operator ==(Point3d a, Point3d b) => a.X == b.X && a.Y == b.Y && a.Z == b.Z;
         public static bool operator !=(Point3d a, Point3d b) => !(a == b);
         public override bool Equals(object o) => o is Point3d p && p == this;
@@ -146,14 +125,10 @@ namespace Teigha.Geometry
     {
         readonly List<Point3d> items = new List<Point3d>();
         public Point3dCollection() { }
-        public Point3dCollection(Point3d[] points) { items.AddRange(points); }
         public int Count => items.Count;
         public Point3d this[int i] { get => items[i]; set => items[i] = value; }
         public int Add(Point3d p) { items.Add(p); return items.Count - 1; }
         public void Clear() => items.Clear();
-        public bool Contains(Point3d p) => items.Contains(p);
-        public int IndexOf(Point3d p) => items.IndexOf(p);
-        public void RemoveAt(int i) => items.RemoveAt(i);
         public IEnumerator<Point3d> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
@@ -176,7 +151,6 @@ namespace Teigha.Geometry
         readonly double[] e; // row-major 16 entries; null means identity
 
         Matrix3d(double[] entries) { e = entries; }
-        public Matrix3d(double[] entries, bool copy) : this((double[])entries.Clone()) { }
 
         double[] E => e ?? new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
         public double this[int row, int column] => E[row * 4 + column];
@@ -202,23 +176,6 @@ namespace Teigha.Geometry
             return Displacement(center.GetAsVector()) * r * Displacement(-center.GetAsVector());
         }
 
-        public static Matrix3d Mirroring(Plane plane)
-        {
-            Vector3d n = plane.Normal;
-            double[] m = { 1 - 2 * n.X * n.X, -2 * n.X * n.Y, -2 * n.X * n.Z, 0,
-                           -2 * n.Y * n.X, 1 - 2 * n.Y * n.Y, -2 * n.Y * n.Z, 0,
-                           -2 * n.Z * n.X, -2 * n.Z * n.Y, 1 - 2 * n.Z * n.Z, 0, 0, 0, 0, 1 };
-            Vector3d o = plane.PointOnPlane.GetAsVector();
-            return Displacement(o) * new Matrix3d(m) * Displacement(-o);
-        }
-
-        /// <summary>Maps the coordinate system (origin, x, y, z) onto the world system.</summary>
-        public static Matrix3d AlignCoordinateSystem(Point3d fromOrigin, Vector3d fromXAxis, Vector3d fromYAxis, Vector3d fromZAxis,
-            Point3d toOrigin, Vector3d toXAxis, Vector3d toYAxis, Vector3d toZAxis)
-        {
-            return FromAxes(toOrigin, toXAxis, toYAxis, toZAxis) * FromAxes(fromOrigin, fromXAxis, fromYAxis, fromZAxis).Inverse();
-        }
-
         internal static Matrix3d FromAxes(Point3d o, Vector3d x, Vector3d y, Vector3d z) =>
             new Matrix3d(new double[] { x.X, y.X, z.X, o.X, x.Y, y.Y, z.Y, o.Y, x.Z, y.Z, z.Z, o.Z, 0, 0, 0, 1 });
 
@@ -236,13 +193,7 @@ namespace Teigha.Geometry
             Vector3d x = ArbitraryXAxis(n);
             return FromAxes(Point3d.Origin, x, n.CrossProduct(x), n);
         }
-        public static Matrix3d PlaneToWorld(Plane plane)
-        {
-            CoordinateSystem3d cs = plane.GetCoordinateSystem();
-            return FromAxes(cs.Origin, cs.Xaxis, cs.Yaxis, cs.Zaxis);
-        }
         public static Matrix3d WorldToPlane(Vector3d normal) => PlaneToWorld(normal).Inverse();
-        public static Matrix3d WorldToPlane(Plane plane) => PlaneToWorld(plane).Inverse();
 
         public CoordinateSystem3d CoordinateSystem3d
         {
@@ -252,15 +203,12 @@ namespace Teigha.Geometry
                 return new CoordinateSystem3d(new Point3d(m[3], m[7], m[11]), new Vector3d(m[0], m[4], m[8]), new Vector3d(m[1], m[5], m[9]));
             }
         }
-        public Vector3d Translation { get { double[] m = E; return new Vector3d(m[3], m[7], m[11]); } }
 
         public double GetDeterminant()
         {
             double[] m = E;
             return m[0] * (m[5] * m[10] - m[6] * m[9]) - m[1] * (m[4] * m[10] - m[6] * m[8]) + m[2] * (m[4] * m[9] - m[5] * m[8]);
         }
-        /// <summary>Uniform scale of the linear part (cube root of the determinant's size).</summary>
-        public double GetScale() => Math.Pow(Math.Abs(GetDeterminant()), 1.0 / 3);
 
         public Matrix3d Inverse()
         {
@@ -292,8 +240,6 @@ namespace Teigha.Geometry
             return new Matrix3d(inv);
         }
 
-        public Matrix3d PreMultiplyBy(Matrix3d left) => left * this;
-        public Matrix3d PostMultiplyBy(Matrix3d right) => this * right;
 
         public static Matrix3d operator *(Matrix3d a, Matrix3d b)
         {
@@ -317,13 +263,6 @@ namespace Teigha.Geometry
             return new Vector3d(m[0] * v.X + m[1] * v.Y + m[2] * v.Z, m[4] * v.X + m[5] * v.Y + m[6] * v.Z, m[8] * v.X + m[9] * v.Y + m[10] * v.Z);
         }
 
-        public bool IsEqualTo(Matrix3d m)
-        {
-            double[] a = E, b = m.E;
-            for (int i = 0; i < 16; i++) if (Math.Abs(a[i] - b[i]) > 1e-10) return false;
-            return true;
-        }
-        public double[] ToArray() => (double[])E.Clone();
         public override string ToString() => "(" + string.Join(",", E) + ")";
     }
 
@@ -337,16 +276,9 @@ namespace Teigha.Geometry
             Normal = normal.GetNormal();
             xAxis = Matrix3d.ArbitraryXAxis(Normal);
         }
-        public Plane(Point3d origin, Vector3d uAxis, Vector3d vAxis)
-        {
-            PointOnPlane = origin;
-            Normal = uAxis.CrossProduct(vAxis).GetNormal();
-            xAxis = uAxis.GetNormal();
-        }
         readonly Vector3d xAxis;
-        public Point3d PointOnPlane { get; }
+        internal Point3d PointOnPlane { get; }
         public Vector3d Normal { get; }
-        public CoordinateSystem3d GetCoordinateSystem() => new CoordinateSystem3d(PointOnPlane, xAxis, Normal.CrossProduct(xAxis));
         public Point3d EvaluatePoint(Point2d p) => PointOnPlane + xAxis * p.X + Normal.CrossProduct(xAxis) * p.Y;
         public Point2d ParameterOf(Point3d p)
         {
@@ -354,15 +286,11 @@ namespace Teigha.Geometry
             return new Point2d(v.X, v.Y);
         }
         internal Vector3d ToLocal(Vector3d v) => new Vector3d(v.DotProduct(xAxis), v.DotProduct(Normal.CrossProduct(xAxis)), v.DotProduct(Normal));
-        public double DistanceTo(Point3d p) => Math.Abs(PointOnPlane.GetVectorTo(p).DotProduct(Normal));
     }
 
     /// <summary>A circular arc in the plane, counter-clockwise from StartAngle to EndAngle unless IsClockWise.</summary>
     public class CircularArc2d
     {
-        public CircularArc2d(Point2d center, double radius)
-            : this(center, radius, 0, 2 * Math.PI, Vector2d.XAxis, false) { }
-
         /// <summary>Angles measured from refVec; with isClockWise the arc runs clockwise from start to end.</summary>
         public CircularArc2d(Point2d center, double radius, double startAngle, double endAngle, Vector2d refVec, bool isClockWise)
         {
@@ -403,19 +331,5 @@ namespace Teigha.Geometry
         public bool IsClockWise { get; }
         /// <summary>Angle swept from start to end, 0 to 2 pi.</summary>
         internal double Sweep { get; }
-        public double StartAngle => (StartPoint - Center).Angle;
-        public double EndAngle => (EndPoint - Center).Angle;
-        public Vector2d ReferenceVector => Vector2d.XAxis;
-    }
-
-    public class CircularArc3d
-    {
-        public CircularArc3d(Point3d center, Vector3d normal, double radius)
-        {
-            Center = center; Normal = normal.GetNormal(); Radius = radius;
-        }
-        public Point3d Center { get; }
-        public Vector3d Normal { get; }
-        public double Radius { get; }
     }
 }

@@ -11,33 +11,14 @@ namespace Teigha.Runtime
         void Terminate();
     }
 
-    [Flags]
-    public enum CommandFlags
-    {
-        Modal = 0,
-        Transparent = 1,
-        UsePickSet = 2,
-        Redraw = 4,
-        NoPaperSpace = 64,
-        NoTileMode = 32,
-        Session = 0x200000
-    }
+    public enum CommandFlags { Modal = 0 }
 
     /// <summary>Marks a static method as a command the host runs when its name is typed.</summary>
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public sealed class CommandMethodAttribute : Attribute
     {
-        public CommandMethodAttribute(string globalName) : this(null, globalName, null, CommandFlags.Modal) { }
-        public CommandMethodAttribute(string globalName, CommandFlags flags) : this(null, globalName, null, flags) { }
-        public CommandMethodAttribute(string groupName, string globalName, CommandFlags flags) : this(groupName, globalName, null, flags) { }
-        public CommandMethodAttribute(string groupName, string globalName, string localizedNameId, CommandFlags flags)
-        {
-            GroupName = groupName; GlobalName = globalName; LocalizedNameId = localizedNameId; Flags = flags;
-        }
-        public string GroupName { get; }
+        public CommandMethodAttribute(string globalName) { GlobalName = globalName; }
         public string GlobalName { get; }
-        public string LocalizedNameId { get; }
-        public CommandFlags Flags { get; }
     }
 
     /// <summary>Names the class whose command methods the host loads.</summary>
@@ -50,8 +31,6 @@ namespace Teigha.Runtime
 
     public enum ErrorStatus
     {
-        OK = 0,
-        NotImplementedYet,
         InvalidInput,
         NullObjectId,
         WasErased,
@@ -64,16 +43,12 @@ namespace Teigha.Runtime
         RegappIdNotFound,
         NotApplicable,
         InvalidExtents,
-        FileNotFound,
-        NoActiveTransactions,
-        WrongDatabase,
-        InvalidIndex
+        WrongDatabase
     }
 
     /// <summary>The host's own exception: a failed call reports its ErrorStatus.</summary>
     public class Exception : System.Exception
     {
-        public Exception() : this(ErrorStatus.NotImplementedYet) { }
         public Exception(ErrorStatus errorStatus) : base(errorStatus.ToString()) { ErrorStatus = errorStatus; }
         public Exception(ErrorStatus errorStatus, string message) : base(message) { ErrorStatus = errorStatus; }
         public ErrorStatus ErrorStatus { get; }
@@ -136,12 +111,11 @@ namespace Teigha.Runtime
     }
 
     /// <summary>A text progress meter on standard output.</summary>
-    public class ProgressMeter : IDisposable
+    public class ProgressMeter
     {
         int limit, position;
         public void SetLimit(int max) { limit = max; position = 0; }
-        public void Start() { Start(""); }
-        public void Start(string displayString) { position = 0; Console.Write("\n" + displayString + "[" + new string(' ', 20) + "] 0%"); }
+        public void Start() { position = 0; Console.Write("\n[" + new string(' ', 20) + "] 0%"); }
         public void MeterProgress()
         {
             position++;
@@ -149,6 +123,23 @@ namespace Teigha.Runtime
             Console.Write("\r[" + new string('#', percent / 5).PadRight(20) + "] " + percent + "%");
         }
         public void Stop() { Console.WriteLine(); }
-        public void Dispose() { }
     }
+}
+
+namespace Teigha.GraphicsInterface
+{
+    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
+    internal static class NamespaceMarker { }
+}
+
+namespace Teigha.GraphicsSystem
+{
+    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
+    internal static class NamespaceMarker { }
+}
+
+namespace Teigha.PlottingServices
+{
+    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
+    internal static class NamespaceMarker { }
 }
