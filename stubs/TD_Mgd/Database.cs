@@ -16,7 +16,6 @@ namespace Teigha.DatabaseServices
     public enum DxfCode
     {
         Start = 0,
-        LayerName = 8,
         BinaryChunk = 310
     }
 
@@ -279,7 +278,6 @@ namespace Teigha.DatabaseServices
         /// <summary>Puts value under key; an other object already under key is erased.</summary>
         public ObjectId SetAt(string key, DBObject value)
         {
-            SymbolUtilityServices.ValidateSymbolName(key, true);
             int i = IndexOf(key);
             if (i >= 0 && ReferenceEquals(entries[i].Value, value)) return value.ObjectId;
             if (value.db != null && value.owner != null) throw new RtException(ErrorStatus.AlreadyInDb);
