@@ -122,12 +122,7 @@ namespace Host
 
             public override string ReadLine()
             {
-                try
-                {
-                    string line = lines.Take();
-                    if (Console.IsInputRedirected) Console.WriteLine(line);
-                    return line;
-                }
+                try { return lines.Take(); }
                 catch (InvalidOperationException) { return null; }
             }
         }
