@@ -3,7 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using LiquidTechnologies.Runtime.Net45;
-using DORVETRO;
+using ZENNEREN;
 using Enumerations = tns.Enumerations;
 
 
@@ -13,7 +13,7 @@ namespace tns
   /// class tns.Engineer
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "Engineer", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "Engineer", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Engineer : XmlCommonBase, INillable
   {
@@ -76,14 +76,14 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     /// <summary>
     /// Accessor methods for Name. Conversion type is StdString, whitespace rule is preserve.
     /// </summary>
-    [ElementInfoSeqPrimMnd("Name", "http://www.cynolin.com.au", null, Conversions.ConversionType.StdString, null, WhitespaceUtils.WhitespaceRule.preserve, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMnd("Name", "http://www.adac.com.au", null, Conversions.ConversionType.StdString, null, WhitespaceUtils.WhitespaceRule.preserve, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
     public string Name
     {
       get
@@ -105,7 +105,7 @@ namespace tns
     /// <summary>
     /// Accessor methods for DateApproved. Conversion type is Date, whitespace rule is collapse.
     /// </summary>
-    [ElementInfoSeqPrimMnd("DateApproved", "http://www.cynolin.com.au", null, Conversions.ConversionType.Date, null, WhitespaceUtils.WhitespaceRule.collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMnd("DateApproved", "http://www.adac.com.au", null, Conversions.ConversionType.Date, null, WhitespaceUtils.WhitespaceRule.collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
     public XmlDateTime DateApproved
     {
       get
@@ -144,7 +144,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -163,7 +163,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("Engineer", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("Engineer", "http://www.adac.com.au");
     }
   }
 }

@@ -1,5 +1,5 @@
 using tns;
-using ADAC41;
+using ZENNEREN;
 using LiquidTechnologies.Runtime.Net45;
 using System;
 using System.Xml;

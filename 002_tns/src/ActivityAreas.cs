@@ -14,7 +14,7 @@ namespace tns
 	/// TargetNamespace, Namespace and XmlSchemaProvider_GetSchema. A change to one without the
 	/// others gives inconsistent serialization.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ActivityAreas", "http://www.cynolin.com.au", true, false, 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ActivityAreas", "http://www.adac.com.au", true, false, 
 	LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class ActivityAreas : ZENNEREN.XmlCommonBase
@@ -49,7 +49,7 @@ namespace tns
             // each construction that Clone performs.
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Create collection holders
-			m_ActivityAreaCol = new ZENNEREN.XmlObjectCollection<Feature_OpenSpace_ActivityArea>("ActivityArea", "http://www.cynolin.com.au"
+			m_ActivityAreaCol = new XmlObjectCollection<Feature_OpenSpace_ActivityArea>("ActivityArea", "http://www.adac.com.au"
 			 , 0, -1, false);
 		}
 
@@ -58,7 +58,7 @@ namespace tns
 		#region Public interface
 
 		// Class collection
-		protected ZENNEREN.XmlObjectCollection<Feature_OpenSpace_ActivityArea> m_ActivityAreaCol;
+		protected XmlObjectCollection<Feature_OpenSpace_ActivityArea> m_ActivityAreaCol;
 
 		/// <summary>
 		/// Clone keeps the current element name and clones each item instead of sharing references.
@@ -83,13 +83,13 @@ namespace tns
 		{
 			get
 			{
-				return "http://www.cynolin.com.au";
+				return "http://www.adac.com.au";
 			}
 		}
 
 		// Elements
-		[ElementInfoSeqClsCol("ActivityArea", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
-			public ZENNEREN.XmlObjectCollection<Feature_OpenSpace_ActivityArea> ActivityAreaCol
+		[ElementInfoSeqClsCol("ActivityArea", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
+			public XmlObjectCollection<Feature_OpenSpace_ActivityArea> ActivityAreaCol
 			{
 				// This returns the live collection, so callers add and remove items in place; no
 				// setter exists.
@@ -98,7 +98,7 @@ namespace tns
 		#endregion
 
 		#region Base Access...
-		public override string Namespace{ get { return "http://www.cynolin.com.au"; } }
+		public override string Namespace{ get { return "http://www.adac.com.au"; } }
 
 		public override LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
 		{
@@ -115,7 +115,7 @@ namespace tns
 			// This adds the shared schema set each time it is called; the caller's set then holds
 			// those schemas.
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("ActivityAreas", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("ActivityAreas", "http://www.adac.com.au");
 		}
 	}
 	#endregion

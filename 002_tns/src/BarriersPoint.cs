@@ -3,13 +3,13 @@ namespace tns
 	using ZENNEREN;
 	using LiquidTechnologies.Runtime.Net45;
 	using System.Xml.Serialization;
-	using LiquidTechnologies.Runtime.Net45.Conversions;
+	using static LiquidTechnologies.Runtime.Net45.Conversions;
 
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BarriersPoint", "http://www.adac.com.au", true, false, ConversionType.Default, null, false)]
 	public class BarriersPoint : ZENNEREN.XmlCommonBase
 	{
-		protected ZENNEREN.XmlObjectCollection<Feature_OpenSpace_BarrierPoint> m_BarrierPointCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_BarrierPoint> m_BarrierPointCol;
 		
 		public BarriersPoint()
 		{
@@ -26,7 +26,7 @@ namespace tns
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// The child name and namespace here match the ElementInfoSeqClsCol attribute on
 			// BarrierPointCol.
-			m_BarrierPointCol = new ZENNEREN.XmlObjectCollection<Feature_OpenSpace_BarrierPoint>("BarrierPoint", "http://www.adac.com.au", 0, -1, false);
+			m_BarrierPointCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_BarrierPoint>("BarrierPoint", "http://www.adac.com.au", 0, -1, false);
 		}
 		public override object Clone()
 		{
@@ -43,7 +43,7 @@ namespace tns
 			get { return "http://www.adac.com.au";}
 		}
 		[ElementInfoSeqClsCol("BarrierPoint", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_OpenSpace_BarrierPoint>  BarrierPointCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_BarrierPoint>  BarrierPointCol
 		{
 			get { return m_BarrierPointCol;  }
 		}

@@ -60,7 +60,7 @@ namespace tns {
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;BaseLayer_Nillable&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BaseLayer_Nillable", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BaseLayer_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class BaseLayer_Nillable : XmlCommonBase, INillable {
     /// <summary>
@@ -129,10 +129,10 @@ namespace tns {
     /// </summary>
     protected override string TargetNamespace
     {
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets or sets the child element <c>&lt;LayerType&gt;</c>.</summary>
-    [ElementInfoSeqEnumMndAttribute("LayerType", "http://www.cynolin.com.au", null, typeof(Enumerations), "Transport_pavement_baseFromString", "Transport_pavement_baseToString")]
+    [ElementInfoSeqEnumMndAttribute("LayerType", "http://www.adac.com.au", null, typeof(Enumerations), "Transport_pavement_baseFromString", "Transport_pavement_baseToString")]
     public Enumerations.Transport_pavement_base LayerType {
       get 
       { 
@@ -146,7 +146,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;LayerDepth_mm&gt;</c>.</summary>
-    [ElementInfoSeqPrimMndAttribute("LayerDepth_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("LayerDepth_mm", "http://www.adac.com.au", null, Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
     public float LayerDepth_mm {
       get 
       {
@@ -163,7 +163,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Stabilisation&gt;</c>.</summary>
-    [ElementInfoSeqEnumMndAttribute("Stabilisation", "http://www.cynolin.com.au", "IsNilStabilisation", typeof(Enumerations), "Transport_pavement_stabilisationFromString", "Transport_pavement_stabilisationToString")]
+    [ElementInfoSeqEnumMndAttribute("Stabilisation", "http://www.adac.com.au", "IsNilStabilisation", typeof(Enumerations), "Transport_pavement_stabilisationFromString", "Transport_pavement_stabilisationToString")]
     public Enumerations.Transport_pavement_stabilisation Stabilisation {
       get 
       { 
@@ -192,7 +192,7 @@ namespace tns {
       set{ _isNil = value; }
     }
     public override string Namespace{
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     public override XmlObjectBase GetBase()
     {
@@ -211,7 +211,7 @@ namespace tns {
       // and the public static signature must stay, and the returned name must match the element's
       // tag and namespace.
       xs.Add(GetXmlSchemaSet());
-      return new System.Xml.XmlQualifiedName("BaseLayer_Nillable", "http://www.cynolin.com.au");
+      return new System.Xml.XmlQualifiedName("BaseLayer_Nillable", "http://www.adac.com.au");
     }
   } // BaseLayer_Nillable.
 } // tns.

@@ -55,13 +55,13 @@ namespace tns {
   using XmlCommonBase = ZENNEREN.XmlCommonBase;
   using XmlErrorHandler = LiquidTechnologies.Runtime.Net45.XmlErrorHandler;
   using XmlObjectBase = LiquidTechnologies.Runtime.Net45.XmlObjectBase;
-  using XmlObjectCollection = ZENNEREN.XmlObjectCollection<Feature_OpenSpace_BicycleFitting>;
+  using XmlObjectCollection = LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_BicycleFitting>;
   using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute;
   using XsiHelper = LiquidTechnologies.Runtime.Net45.XsiHelper;
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;BicycleFittings&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BicycleFittings", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BicycleFittings", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class BicycleFittings : XmlCommonBase {
     /// <summary>
@@ -91,7 +91,7 @@ namespace tns {
       Registration.iRegistrationIndicator = 0;
       // Each Init makes a new empty collection. A reference taken from BicycleFittingCol before a
       // later Init keeps pointing at the discarded one.
-      m_BicycleFittingCol = new XmlObjectCollection("BicycleFitting", "http://www.cynolin.com.au", 0, -1, false);
+      m_BicycleFittingCol = new XmlObjectCollection("BicycleFitting", "http://www.adac.com.au", 0, -1, false);
     }
     
     /// <summary>Creates a copy of the element, this copy can then be changed without affecting the original.</summary>
@@ -107,10 +107,10 @@ namespace tns {
     }
     protected override string TargetNamespace
     {
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets an element collection for <c>&lt;BicycleFitting&gt;</c>.</summary>
-    [ElementInfoSeqClsColAttribute("BicycleFitting", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsColAttribute("BicycleFitting", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex)]
     public XmlObjectCollection BicycleFittingCol {
       // There is no setter. Callers add and remove through the returned collection, which stays
       // the same instance until Init runs again.
@@ -118,7 +118,7 @@ namespace tns {
     }
     public override string Namespace{
         // This must match TargetNamespace and the namespace in the attributes.
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     public override XmlObjectBase GetBase()
     {
@@ -137,7 +137,7 @@ namespace tns {
       // the name and the public static signature. The returned name must match the class
       // attribute.
       xs.Add(GetXmlSchemaSet());
-      return new System.Xml.XmlQualifiedName("BicycleFittings", "http://www.cynolin.com.au");
+      return new System.Xml.XmlQualifiedName("BicycleFittings", "http://www.adac.com.au");
     }
   } // BicycleFittings.
 } // tns.

@@ -55,13 +55,13 @@ namespace tns {
   using XmlCommonBase = ZENNEREN.XmlCommonBase;
   using XmlErrorHandler = LiquidTechnologies.Runtime.Net45.XmlErrorHandler;
   using XmlObjectBase = LiquidTechnologies.Runtime.Net45.XmlObjectBase;
-  using XmlObjectCollection = ZENNEREN.XmlObjectCollection<Feature_OpenSpace_BoatingFacility>;
+  using XmlObjectCollection = LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_BoatingFacility>;
   using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute;
   using XsiHelper = LiquidTechnologies.Runtime.Net45.XsiHelper;
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;BoatingFacilities&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BoatingFacilities", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BoatingFacilities", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class BoatingFacilities : XmlCommonBase {
     /// <summary>
@@ -91,7 +91,7 @@ namespace tns {
       Registration.iRegistrationIndicator = 0;
       // A new empty collection replaces any earlier one. References obtained from
       // BoatingFacilityCol before a later Init no longer reflect this element.
-      m_BoatingFacilityCol = new XmlObjectCollection("BoatingFacility", "http://www.cynolin.com.au", 0, -1, false);
+      m_BoatingFacilityCol = new XmlObjectCollection("BoatingFacility", "http://www.adac.com.au", 0, -1, false);
     }
     
     /// <summary>Creates a copy of the element, this copy can then be changed without affecting the original.</summary>
@@ -108,10 +108,10 @@ namespace tns {
     }
     protected override string TargetNamespace
     {
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets an element collection for <c>&lt;BoatingFacility&gt;</c>.</summary>
-    [ElementInfoSeqClsColAttribute("BoatingFacility", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsColAttribute("BoatingFacility", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex)]
     public XmlObjectCollection BoatingFacilityCol {
       // This is read-only. Children are changed through the returned collection, which stays the
       // same instance until Init runs again.
@@ -119,7 +119,7 @@ namespace tns {
     }
     public override string Namespace{
         // This has to match TargetNamespace and the namespace used in the attributes.
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     public override XmlObjectBase GetBase()
     {
@@ -138,7 +138,7 @@ namespace tns {
       // the public static signature must stay. The qualified name must agree with the class
       // attribute.
       xs.Add(GetXmlSchemaSet());
-      return new System.Xml.XmlQualifiedName("BoatingFacilities", "http://www.cynolin.com.au");
+      return new System.Xml.XmlQualifiedName("BoatingFacilities", "http://www.adac.com.au");
     }
   } // BoatingFacilities.
 } // tns.

@@ -55,13 +55,13 @@ namespace tns {
   using XmlCommonBase = ZENNEREN.XmlCommonBase;
   using XmlErrorHandler = LiquidTechnologies.Runtime.Net45.XmlErrorHandler;
   using XmlObjectBase = LiquidTechnologies.Runtime.Net45.XmlObjectBase;
-  using XmlObjectCollection = ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Building>;
+  using XmlObjectCollection = LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Building>;
   using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute;
   using XsiHelper = LiquidTechnologies.Runtime.Net45.XsiHelper;
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;Buildings&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "Buildings", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "Buildings", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class Buildings : XmlCommonBase {
     /// <summary>
@@ -90,7 +90,7 @@ namespace tns {
       Registration.iRegistrationIndicator = 0;
       // A fresh empty collection is made on every Init. A reference taken from BuildingCol before
       // a later Init keeps the old collection.
-      m_BuildingCol = new XmlObjectCollection("Building", "http://www.cynolin.com.au", 0, -1, false);
+      m_BuildingCol = new XmlObjectCollection("Building", "http://www.adac.com.au", 0, -1, false);
     }
     
     /// <summary>Creates a copy of the element, this copy can then be changed without affecting the original.</summary>
@@ -107,10 +107,10 @@ namespace tns {
     }
     protected override string TargetNamespace
     {
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets an element collection for <c>&lt;Building&gt;</c>.</summary>
-    [ElementInfoSeqClsColAttribute("Building", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsColAttribute("Building", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex)]
     public XmlObjectCollection BuildingCol {
       // There is no setter. Callers add and remove through this collection, which stays the same
       // object until Init runs again.
@@ -118,7 +118,7 @@ namespace tns {
     }
     public override string Namespace{
         // This must agree with TargetNamespace and the namespace in the attributes.
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     public override XmlObjectBase GetBase()
     {
@@ -137,7 +137,7 @@ namespace tns {
       // the name and the public static signature. The returned name must match the class
       // attribute.
       xs.Add(GetXmlSchemaSet());
-      return new System.Xml.XmlQualifiedName("Buildings", "http://www.cynolin.com.au");
+      return new System.Xml.XmlQualifiedName("Buildings", "http://www.adac.com.au");
     }
   } // Buildings.
 } // tns.

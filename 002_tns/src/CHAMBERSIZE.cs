@@ -57,7 +57,7 @@ namespace tns {
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;ChamberSize&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class ChamberSize : XmlCommonBase {
     /// <summary>
@@ -125,10 +125,10 @@ namespace tns {
     }
     protected override string TargetNamespace
     {
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets or sets the child element <c>&lt;Rectangular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
     public Rectangular_struct_mm Rectangular
     {
       get { return m_Rectangular; }
@@ -151,7 +151,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Circular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
     public Circular_struct_mm Circular
     {
       get { return m_Circular; }
@@ -168,7 +168,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Custom&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Custom", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Custom_area_struct_sqm))]
+    [ElementInfoChoiceClsOptAttribute("Custom", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Custom_area_struct_sqm))]
     public Custom_area_struct_sqm Custom
     {
       get { return m_Custom; }
@@ -191,7 +191,7 @@ namespace tns {
     get { return _validElement; }
   }
     public override string Namespace{
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     public override XmlObjectBase GetBase()
     {
@@ -207,12 +207,12 @@ namespace tns {
     public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
     {
       xs.Add(GetXmlSchemaSet());
-      return new System.Xml.XmlQualifiedName("ChamberSize", "http://www.cynolin.com.au");
+      return new System.Xml.XmlQualifiedName("ChamberSize", "http://www.adac.com.au");
     }
   } // ChamberSize.
 
   /// <summary><para>Definition of the element <c>&lt;ChamberSize&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class ChamberSizeA : XmlCommonBase {
     /// <summary>
@@ -278,10 +278,10 @@ namespace tns {
     }
     protected override string TargetNamespace
     {
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets or sets the child element <c>&lt;Rectangular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
     public Rectangular_struct_mm Rectangular
     {
       get { return m_Rectangular; }
@@ -299,7 +299,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Circular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
     public Circular_struct_mm Circular
     {
       get { return m_Circular; }
@@ -316,7 +316,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Extended&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Extended", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Extended_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Extended", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Extended_struct_mm))]
     public Extended_struct_mm Extended
     {
       get { return m_Extended; }
@@ -338,7 +338,7 @@ namespace tns {
     get { return _validElement; }
   }
     public override string Namespace{
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     public override XmlObjectBase GetBase()
     {
@@ -355,12 +355,12 @@ namespace tns {
     {
       xs.Add(GetXmlSchemaSet());
       // This returns the same qualified name as ChamberSize and ChamberSizeB.
-      return new System.Xml.XmlQualifiedName("ChamberSize", "http://www.cynolin.com.au");
+      return new System.Xml.XmlQualifiedName("ChamberSize", "http://www.adac.com.au");
     }
   } // ChamberSizeA.
 
   /// <summary><para>Definition of the element <c>&lt;ChamberSize&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class ChamberSizeB : XmlCommonBase {
     /// <summary>
@@ -411,10 +411,10 @@ namespace tns {
     }
     protected override string TargetNamespace
     {
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets or sets the child element <c>&lt;Rectangular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
     public Rectangular_struct_mm Rectangular
     {
       get { return m_Rectangular; }
@@ -432,7 +432,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Circular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
     public Circular_struct_mm Circular
     {
       get { return m_Circular; }
@@ -453,7 +453,7 @@ namespace tns {
     get { return _validElement; }
   }
     public override string Namespace{
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     public override XmlObjectBase GetBase()
     {
@@ -469,12 +469,12 @@ namespace tns {
     public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
     {
       xs.Add(GetXmlSchemaSet());
-      return new System.Xml.XmlQualifiedName("ChamberSize", "http://www.cynolin.com.au");
+      return new System.Xml.XmlQualifiedName("ChamberSize", "http://www.adac.com.au");
     }
   } // ChamberSizeB.
 
   /// <summary><para>Definition of the element <c>&lt;circular_struct_mm&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "circular_struct_mm", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "circular_struct_mm", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class Circular_struct_mm : XmlCommonBase {
     /// <summary>
@@ -512,10 +512,10 @@ namespace tns {
     }
     protected override string TargetNamespace
     {
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets or sets the child element <c>&lt;Diameter_mm&gt;</c>.</summary>
-    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.PositiveInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.PositiveInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
     public BigInteger Diameter_mm {
       get 
       {
@@ -531,7 +531,7 @@ namespace tns {
       }
     }
     public override string Namespace{
-        get { return "http://www.cynolin.com.au";}
+        get { return "http://www.adac.com.au";}
     }
     public override XmlObjectBase GetBase()
     {
@@ -547,7 +547,7 @@ namespace tns {
     public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
     {
       xs.Add(GetXmlSchemaSet());
-      return new System.Xml.XmlQualifiedName("circular_struct_mm", "http://www.cynolin.com.au");
+      return new System.Xml.XmlQualifiedName("circular_struct_mm", "http://www.adac.com.au");
     }
   } // Circular_struct_mm.
 } // tns.

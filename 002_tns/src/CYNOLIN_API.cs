@@ -8,7 +8,7 @@ namespace tns
     /// <summary>
     /// This structure details the material characteristics.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "transport_pavement_subgrade_struct", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "transport_pavement_subgrade_struct", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Transport_pavement_subgrade_struct: XmlCommonBase
     {
@@ -70,7 +70,7 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
@@ -78,7 +78,7 @@ namespace tns
 		/// Property that gets/sets the value of the element.
 		/// </summary>
 
-        [ElementInfoSeqPrimMnd("CBR", "http://www.cynolin.com.au", null, Conversions.ConversionType.Int, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("CBR", "http://www.adac.com.au", null, Conversions.ConversionType.Int, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
         public BigInteger CBR
         {
             get
@@ -101,7 +101,7 @@ namespace tns
 		/// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqEnumMnd("Stabilisation", "http://www.cynolin.com.au", "IsNilStabilisation", typeof(Enumerations), "Transport_pavement_stabilisationFromString", "Transport_pavement_stabilisationToString")]
+        [ElementInfoSeqEnumMnd("Stabilisation", "http://www.adac.com.au", "IsNilStabilisation", typeof(Enumerations), "Transport_pavement_stabilisationFromString", "Transport_pavement_stabilisationToString")]
         public Enumerations.Transport_pavement_stabilisation Stabilisation
         {
             get
@@ -136,7 +136,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -151,14 +151,14 @@ namespace tns
             // The shared schema set from XmlCommonBase is added before the qualified name of this
             // type is returned, so the name resolves within the set the caller passes in.
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("transport_pavement_subgrade_struct", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("transport_pavement_subgrade_struct", "http://www.adac.com.au");
         }
     }
     
     /// <summary>
     /// This structure defines the surface of the road (which can have one or several surface elements
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "transport_surface_struct", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "transport_surface_struct", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Transport_surface_struct: XmlCommonBase
     {
@@ -218,14 +218,14 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
         /// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqEnumMnd("SurfaceType", "http://www.cynolin.com.au", null, typeof(Enumerations), "Transport_surface_typeFromString", "Transport_surface_typeToString")]
+        [ElementInfoSeqEnumMnd("SurfaceType", "http://www.adac.com.au", null, typeof(Enumerations), "Transport_surface_typeFromString", "Transport_surface_typeToString")]
         public Enumerations.Transport_surface_type SurfaceType
         {
             get
@@ -244,7 +244,7 @@ namespace tns
 		/// Property that gets/sets the value of the element.
 		/// </summary>
 
-        [ElementInfoSeqPrimMnd("SurfaceThickness_mm", "http://www.cynolin.com.au", "IsNilSurfaceThickness_mm", Conversions.ConversionType.Int, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("SurfaceThickness_mm", "http://www.adac.com.au", "IsNilSurfaceThickness_mm", Conversions.ConversionType.Int, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
         public BigInteger SurfaceThickness_mm
         {
             get
@@ -281,7 +281,7 @@ namespace tns
 		/// Property that gets/sets the value of the element.
 		/// </summary>
 
-        [ElementInfoSeqPrimMnd("SurfaceNomWidth_m", "http://www.cynolin.com.au", null, Conversions.ConversionType.Double, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("SurfaceNomWidth_m", "http://www.adac.com.au", null, Conversions.ConversionType.Double, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
         public float SurfaceNomWidth_m
         {
             get
@@ -304,7 +304,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -317,14 +317,14 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("transport_surface_struct", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("transport_surface_struct", "http://www.adac.com.au");
         }
     }
     
     /// <summary>
     /// Information on the project's trees.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Trees", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Trees", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Trees: XmlCommonBase
     {
@@ -354,7 +354,7 @@ namespace tns
             // The arguments give the item element name "Tree" and the project namespace. The 0 and
             // -1 are the collection's occurrence bounds: none required and no upper limit, so an
             // empty Trees is allowed.
-            m_TreeCol = new XmlObjectCollection<Feature_OpenSpace_Tree>("Tree" , "http://www.cynolin.com.au", 0, -1, false);
+            m_TreeCol = new XmlObjectCollection<Feature_OpenSpace_Tree>("Tree" , "http://www.adac.com.au", 0, -1, false);
         }
 
 
@@ -375,14 +375,14 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
 		/// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqClsCol("Tree", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoSeqClsCol("Tree", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_OpenSpace_Tree> TreeCol
         {
             get
@@ -396,7 +396,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -409,14 +409,14 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("Trees", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("Trees", "http://www.adac.com.au");
         }
     }
     
     /// <summary>
     /// The project's valves.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Valves", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Valves", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Valves: XmlCommonBase
     {
@@ -444,7 +444,7 @@ namespace tns
             Registration.iRegistrationIndicator = 0x00;
 
             // The items are "Valve" elements with zero or more occurrences and no upper limit.
-            m_ValveCol = new XmlObjectCollection<Feature_Water_Valve>("Valve" , "http://www.cynolin.com.au", 0, -1, false);
+            m_ValveCol = new XmlObjectCollection<Feature_Water_Valve>("Valve" , "http://www.adac.com.au", 0, -1, false);
         }
 
 
@@ -464,14 +464,14 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
 		/// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqClsCol("Valve", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoSeqClsCol("Valve", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Water_Valve> ValveCol
         {
             get
@@ -485,7 +485,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -498,14 +498,14 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("Valves", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("Valves", "http://www.adac.com.au");
         }
     }
     
     /// <summary>
     /// Information on the project's valves.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Valves", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Valves", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ValvesA: XmlCommonBase
     {
@@ -538,7 +538,7 @@ namespace tns
 
             // The items use the same "Valve" element name as the water Valves class but are typed
             // as sewerage valves.
-            m_ValveCol = new XmlObjectCollection<Feature_Sewerage_Valve>("Valve" , "http://www.cynolin.com.au", 0, -1, false);
+            m_ValveCol = new XmlObjectCollection<Feature_Sewerage_Valve>("Valve" , "http://www.adac.com.au", 0, -1, false);
         }
 
 
@@ -556,14 +556,14 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
 		/// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqClsCol("Valve", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoSeqClsCol("Valve", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Sewerage_Valve> ValveCol
         {
             get
@@ -577,7 +577,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -592,14 +592,14 @@ namespace tns
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
             // This returns the same qualified name as Valves.XmlSchemaProvider_GetSchema, so both
             // classes map to one schema name.
-            return new XmlQualifiedName("Valves", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("Valves", "http://www.adac.com.au");
         }
     }
     
     /// <summary>
     /// Information on the project's waste collection points.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WasteCollectionPoints", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WasteCollectionPoints", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class WasteCollectionPoints: XmlCommonBase
     {
@@ -627,7 +627,7 @@ namespace tns
             Registration.iRegistrationIndicator = 0x00;
 
             // The collection has zero or more "WasteCollectionPoint" items and no upper limit.
-            m_WasteCollectionPointCol = new XmlObjectCollection<Feature_OpenSpace_WasteCollectionPoint>("WasteCollectionPoint" , "http://www.cynolin.com.au", 0, -1, false);
+            m_WasteCollectionPointCol = new XmlObjectCollection<Feature_OpenSpace_WasteCollectionPoint>("WasteCollectionPoint" , "http://www.adac.com.au", 0, -1, false);
         }
 
 
@@ -645,14 +645,14 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
 		/// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqClsCol("WasteCollectionPoint", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoSeqClsCol("WasteCollectionPoint", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_OpenSpace_WasteCollectionPoint> WasteCollectionPointCol
         {
             get
@@ -666,7 +666,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -679,14 +679,14 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("WasteCollectionPoints", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("WasteCollectionPoints", "http://www.adac.com.au");
         }
     }
     
     /// <summary>
     /// Information on the project's water services.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WaterServices", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WaterServices", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class WaterServices: XmlCommonBase
     {
@@ -714,7 +714,7 @@ namespace tns
             Registration.iRegistrationIndicator = 0x00;
 
             // The collection has zero or more "WaterService" items and no upper limit.
-            m_WaterServiceCol = new XmlObjectCollection<Feature_Water_Service>("WaterService" , "http://www.cynolin.com.au", 0, -1, false);
+            m_WaterServiceCol = new XmlObjectCollection<Feature_Water_Service>("WaterService" , "http://www.adac.com.au", 0, -1, false);
         }
 
 
@@ -732,14 +732,14 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
 		/// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqClsCol("WaterService", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoSeqClsCol("WaterService", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Water_Service> WaterServiceCol
         {
             get
@@ -753,7 +753,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -766,14 +766,14 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("WaterServices", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("WaterServices", "http://www.adac.com.au");
         }
     }
     
     /// <summary>
     /// Information on the project's WSUD areas.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WSUDAreas", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WSUDAreas", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class WSUDAreas: XmlCommonBase
     {
@@ -801,7 +801,7 @@ namespace tns
             Registration.iRegistrationIndicator = 0x00;
 
             // The collection has zero or more "WSUDArea" items and no upper limit.
-            m_WSUDAreaCol = new XmlObjectCollection<Feature_StormWater_WSUD_ComplexArea>("WSUDArea" , "http://www.cynolin.com.au", 0, -1, false);
+            m_WSUDAreaCol = new XmlObjectCollection<Feature_StormWater_WSUD_ComplexArea>("WSUDArea" , "http://www.adac.com.au", 0, -1, false);
         }
 
 
@@ -819,14 +819,14 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
 		/// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqClsCol("WSUDArea", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoSeqClsCol("WSUDArea", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_StormWater_WSUD_ComplexArea> WSUDAreaCol
         {
             get
@@ -840,7 +840,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -853,7 +853,7 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("WSUDAreas", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("WSUDAreas", "http://www.adac.com.au");
         }
     }
     
@@ -862,7 +862,7 @@ namespace tns
     /// its member collection is a model group rather than named elements, so its items carry no
     /// wrapper element of their own.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WSUDPoints", "http://www.cynolin.com.au", false, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WSUDPoints", "http://www.adac.com.au", false, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class WSUDPoints: XmlCommonBase
     {
@@ -912,7 +912,7 @@ namespace tns
 
         protected override String TargetNamespace
       	{
-         	get { return "http://www.cynolin.com.au"; }
+         	get { return "http://www.adac.com.au"; }
       	}
 
         
@@ -933,7 +933,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -946,7 +946,7 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("WSUDPoints", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("WSUDPoints", "http://www.adac.com.au");
         }
     }
 }

@@ -19,7 +19,7 @@ namespace tns
 		/// This list is created in Init and only exposed through a getter, so it always exists for
 		/// the life of the object. Callers change its contents; they never replace the list itself.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<tns.Feature_Water_Fitting> m_FittingCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Water_Fitting> m_FittingCol;
 
 		/// <summary>
 		/// This constructor gives the object the schema's default element name. Use the other
@@ -51,7 +51,7 @@ namespace tns
 			// Compare these numeric arguments with the ones for the vertex lists further down,
 			// which pass 2,-1 and 3,-1 and 2,2. Every feature list in this file passes 0,-1, so an
 			// empty list is a legal state for all of them.
-			m_FittingCol = new ZENNEREN.XmlObjectCollection<tns.Feature_Water_Fitting>("Fitting", "http://www.adac.com.au", 0, -1, false);
+			m_FittingCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Water_Fitting>("Fitting", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace tns
 		/// Property FittingCol (Fitting)
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
-		public ZENNEREN.XmlObjectCollection<tns.Feature_Water_Fitting> FittingCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Water_Fitting> FittingCol
 		{
 			get { return m_FittingCol; }
 		}
@@ -127,7 +127,7 @@ namespace tns
 		/// Same shape as Fittings, but typed to stormwater fittings. The child element is still
 		/// named "Fitting".
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<tns.Feature_StormWater_Fitting> m_FittingCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_StormWater_Fitting> m_FittingCol;
 
 		public FittingsA()
 		{
@@ -147,7 +147,7 @@ namespace tns
 		{
 			// This resets the same shared static value that every other Init in this file sets.
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
-			m_FittingCol = new ZENNEREN.XmlObjectCollection<tns.Feature_StormWater_Fitting>("Fitting", "http://www.adac.com.au", 0, -1, false);
+			m_FittingCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_StormWater_Fitting>("Fitting", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -170,7 +170,7 @@ namespace tns
 		/// Property FittingCol (Fitting)
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
-		public ZENNEREN.XmlObjectCollection<tns.Feature_StormWater_Fitting> FittingCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_StormWater_Fitting> FittingCol
 		{
 			get { return m_FittingCol; }
 		}
@@ -221,7 +221,7 @@ namespace tns
 		/// Same shape as Fittings, but typed to sewer fittings. Both the child element name and the
 		/// outer element name are shared with the two classes above.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<tns.Feature_Sewerage_Fitting> m_FittingCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Sewerage_Fitting> m_FittingCol;
 
 		public FittingsB()
 		{
@@ -241,7 +241,7 @@ namespace tns
 		{
 			// This resets the same shared static value that every other Init in this file sets.
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
-			m_FittingCol = new ZENNEREN.XmlObjectCollection<tns.Feature_Sewerage_Fitting>("Fitting", "http://www.adac.com.au", 0, -1, false);
+			m_FittingCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Sewerage_Fitting>("Fitting", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -263,7 +263,7 @@ namespace tns
 		/// Property FittingCol (Fitting)
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
-		public ZENNEREN.XmlObjectCollection<tns.Feature_Sewerage_Fitting> FittingCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Sewerage_Fitting> FittingCol
 		{
 			get { return m_FittingCol; }
 		}
@@ -314,7 +314,7 @@ namespace tns
 		/// Children are written as "FlushPoint" elements inside "FlushPoints". A change to either
 		/// name has to match the attribute on the property below.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<tns.Feature_Transport_DrainFlushPoint> m_FlushPointCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Transport_DrainFlushPoint> m_FlushPointCol;
 
 		public FlushPoints()
 		{
@@ -336,7 +336,7 @@ namespace tns
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// The child element name here must equal the name given on the FlushPointCol
 			// attribute, or reading and writing will disagree.
-			m_FlushPointCol = new ZENNEREN.XmlObjectCollection<tns.Feature_Transport_DrainFlushPoint>("FlushPoint", "http://www.adac.com.au", 0, -1, false);
+			m_FlushPointCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Transport_DrainFlushPoint>("FlushPoint", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace tns
 		/// Property FlushPointCol (FlushPoint)
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("FlushPoint", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
-		public ZENNEREN.XmlObjectCollection<tns.Feature_Transport_DrainFlushPoint> FlushPointCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Transport_DrainFlushPoint> FlushPointCol
 		{
 			get { return m_FlushPointCol; }
 		}
@@ -408,7 +408,7 @@ namespace tns
 		/// <summary>
 		/// Children are named "Fixture", while the outer element is "GeneralFixtures".
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<tns.Feature_OpenSpace_Fixture> m_FixtureCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_OpenSpace_Fixture> m_FixtureCol;
 
 		public GeneralFixtures()
 		{
@@ -429,7 +429,7 @@ namespace tns
 			// This resets the same shared static value that every other Init in this file sets.
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// The child element name "Fixture" must match the attribute on FixtureCol.
-			m_FixtureCol = new ZENNEREN.XmlObjectCollection<tns.Feature_OpenSpace_Fixture>("Fixture", "http://www.adac.com.au", 0, -1, false);
+			m_FixtureCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_OpenSpace_Fixture>("Fixture", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -451,7 +451,7 @@ namespace tns
 		/// Property FixtureCol (Fixture)
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fixture", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
-		public ZENNEREN.XmlObjectCollection<tns.Feature_OpenSpace_Fixture> FixtureCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_OpenSpace_Fixture> FixtureCol
 		{
 			get { return m_FixtureCol; }
 		}
@@ -817,7 +817,7 @@ namespace tns
 		/// The vertices are kept in order. The path runs from the first vertex to the last, so
 		/// reordering this list changes the geometry.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d> m_VertexCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> m_VertexCol;
 
 		public Geometry_fragment_multisegment()
 		{
@@ -839,7 +839,7 @@ namespace tns
 			// The arguments here are 2 and -1. The open path takes at least two vertices, unlike
 			// the 0,-1 feature lists above, so a freshly constructed object starts below that
 			// count until vertices are added.
-			m_VertexCol = new ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d>("Vertex", "http://www.adac.com.au", 2, -1, false);
+			m_VertexCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d>("Vertex", "http://www.adac.com.au", 2, -1, false);
 		}
 
 		/// <summary>
@@ -861,7 +861,7 @@ namespace tns
 		/// Property VertexCol (Vertex)
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
-		public ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
 		{
 			get { return m_VertexCol; }
 		}
@@ -911,7 +911,7 @@ namespace tns
 		/// <summary>
 		/// The vertex order defines the ring.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d> m_VertexCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> m_VertexCol;
 
 		public Geometry_fragment_ringsegment()
 		{
@@ -933,7 +933,7 @@ namespace tns
 			// The arguments here are 3 and -1. The closed ring takes at least three vertices, one
 			// more than the open path, since two points cannot enclose an area. A new object
 			// starts empty, below that count.
-			m_VertexCol = new ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d>("Vertex", "http://www.adac.com.au", 3, -1, false);
+			m_VertexCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d>("Vertex", "http://www.adac.com.au", 3, -1, false);
 		}
 
 		/// <summary>
@@ -955,7 +955,7 @@ namespace tns
 		/// Property VertexCol (Vertex)
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
-		public ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
 		{
 			get { return m_VertexCol; }
 		}
@@ -1005,7 +1005,7 @@ namespace tns
 		/// <summary>
 		/// The vertex order gives the segment's direction, from the first vertex to the second.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d> m_VertexCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> m_VertexCol;
 
 		public Geometry_fragment_singlesegment()
 		{
@@ -1027,7 +1027,7 @@ namespace tns
 			// The arguments here are 2 and 2, the only collection in this file with an equal pair.
 			// A single segment holds exactly two vertices, so adding a third or leaving one out
 			// breaks that rule.
-			m_VertexCol = new ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d>("Vertex", "http://www.adac.com.au", 2, 2, false);
+			m_VertexCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d>("Vertex", "http://www.adac.com.au", 2, 2, false);
 		}
 
 		/// <summary>
@@ -1050,7 +1050,7 @@ namespace tns
 		/// Property VertexCol (Vertex)
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
-		public ZENNEREN.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
 		{
 			get { return m_VertexCol; }
 		}

@@ -12,7 +12,7 @@ namespace tns {
   /// stay in step with them.
   /// </summary>
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-  [XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), "Feature_OpenSpace_BarrierContinuous", "http://www.cynolin.com.au", true, true, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(0)), null, false)]
+  [XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), "Feature_OpenSpace_BarrierContinuous", "http://www.adac.com.au", true, true, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(0)), null, false)]
   public class Feature_OpenSpace_BarrierContinuous : XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract {
     protected string m_ObjectId;
     protected bool m_IsNilObjectId;
@@ -89,7 +89,7 @@ namespace tns {
 
     protected override string TargetNamespace {
       get {
-        return "http://www.cynolin.com.au";
+        return "http://www.adac.com.au";
       }
     }
 
@@ -97,7 +97,7 @@ namespace tns {
     /// The attribute links this element to its nil flag and declares a length range of 1 to 40
     /// characters, which CheckElementRestriction index 0 enforces.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
     public string ObjectId {
       get {
         return this.m_ObjectId;
@@ -127,7 +127,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Component_info_struct), true)]
+    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Component_info_struct), true)]
     public Component_info_struct ComponentInfo {
       get {
         return this.m_ComponentInfo;
@@ -145,7 +145,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqEnumMndAttribute("Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_barrier_typeFromString", "Openspace_barrier_typeToString")]
+    [ElementInfoSeqEnumMndAttribute("Type", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_barrier_typeFromString", "Openspace_barrier_typeToString")]
     public Enumerations.Openspace_barrier_type Type {
       get {
         return this.m_Type;
@@ -156,7 +156,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqEnumMndAttribute("UprightMaterial", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_barrier_upright_materialFromString", "Openspace_barrier_upright_materialToString")]
+    [ElementInfoSeqEnumMndAttribute("UprightMaterial", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_barrier_upright_materialFromString", "Openspace_barrier_upright_materialToString")]
     public Enumerations.Openspace_barrier_upright_material UprightMaterial {
       get {
         return this.m_UprightMaterial;
@@ -167,7 +167,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqEnumMndAttribute("LinkMaterial", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_barrier_link_materialFromString", "Openspace_barrier_link_materialToString")]
+    [ElementInfoSeqEnumMndAttribute("LinkMaterial", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_barrier_link_materialFromString", "Openspace_barrier_link_materialToString")]
     public Enumerations.Openspace_barrier_link_material LinkMaterial {
       get {
         return this.m_LinkMaterial;
@@ -178,7 +178,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqEnumMndAttribute("TopMaterial", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_barrier_top_materialFromString", "Openspace_barrier_top_materialToString")]
+    [ElementInfoSeqEnumMndAttribute("TopMaterial", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_barrier_top_materialFromString", "Openspace_barrier_top_materialToString")]
     public Enumerations.Openspace_barrier_top_material TopMaterial {
       get {
         return this.m_TopMaterial;
@@ -193,7 +193,7 @@ namespace tns {
     /// Declares a lower bound of 0 for the length, checked by CheckElementRestriction index 6
     /// before the value is stored.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Length_m", "http://www.cynolin.com.au", null, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(11)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("Length_m", "http://www.adac.com.au", null, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(11)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
     public float Length_m {
       get {
         return this.m_Length_m;
@@ -208,7 +208,7 @@ namespace tns {
     /// <summary>
     /// Same lower bound of 0 as the length, checked under index 7.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Height_m", "http://www.cynolin.com.au", null, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(11)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("Height_m", "http://www.adac.com.au", null, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(11)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
     public float Height_m {
       get {
         return this.m_Height_m;
@@ -224,7 +224,7 @@ namespace tns {
     /// Declares a lower bound of 1, so the default of 0 set in Init fails validation until a real
     /// count is assigned.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("UprightNumber", "http://www.cynolin.com.au", null, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(26)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("UprightNumber", "http://www.adac.com.au", null, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(26)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
     public BigInteger UprightNumber {
       get {
         return this.m_UprightNumber;
@@ -236,7 +236,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Geometry_linear_singlepath_complex), true)]
+    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Geometry_linear_singlepath_complex), true)]
     public Geometry_linear_singlepath_complex Geometry {
       get {
         return this.m_Geometry;
@@ -255,7 +255,7 @@ namespace tns {
 
     public override string Namespace {
       get {
-        return "http://www.cynolin.com.au";
+        return "http://www.adac.com.au";
       }
     }
 
@@ -269,7 +269,7 @@ namespace tns {
     public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs) {
       xs.Add(XmlCommonBase.GetXmlSchemaSet());
 
-      return new XmlQualifiedName("Feature_OpenSpace_BarrierContinuous", "http://www.cynolin.com.au");
+      return new XmlQualifiedName("Feature_OpenSpace_BarrierContinuous", "http://www.adac.com.au");
     }
   }
 }

@@ -11,7 +11,7 @@ namespace tns {
   /// as the continuous barrier but a point geometry and no measurements.
   /// </summary>
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-  [XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), "Feature_OpenSpace_BarrierPoint", "http://www.cynolin.com.au", true, true, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(0)), null, false)]
+  [XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), "Feature_OpenSpace_BarrierPoint", "http://www.adac.com.au", true, true, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(0)), null, false)]
   public class Feature_OpenSpace_BarrierPoint : XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract {
     protected string m_ObjectId;
     protected bool m_IsNilObjectId;
@@ -66,7 +66,7 @@ namespace tns {
 
     protected override string TargetNamespace {
       get {
-        return "http://www.cynolin.com.au";
+        return "http://www.adac.com.au";
       }
     }
 
@@ -74,7 +74,7 @@ namespace tns {
     /// ObjectId must be 1 to 40 characters with whitespace preserved; restriction index 0 applies
     /// this check.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
     public string ObjectId {
       get {
         return this.m_ObjectId;
@@ -102,7 +102,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Component_info_struct), true)]
+    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Component_info_struct), true)]
     public Component_info_struct ComponentInfo {
       get {
         return this.m_ComponentInfo;
@@ -119,7 +119,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqEnumMndAttribute("Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_singlebarrier_typeFromString", "Openspace_singlebarrier_typeToString")]
+    [ElementInfoSeqEnumMndAttribute("Type", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_singlebarrier_typeFromString", "Openspace_singlebarrier_typeToString")]
     public Enumerations.Openspace_singlebarrier_type Type {
       get {
         return this.m_Type;
@@ -130,7 +130,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqEnumMndAttribute("UprightMaterial", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_singlebarrier_upright_materialFromString", "Openspace_singlebarrier_upright_materialToString")]
+    [ElementInfoSeqEnumMndAttribute("UprightMaterial", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_singlebarrier_upright_materialFromString", "Openspace_singlebarrier_upright_materialToString")]
     public Enumerations.Openspace_singlebarrier_upright_material UprightMaterial {
       get {
         return this.m_UprightMaterial;
@@ -141,7 +141,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Geometry_point_singlepoint), true)]
+    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Geometry_point_singlepoint), true)]
     public Geometry_point_singlepoint Geometry {
       get {
         return this.m_Geometry;
@@ -160,7 +160,7 @@ namespace tns {
 
     public override string Namespace {
       get {
-        return "http://www.cynolin.com.au";
+        return "http://www.adac.com.au";
       }
     }
 
@@ -174,7 +174,7 @@ namespace tns {
     public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs) {
       xs.Add(XmlCommonBase.GetXmlSchemaSet());
 
-      return new XmlQualifiedName("Feature_OpenSpace_BarrierPoint", "http://www.cynolin.com.au");
+      return new XmlQualifiedName("Feature_OpenSpace_BarrierPoint", "http://www.adac.com.au");
     }
   }
 }

@@ -11,7 +11,7 @@ namespace tns {
   /// nillable manufacturer and model text.
   /// </summary>
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-  [XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), "Feature_OpenSpace_BicycleFitting", "http://www.cynolin.com.au", true, true, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(0)), null, false)]
+  [XmlObjectInfoAttribute(((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType)(0)), ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), "Feature_OpenSpace_BicycleFitting", "http://www.adac.com.au", true, true, ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(0)), null, false)]
   public class Feature_OpenSpace_BicycleFitting : XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract {
     protected string m_ObjectId;
     protected bool m_IsNilObjectId;
@@ -79,7 +79,7 @@ namespace tns {
 
     protected override string TargetNamespace {
       get {
-        return "http://www.cynolin.com.au";
+        return "http://www.adac.com.au";
       }
     }
 
@@ -87,7 +87,7 @@ namespace tns {
     /// ObjectId must be 1 to 40 characters with whitespace preserved; restriction index 0 applies
     /// this check.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
     public string ObjectId {
       get {
         return this.m_ObjectId;
@@ -110,7 +110,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Component_info_struct), true)]
+    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Component_info_struct), true)]
     public Component_info_struct ComponentInfo {
       get {
         return this.m_ComponentInfo;
@@ -125,7 +125,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqEnumMndAttribute("Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_bikefitting_typeFromString", "Openspace_bikefitting_typeToString")]
+    [ElementInfoSeqEnumMndAttribute("Type", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_bikefitting_typeFromString", "Openspace_bikefitting_typeToString")]
     public Enumerations.Openspace_bikefitting_type Type {
       get {
         return this.m_Type;
@@ -136,7 +136,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqEnumMndAttribute("Material", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_bikefitting_MaterialFromString", "Openspace_bikefitting_MaterialToString")]
+    [ElementInfoSeqEnumMndAttribute("Material", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_bikefitting_MaterialFromString", "Openspace_bikefitting_MaterialToString")]
     public Enumerations.Openspace_bikefitting_Material Material {
       get {
         return this.m_Material;
@@ -151,7 +151,7 @@ namespace tns {
     /// Manufacturer is limited to 1 to 64 characters, checked under index 4; for example, a
     /// 65-character name is rejected before it is stored.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.cynolin.com.au", "IsNilManufacturer", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
     public string Manufacturer {
       get {
         return this.m_Manufacturer;
@@ -182,7 +182,7 @@ namespace tns {
     /// <summary>
     /// Same 1 to 64 character range as Manufacturer, checked under restriction index 5.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.cynolin.com.au", "IsNilModelNumber", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", ((LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)(23)), null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
     public string ModelNumber {
       get {
         return this.m_ModelNumber;
@@ -206,7 +206,7 @@ namespace tns {
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Geometry_point_singlepoint), true)]
+    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", ((LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType)(0)), typeof(Geometry_point_singlepoint), true)]
     public Geometry_point_singlepoint Geometry {
       get {
         return this.m_Geometry;
@@ -225,7 +225,7 @@ namespace tns {
 
     public override string Namespace {
       get {
-        return "http://www.cynolin.com.au";
+        return "http://www.adac.com.au";
       }
     }
 
@@ -239,7 +239,7 @@ namespace tns {
     public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs) {
       xs.Add(XmlCommonBase.GetXmlSchemaSet());
 
-      return new XmlQualifiedName("Feature_OpenSpace_BicycleFitting", "http://www.cynolin.com.au");
+      return new XmlQualifiedName("Feature_OpenSpace_BicycleFitting", "http://www.adac.com.au");
     }
   }
 }

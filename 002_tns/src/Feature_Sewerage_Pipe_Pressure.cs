@@ -12,7 +12,7 @@ namespace tns
   ///Feature_Sewerage_Pipe_Pressure structure
   ///</summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None,
-    "Feature_Sewerage_Pipe_Pressure", "http://www.cynolin.com.au", true, true, Conversions.ConversionType.None, 
+    "Feature_Sewerage_Pipe_Pressure", "http://www.adac.com.au", true, true, Conversions.ConversionType.None, 
     null, false)]
   [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Feature_Sewerage_Pipe_Pressure : ZENNEREN.XmlCommonBase, 
@@ -145,14 +145,14 @@ namespace tns
     {
       get
       {
-        return "http://www.cynolin.com.au";
+        return "http://www.adac.com.au";
       }
     }
 
     /// <summary>
     /// ObjectId
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public String  ObjectId
     {
       get
@@ -196,7 +196,7 @@ namespace tns
     /// <summary>
     /// ComponentInfo
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", XmlElementType.NORMAL, typeof(Component_info_struct), true)]
+    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlElementType.NORMAL, typeof(Component_info_struct), true)]
     public Component_info_struct  ComponentInfo
     {
       get
@@ -218,7 +218,7 @@ namespace tns
     /// <summary>
     /// Use
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Use", "http://www.cynolin.com.au", null, typeof(Enumerations), "Sewer_pipe_pressure_useFromString", "Sewer_pipe_pressure_useToString")]
+    [ElementInfoSeqEnumMndAttribute("Use", "http://www.adac.com.au", null, typeof(Enumerations), "Sewer_pipe_pressure_useFromString", "Sewer_pipe_pressure_useToString")]
     public Enumerations.Sewer_pipe_pressure_use  Use
     {
       get
@@ -235,7 +235,7 @@ namespace tns
     /// <summary>
     /// Diameter_mm
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.xmlchkandcnvIntegear, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"1", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.xmlchkandcnvIntegear, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"1", @"", @"", @"", @"-1", @"-1", @"-1")]
     public BigInteger  Diameter_mm
     {
       get
@@ -255,7 +255,7 @@ namespace tns
     /// <summary>
     /// Material
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Material", "http://www.cynolin.com.au", null, typeof(Enumerations), "Sewer_pipe_pressure_materialFromString", "Sewer_pipe_pressure_materialToString")]
+    [ElementInfoSeqEnumMndAttribute("Material", "http://www.adac.com.au", null, typeof(Enumerations), "Sewer_pipe_pressure_materialFromString", "Sewer_pipe_pressure_materialToString")]
     public Enumerations.Sewer_pipe_pressure_material  Material
     {
       get
@@ -272,7 +272,7 @@ namespace tns
     /// <summary>
     /// Class
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Class", "http://www.cynolin.com.au", null, typeof(Enumerations), "Sewer_pipe_pressure_classFromString", "Sewer_pipe_pressure_classToString")]
+    [ElementInfoSeqEnumMndAttribute("Class", "http://www.adac.com.au", null, typeof(Enumerations), "Sewer_pipe_pressure_classFromString", "Sewer_pipe_pressure_classToString")]
     public Enumerations.Sewer_pipe_pressure_class  class_
     {
       // The member is named class_ because class is a C# keyword. The XML element is still
@@ -291,7 +291,7 @@ namespace tns
     /// <summary>
     /// Lining
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Lining", "http://www.cynolin.com.au", "IsNilLining", typeof(Enumerations), "Sewer_pipe_pressure_liningFromString", "Sewer_pipe_pressure_liningToString")]
+    [ElementInfoSeqEnumMndAttribute("Lining", "http://www.adac.com.au", "IsNilLining", typeof(Enumerations), "Sewer_pipe_pressure_liningFromString", "Sewer_pipe_pressure_liningToString")]
     public Enumerations.Sewer_pipe_pressure_lining  Lining
     {
       get
@@ -324,7 +324,7 @@ namespace tns
     /// <summary>
     /// Protection
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Protection", "http://www.cynolin.com.au", "IsNilProtection", typeof(Enumerations), "Sewer_pipe_pressure_protectionFromString", "Sewer_pipe_pressure_protectionToString")]
+    [ElementInfoSeqEnumMndAttribute("Protection", "http://www.adac.com.au", "IsNilProtection", typeof(Enumerations), "Sewer_pipe_pressure_protectionFromString", "Sewer_pipe_pressure_protectionToString")]
     public Enumerations.Sewer_pipe_pressure_protection  Protection
     {
       get
@@ -357,7 +357,7 @@ namespace tns
     /// <summary>
     /// JointType
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("JointType", "http://www.cynolin.com.au", null, typeof(Enumerations), "Sewer_pipe_jointtypeFromString", "Sewer_pipe_jointtypeToString")]
+    [ElementInfoSeqEnumMndAttribute("JointType", "http://www.adac.com.au", null, typeof(Enumerations), "Sewer_pipe_jointtypeFromString", "Sewer_pipe_jointtypeToString")]
     public Enumerations.Sewer_pipe_jointtype  JointType
     {
       get
@@ -374,7 +374,7 @@ namespace tns
     /// <summary>
     /// Alignment_m
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Alignment_m", "http://www.cynolin.com.au", "IsNilAlignment_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"0", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Alignment_m", "http://www.adac.com.au", "IsNilAlignment_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"0", @"", @"-1", @"-1", @"-1")]
     public float  Alignment_m
     {
       get
@@ -409,7 +409,7 @@ namespace tns
     /// <summary>
     /// AverageDepth_m
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("AverageDepth_m", "http://www.cynolin.com.au", "IsNilAverageDepth_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("AverageDepth_m", "http://www.adac.com.au", "IsNilAverageDepth_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public float  AverageDepth_m
     {
       get
@@ -445,7 +445,7 @@ namespace tns
     /// <summary>
     /// Embedment
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Embedment", "http://www.cynolin.com.au", "IsNilEmbedment", typeof(Enumerations), "Sewer_pipe_embedmentFromString", "Sewer_pipe_embedmentToString")]
+    [ElementInfoSeqEnumMndAttribute("Embedment", "http://www.adac.com.au", "IsNilEmbedment", typeof(Enumerations), "Sewer_pipe_embedmentFromString", "Sewer_pipe_embedmentToString")]
     public Enumerations.Sewer_pipe_embedment  Embedment
     {
       get
@@ -478,7 +478,7 @@ namespace tns
     /// <summary>
     /// RockExcavated
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("RockExcavated", "http://www.cynolin.com.au", "IsNilRockExcavated", Conversions.ConversionType.xmlchkandcnvBool, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("RockExcavated", "http://www.adac.com.au", "IsNilRockExcavated", Conversions.ConversionType.xmlchkandcnvBool, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public bool  RockExcavated
     {
       get
@@ -514,7 +514,7 @@ namespace tns
     /// <summary>
     /// Length_m
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Length_m", "http://www.cynolin.com.au", "IsNilLength_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"0", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Length_m", "http://www.adac.com.au", "IsNilLength_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"0", @"", @"-1", @"-1", @"-1")]
     public float  Length_m
     {
       get
@@ -549,7 +549,7 @@ namespace tns
     /// <summary>
     /// Geometry
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", XmlElementType.NORMAL, typeof(Geometry_linear_singlepath_complex), true)]
+    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlElementType.NORMAL, typeof(Geometry_linear_singlepath_complex), true)]
     public Geometry_linear_singlepath_complex  Geometry
     {
       get
@@ -567,7 +567,7 @@ namespace tns
     
     public override string Namespace
     {
-      get { return "http://www.cynolin.com.au"; }
+      get { return "http://www.adac.com.au"; }
     }
     
     public override XmlObjectBase GetBase()
@@ -582,7 +582,7 @@ namespace tns
     public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
     {
       xs.Add(GetXmlSchemaSet());
-      return new XmlQualifiedName("Feature_Sewerage_Pipe_Pressure", "http://www.cynolin.com.au");
+      return new XmlQualifiedName("Feature_Sewerage_Pipe_Pressure", "http://www.adac.com.au");
     }
   }
 }

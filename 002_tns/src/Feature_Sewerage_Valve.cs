@@ -12,7 +12,7 @@ namespace tns
   ///Feature_Sewerage_Valve structure
   ///</summary>
   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None,
-    "Feature_Sewerage_Valve", "http://www.cynolin.com.au", true, true, Conversions.ConversionType.None, 
+    "Feature_Sewerage_Valve", "http://www.adac.com.au", true, true, Conversions.ConversionType.None, 
     null, false)]
   [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Feature_Sewerage_Valve : ZENNEREN.XmlCommonBase, 
@@ -120,14 +120,14 @@ namespace tns
     {
       get
       {
-        return "http://www.cynolin.com.au";
+        return "http://www.adac.com.au";
       }
     }
 
     /// <summary>
     /// ObjectId
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public String  ObjectId
     {
       get
@@ -162,7 +162,7 @@ namespace tns
     /// <summary>
     /// ComponentInfo
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", XmlElementType.NORMAL, typeof(Component_info_struct), true)]
+    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlElementType.NORMAL, typeof(Component_info_struct), true)]
     public Component_info_struct  ComponentInfo
     {
       get
@@ -181,7 +181,7 @@ namespace tns
     /// <summary>
     /// Use
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Use", "http://www.cynolin.com.au", null, typeof(Enumerations), "Sewer_valve_useFromString", "Sewer_valve_useToString")]
+    [ElementInfoSeqEnumMndAttribute("Use", "http://www.adac.com.au", null, typeof(Enumerations), "Sewer_valve_useFromString", "Sewer_valve_useToString")]
     public Enumerations.Sewer_valve_use  Use
     {
       get
@@ -198,7 +198,7 @@ namespace tns
     /// <summary>
     /// Type
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Sewer_valve_typeFromString", "Sewer_valve_typeToString")]
+    [ElementInfoSeqEnumMndAttribute("Type", "http://www.adac.com.au", null, typeof(Enumerations), "Sewer_valve_typeFromString", "Sewer_valve_typeToString")]
     public Enumerations.Sewer_valve_type  Type
     {
       get
@@ -215,7 +215,7 @@ namespace tns
     /// <summary>
     /// Diameter_mm
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.xmlchkandcnvIntegear, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"1", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.xmlchkandcnvIntegear, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"1", @"", @"", @"", @"-1", @"-1", @"-1")]
     public BigInteger  Diameter_mm
     {
       get
@@ -235,7 +235,7 @@ namespace tns
     /// <summary>
     /// Lining
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Lining", "http://www.cynolin.com.au", "IsNilLining", typeof(Enumerations), "Sewer_pipe_pressure_liningFromString", "Sewer_pipe_pressure_liningToString")]
+    [ElementInfoSeqEnumMndAttribute("Lining", "http://www.adac.com.au", "IsNilLining", typeof(Enumerations), "Sewer_pipe_pressure_liningFromString", "Sewer_pipe_pressure_liningToString")]
     public Enumerations.Sewer_pipe_pressure_lining  Lining
     {
       get
@@ -268,7 +268,7 @@ namespace tns
     /// <summary>
     /// Protection
     /// </summary>
-    [ElementInfoSeqEnumMndAttribute("Protection", "http://www.cynolin.com.au", "IsNilProtection", typeof(Enumerations), "Sewer_pipe_pressure_protectionFromString", "Sewer_pipe_pressure_protectionToString")]
+    [ElementInfoSeqEnumMndAttribute("Protection", "http://www.adac.com.au", "IsNilProtection", typeof(Enumerations), "Sewer_pipe_pressure_protectionFromString", "Sewer_pipe_pressure_protectionToString")]
     public Enumerations.Sewer_pipe_pressure_protection  Protection
     {
       get
@@ -301,7 +301,7 @@ namespace tns
     /// <summary>
     /// Manufacturer
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.cynolin.com.au", "IsNilManufacturer", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public String  Manufacturer
     {
       get
@@ -338,7 +338,7 @@ namespace tns
     /// <summary>
     /// ModelNumber
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.cynolin.com.au", "IsNilModelNumber", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public String  ModelNumber
     {
       get
@@ -373,7 +373,7 @@ namespace tns
     /// <summary>
     /// Rotation
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Rotation", "http://www.cynolin.com.au", "IsNilRotation", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"-360", @"360", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Rotation", "http://www.adac.com.au", "IsNilRotation", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"-360", @"360", @"-1", @"-1", @"-1")]
     public float  Rotation
     {
       get
@@ -409,7 +409,7 @@ namespace tns
     /// <summary>
     /// Geometry
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", XmlElementType.NORMAL, typeof(Geometry_point_singlepoint), true)]
+    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlElementType.NORMAL, typeof(Geometry_point_singlepoint), true)]
     public Geometry_point_singlepoint  Geometry
     {
       get
@@ -429,7 +429,7 @@ namespace tns
     
     public override string Namespace
     {
-      get { return "http://www.cynolin.com.au"; }
+      get { return "http://www.adac.com.au"; }
     }
     
     public override XmlObjectBase GetBase()
@@ -440,7 +440,7 @@ namespace tns
     public static XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
     {
       xs.Add(GetXmlSchemaSet());
-      return new XmlQualifiedName("Feature_Sewerage_Valve", "http://www.cynolin.com.au");
+      return new XmlQualifiedName("Feature_Sewerage_Valve", "http://www.adac.com.au");
     }
   }
 }

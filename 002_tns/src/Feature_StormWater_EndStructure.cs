@@ -6,7 +6,7 @@ namespace tns {
     /// Maps this class to the Feature_StormWater_EndStructure element. Its children are read and
     /// written as an ordered sequence, so the property order below matches the schema order.
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, @"Feature_StormWater_EndStructure", @"http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, @"Feature_StormWater_EndStructure", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Feature_StormWater_EndStructure : ZENNEREN.XmlCommonBase, Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iobject_abstract
     {
@@ -163,7 +163,7 @@ namespace tns {
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -171,7 +171,7 @@ namespace tns {
         /// The restriction arguments give ObjectId a length of 1 to 40. The IsNilObjectId flag lets
         /// the element be written as nil.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", @"http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", @"1", @"40", "", "", "", "", @"-1", @"-1", @"-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", @"http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", @"1", @"40", "", "", "", "", @"-1", @"-1", @"-1")]
         public string ObjectId
         {
             get
@@ -209,7 +209,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", @"http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", @"http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get
@@ -234,7 +234,7 @@ namespace tns {
         /// StructureID has a length of 1 to 32 and has no nil flag, so it must always hold a valid
         /// string when written.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("StructureID", @"http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", @"1", @"32", "", "", "", "", @"-1", @"-1", @"-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("StructureID", @"http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", @"1", @"32", "", "", "", "", @"-1", @"-1", @"-1")]
         public string StructureID
         {
             get
@@ -257,7 +257,7 @@ namespace tns {
         /// StructureLevel_m has no length or range restriction and cannot be nil, so its default of
         /// 0 is written unless it is replaced.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("StructureLevel_m", @"http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", @"-1", @"-1", "", "", "", "", @"-1", @"-1", @"-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("StructureLevel_m", @"http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", @"-1", @"-1", "", "", "", "", @"-1", @"-1", @"-1")]
         public float StructureLevel_m
         {
             get
@@ -277,7 +277,7 @@ namespace tns {
         /// EndWall, WingWall and Apron share the EndWall_Nillable type and differ only in element
         /// name. SetElementName below keeps each one under its own name.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("EndWall", @"http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(EndWall_Nillable), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("EndWall", @"http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(EndWall_Nillable), true)]
         public EndWall_Nillable EndWall
         {
             get
@@ -294,7 +294,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("WingWall", @"http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(EndWall_Nillable), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("WingWall", @"http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(EndWall_Nillable), true)]
         public EndWall_Nillable WingWall
         {
             get
@@ -311,7 +311,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Apron", @"http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(EndWall_Nillable), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Apron", @"http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(EndWall_Nillable), true)]
         public EndWall_Nillable Apron
         {
             get
@@ -328,7 +328,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("GrateType", @"http://www.cynolin.com.au", "IsNilGrateType", typeof(Enumerations), "Stormwater_grate_typeFromString", "Stormwater_grate_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("GrateType", @"http://www.adac.com.au", "IsNilGrateType", typeof(Enumerations), "Stormwater_grate_typeFromString", "Stormwater_grate_typeToString")]
         public Enumerations.Stormwater_grate_type GrateType
         {
             get
@@ -359,7 +359,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("TideGate", @"http://www.cynolin.com.au", "IsNilTideGate", typeof(Enumerations), "Stormwater_tidegate_typeFromString", "Stormwater_tidegate_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("TideGate", @"http://www.adac.com.au", "IsNilTideGate", typeof(Enumerations), "Stormwater_tidegate_typeFromString", "Stormwater_tidegate_typeToString")]
         public Enumerations.Stormwater_tidegate_type TideGate
         {
             get
@@ -391,7 +391,7 @@ namespace tns {
         /// <summary>
         /// PredominantMaterial has no nil flag, so this element is always written with a value.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("PredominantMaterial", @"http://www.cynolin.com.au", null, typeof(Enumerations), "Stormwater_predominant_material_typeFromString", "Stormwater_predominant_material_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("PredominantMaterial", @"http://www.adac.com.au", null, typeof(Enumerations), "Stormwater_predominant_material_typeFromString", "Stormwater_predominant_material_typeToString")]
         public Enumerations.Stormwater_predominant_material_type PredominantMaterial
         {
             get
@@ -406,7 +406,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("OutletProtectionType", @"http://www.cynolin.com.au", "IsNilOutletProtectionType", typeof(Enumerations), "Stormwater_outlet_protection_typeFromString", "Stormwater_outlet_protection_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("OutletProtectionType", @"http://www.adac.com.au", "IsNilOutletProtectionType", typeof(Enumerations), "Stormwater_outlet_protection_typeFromString", "Stormwater_outlet_protection_typeToString")]
         public Enumerations.Stormwater_outlet_protection_type OutletProtectionType
         {
             get
@@ -439,7 +439,7 @@ namespace tns {
         /// Rotation is restricted to the range -360 to 360. For example, 370 fails the check, while
         /// -360 and 360 both pass, since the schema bounds look inclusive.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Rotation", @"http://www.cynolin.com.au", "IsNilRotation", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", @"-1", @"-1", "", "", @"-360", @"360", @"-1", @"-1", @"-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Rotation", @"http://www.adac.com.au", "IsNilRotation", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", @"-1", @"-1", "", "", @"-360", @"360", @"-1", @"-1", @"-1")]
         public float Rotation
         {
             get
@@ -471,7 +471,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", @"http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", @"http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
         public Geometry_point_singlepoint Geometry
         {
             get
@@ -495,7 +495,7 @@ namespace tns {
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
 
@@ -514,7 +514,7 @@ namespace tns {
         public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-            return new System.Xml.XmlQualifiedName("Feature_StormWater_EndStructure", "http://www.cynolin.com.au");
+            return new System.Xml.XmlQualifiedName("Feature_StormWater_EndStructure", "http://www.adac.com.au");
         }
     }
     

@@ -6,7 +6,7 @@ namespace tns {
     /// Maps this class to the Feature_StormWater_Fitting element as an ordered sequence of
     /// ObjectId, ComponentInfo, FittingType, Rotation and Geometry.
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, @"Feature_StormWater_Fitting", @"http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, @"Feature_StormWater_Fitting", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Feature_StormWater_Fitting : ZENNEREN.XmlCommonBase, Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iobject_abstract
     {
@@ -95,11 +95,11 @@ namespace tns {
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", @"http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", @"1", @"40", "", "", "", "", @"-1", @"-1", @"-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", @"http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", @"1", @"40", "", "", "", "", @"-1", @"-1", @"-1")]
         public string ObjectId
         {
             get
@@ -134,7 +134,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", @"http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", @"http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get
@@ -155,7 +155,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("FittingType", @"http://www.cynolin.com.au", null, typeof(Enumerations), "Stormwater_fitting_typeFromString", "Stormwater_fitting_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("FittingType", @"http://www.adac.com.au", null, typeof(Enumerations), "Stormwater_fitting_typeFromString", "Stormwater_fitting_typeToString")]
         public Enumerations.Stormwater_fitting_type FittingType
         {
             get
@@ -173,7 +173,7 @@ namespace tns {
         /// <summary>
         /// Rotation must lie between -360 and 360. For example, 450 fails, while 90 and -270 pass.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Rotation", @"http://www.cynolin.com.au", "IsNilRotation", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", @"-1", @"-1", "", "", @"-360", @"360", @"-1", @"-1", @"-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Rotation", @"http://www.adac.com.au", "IsNilRotation", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", @"-1", @"-1", "", "", @"-360", @"360", @"-1", @"-1", @"-1")]
         public float Rotation
         {
             get
@@ -206,7 +206,7 @@ namespace tns {
         }
         
         
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", @"http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", @"http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
         public Geometry_point_singlepoint Geometry
         {
             get
@@ -226,7 +226,7 @@ namespace tns {
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
 
@@ -242,7 +242,7 @@ namespace tns {
         public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-            return new System.Xml.XmlQualifiedName("Feature_StormWater_Fitting", "http://www.cynolin.com.au");
+            return new System.Xml.XmlQualifiedName("Feature_StormWater_Fitting", "http://www.adac.com.au");
         }
     }
     

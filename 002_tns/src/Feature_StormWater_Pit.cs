@@ -5,9 +5,9 @@ using LiquidTechnologies.Runtime.Net45;
 namespace tns
 {
     /// <summary>
-    /// Generated C# class for XML element 'Feature_StormWater_Pit' in namespace 'http://www.cynolin.com.au'
+    /// Generated C# class for XML element 'Feature_StormWater_Pit' in namespace 'http://www.adac.com.au'
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "Feature_StormWater_Pit", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlElement, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "Feature_StormWater_Pit", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
     public class Feature_StormWater_Pit : ZENNEREN.XmlCommonBase, Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iobject_abstract
     {
@@ -87,7 +87,7 @@ namespace tns
         /// </summary>
         protected override string TargetNamespace
         {
-            get { return "http://www.cynolin.com.au";}
+            get { return "http://www.adac.com.au";}
         }
 
         protected string m_ObjectId;
@@ -95,7 +95,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ObjectId
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("ObjectId",  "http://www.cynolin.com.au",  "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("ObjectId",  "http://www.adac.com.au",  "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
         public string ObjectId
         {
             get { return m_ObjectId; }
@@ -114,7 +114,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ComponentInfo
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("ComponentInfo",  "http://www.cynolin.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Component_info_struct), true)]
+        [ElementInfoSeqClsMndAttribute("ComponentInfo",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get { return m_ComponentInfo; }
@@ -126,7 +126,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_PitNumber
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("PitNumber",  "http://www.cynolin.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("PitNumber",  "http://www.adac.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
         public string PitNumber
         {
             get { return m_PitNumber; }
@@ -138,7 +138,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Use
         /// </summary>
-        [ElementInfoSeqEnumMndAttribute("Use",  "http://www.cynolin.com.au",  null, typeof(Enumerations), "Stormwater_pit_useFromString", "Stormwater_pit_useToString")]
+        [ElementInfoSeqEnumMndAttribute("Use",  "http://www.adac.com.au",  null, typeof(Enumerations), "Stormwater_pit_useFromString", "Stormwater_pit_useToString")]
         public Enumerations.Stormwater_pit_use Use
         {
             get { return m_Use; }
@@ -150,7 +150,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ChamberConstruction
         /// </summary>
-        [ElementInfoSeqEnumMndAttribute("ChamberConstruction",  "http://www.cynolin.com.au",  null, typeof(Enumerations), "Construction_methodFromString", "Construction_methodToString")]
+        [ElementInfoSeqEnumMndAttribute("ChamberConstruction",  "http://www.adac.com.au",  null, typeof(Enumerations), "Construction_methodFromString", "Construction_methodToString")]
         public Enumerations.Construction_method ChamberConstruction
         {
             get { return m_ChamberConstruction; }
@@ -162,7 +162,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ChamberSize
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("ChamberSize",  "http://www.cynolin.com.au",  XmlObjectBase.XmlElementType.Class, typeof(ChamberSizeA), false)]
+        [ElementInfoSeqClsMndAttribute("ChamberSize",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(ChamberSizeA), false)]
         public ChamberSizeA ChamberSize
         {
             get { return m_ChamberSize; }
@@ -174,7 +174,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_LidType
         /// </summary>
-        [ElementInfoSeqEnumMndAttribute("LidType",  "http://www.cynolin.com.au",  "IsNilLidType", typeof(Enumerations), "Stormwater_pit_lid_typeFromString", "Stormwater_pit_lid_typeToString")]
+        [ElementInfoSeqEnumMndAttribute("LidType",  "http://www.adac.com.au",  "IsNilLidType", typeof(Enumerations), "Stormwater_pit_lid_typeFromString", "Stormwater_pit_lid_typeToString")]
         public Enumerations.Stormwater_pit_lid_type LidType
         {
             get { return m_LidType; }
@@ -193,7 +193,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_SurfaceLevel_m
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("SurfaceLevel_m",  "http://www.cynolin.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("SurfaceLevel_m",  "http://www.adac.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public float SurfaceLevel_m
         {
             get { return m_SurfaceLevel_m; }
@@ -205,7 +205,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_InvertLevel_m
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("InvertLevel_m",  "http://www.cynolin.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("InvertLevel_m",  "http://www.adac.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public float InvertLevel_m
         {
             get { return m_InvertLevel_m; }
@@ -217,7 +217,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Depth_m
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("Depth_m",  "http://www.cynolin.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("Depth_m",  "http://www.adac.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
         public float Depth_m
         {
             get { return m_Depth_m; }
@@ -229,7 +229,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Inlet
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Inlet",  "http://www.cynolin.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Inlet), true)]
+        [ElementInfoSeqClsMndAttribute("Inlet",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Inlet), true)]
         public Inlet Inlet
         {
             get { return m_Inlet; }
@@ -241,7 +241,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Lintel
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Lintel",  "http://www.cynolin.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Lintel), true)]
+        [ElementInfoSeqClsMndAttribute("Lintel",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Lintel), true)]
         public Lintel Lintel
         {
             get { return m_Lintel; }
@@ -253,7 +253,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_OutletType
         /// </summary>
-        [ElementInfoSeqEnumMndAttribute("OutletType",  "http://www.cynolin.com.au",  null, typeof(Enumerations), "Stormwater_pit_outlet_typeFromString", "Stormwater_pit_outlet_typeToString")]
+        [ElementInfoSeqEnumMndAttribute("OutletType",  "http://www.adac.com.au",  null, typeof(Enumerations), "Stormwater_pit_outlet_typeFromString", "Stormwater_pit_outlet_typeToString")]
         public Enumerations.Stormwater_pit_outlet_type OutletType
         {
             get { return m_OutletType; }
@@ -265,7 +265,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_FireRetardant
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("FireRetardant",  "http://www.cynolin.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("FireRetardant",  "http://www.adac.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public bool FireRetardant
         {
             get { return m_FireRetardant; }
@@ -277,7 +277,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Rotation
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("Rotation",  "http://www.cynolin.com.au",  "IsNilRotation", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "-360", "360", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("Rotation",  "http://www.adac.com.au",  "IsNilRotation", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "-360", "360", "-1", "-1", "-1")]
         public float Rotation
         {
             get { return m_Rotation; }
@@ -296,7 +296,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Geometry
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Geometry",  "http://www.cynolin.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Geometry_point_singlepoint), true)]
+        [ElementInfoSeqClsMndAttribute("Geometry",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Geometry_point_singlepoint), true)]
         public Geometry_point_singlepoint Geometry
         {
             get { return m_Geometry; }
@@ -308,7 +308,7 @@ namespace tns
         /// </summary>
         public override string Namespace
         {
-            get { return "http://www.cynolin.com.au";}
+            get { return "http://www.adac.com.au";}
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace tns
         public static System.Xml.XmlQualifiedName  XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-            return new System.Xml.XmlQualifiedName("Feature_StormWater_Pit", "http://www.cynolin.com.au");
+            return new System.Xml.XmlQualifiedName("Feature_StormWater_Pit", "http://www.adac.com.au");
         }
     }
 }

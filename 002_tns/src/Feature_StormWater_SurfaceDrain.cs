@@ -5,9 +5,9 @@ using LiquidTechnologies.Runtime.Net45;
 namespace tns
 {
     /// <summary>
-    /// Generated C# class for XML element 'Feature_StormWater_SurfaceDrain' in namespace 'http://www.cynolin.com.au'
+    /// Generated C# class for XML element 'Feature_StormWater_SurfaceDrain' in namespace 'http://www.adac.com.au'
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "Feature_StormWater_SurfaceDrain", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlElement, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "Feature_StormWater_SurfaceDrain", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
     public class Feature_StormWater_SurfaceDrain : ZENNEREN.XmlCommonBase, Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iobject_abstract
     {
@@ -85,7 +85,7 @@ namespace tns
         /// </summary>
         protected override string TargetNamespace
         {
-            get { return "http://www.cynolin.com.au";}
+            get { return "http://www.adac.com.au";}
         }
 
         protected string m_ObjectId;
@@ -93,7 +93,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ObjectId
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("ObjectId",  "http://www.cynolin.com.au",  "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("ObjectId",  "http://www.adac.com.au",  "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
         public string ObjectId
         {
             get { return m_ObjectId; }
@@ -112,7 +112,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ComponentInfo
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("ComponentInfo",  "http://www.cynolin.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Component_info_struct), true)]
+        [ElementInfoSeqClsMndAttribute("ComponentInfo",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get { return m_ComponentInfo; }
@@ -124,7 +124,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Type
         /// </summary>
-        [ElementInfoSeqEnumMndAttribute("Type",  "http://www.cynolin.com.au",  null, typeof(Enumerations), "Stormwater_surface_drain_typeFromString", "Stormwater_surface_drain_typeToString")]
+        [ElementInfoSeqEnumMndAttribute("Type",  "http://www.adac.com.au",  null, typeof(Enumerations), "Stormwater_surface_drain_typeFromString", "Stormwater_surface_drain_typeToString")]
         public Enumerations.Stormwater_surface_drain_type Type
         {
             get { return m_Type; }
@@ -136,7 +136,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Shape
         /// </summary>
-        [ElementInfoSeqEnumMndAttribute("Shape",  "http://www.cynolin.com.au",  null, typeof(Enumerations), "Stormwater_surface_drain_shapeFromString", "Stormwater_surface_drain_shapeToString")]
+        [ElementInfoSeqEnumMndAttribute("Shape",  "http://www.adac.com.au",  null, typeof(Enumerations), "Stormwater_surface_drain_shapeFromString", "Stormwater_surface_drain_shapeToString")]
         public Enumerations.Stormwater_surface_drain_shape Shape
         {
             get { return m_Shape; }
@@ -148,7 +148,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_LiningMaterial
         /// </summary>
-        [ElementInfoSeqEnumMndAttribute("LiningMaterial",  "http://www.cynolin.com.au",  null, typeof(Enumerations), "Stormwater_surface_drain_lining_materialFromString", "Stormwater_surface_drain_lining_materialToString")]
+        [ElementInfoSeqEnumMndAttribute("LiningMaterial",  "http://www.adac.com.au",  null, typeof(Enumerations), "Stormwater_surface_drain_lining_materialFromString", "Stormwater_surface_drain_lining_materialToString")]
         public Enumerations.Stormwater_surface_drain_lining_material LiningMaterial
         {
             get { return m_LiningMaterial; }
@@ -160,7 +160,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_LinedWidth_m
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("LinedWidth_m",  "http://www.cynolin.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("LinedWidth_m",  "http://www.adac.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
         public float LinedWidth_m
         {
             get { return m_LinedWidth_m; }
@@ -172,7 +172,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_BatterMaterial
         /// </summary>
-        [ElementInfoSeqEnumMndAttribute("BatterMaterial",  "http://www.cynolin.com.au",  "IsNilBatterMaterial", typeof(Enumerations), "Stormwater_surface_drain_lining_materialFromString", "Stormwater_surface_drain_lining_materialToString")]
+        [ElementInfoSeqEnumMndAttribute("BatterMaterial",  "http://www.adac.com.au",  "IsNilBatterMaterial", typeof(Enumerations), "Stormwater_surface_drain_lining_materialFromString", "Stormwater_surface_drain_lining_materialToString")]
         public Enumerations.Stormwater_surface_drain_lining_material BatterMaterial
         {
             get { return m_BatterMaterial; }
@@ -191,7 +191,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_BatterWidth_m
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("BatterWidth_m",  "http://www.cynolin.com.au",  "IsNilBatterWidth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("BatterWidth_m",  "http://www.adac.com.au",  "IsNilBatterWidth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
         public float BatterWidth_m
         {
             get { return m_BatterWidth_m; }
@@ -210,7 +210,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_US_InvertLevel_m
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("US_InvertLevel_m",  "http://www.cynolin.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("US_InvertLevel_m",  "http://www.adac.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public float US_InvertLevel_m
         {
             get { return m_US_InvertLevel_m; }
@@ -222,7 +222,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_DS_InvertLevel_m
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("DS_InvertLevel_m",  "http://www.cynolin.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("DS_InvertLevel_m",  "http://www.adac.com.au",  null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public float DS_InvertLevel_m
         {
             get { return m_DS_InvertLevel_m; }
@@ -234,7 +234,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_AverageGrade
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("AverageGrade",  "http://www.cynolin.com.au",  "IsNilAverageGrade", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("AverageGrade",  "http://www.adac.com.au",  "IsNilAverageGrade", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
         public float AverageGrade
         {
             get { return m_AverageGrade; }
@@ -253,7 +253,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Length_m
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("Length_m",  "http://www.cynolin.com.au",  "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMndAttribute("Length_m",  "http://www.adac.com.au",  "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
         public float Length_m
         {
             get { return m_Length_m; }
@@ -272,7 +272,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Geometry
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Geometry",  "http://www.cynolin.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Geometry_linear_singlepath_simple), true)]
+        [ElementInfoSeqClsMndAttribute("Geometry",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Geometry_linear_singlepath_simple), true)]
         public Geometry_linear_singlepath_simple Geometry
         {
             get { return m_Geometry; }
@@ -284,7 +284,7 @@ namespace tns
         /// </summary>
         public override string Namespace
         {
-            get { return "http://www.cynolin.com.au";}
+            get { return "http://www.adac.com.au";}
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace tns
         public static System.Xml.XmlQualifiedName  XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-            return new System.Xml.XmlQualifiedName("Feature_StormWater_SurfaceDrain", "http://www.cynolin.com.au");
+            return new System.Xml.XmlQualifiedName("Feature_StormWater_SurfaceDrain", "http://www.adac.com.au");
         }
     }
 }

@@ -12,7 +12,7 @@ using LiquidTechnologies.Runtime.Net45;
 
 namespace tns
 {
-    [XmlObjectInfo(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.NotAGroup, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, "Feature_StormWater_WSUD_ComplexArea", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.NotAGroup, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, "Feature_StormWater_WSUD_ComplexArea", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]	// For WCF
 	public class Feature_StormWater_WSUD_ComplexArea : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract
 	{
@@ -225,7 +225,7 @@ namespace tns
 		{
 			get
 			{
-				return "http://www.cynolin.com.au";
+				return "http://www.adac.com.au";
 			}
 		}
 
@@ -237,13 +237,13 @@ namespace tns
 		{
 			get
 			{
-				return "http://www.cynolin.com.au";
+				return "http://www.adac.com.au";
 			}
 		}
 
         #region objectId CLS_RESTRICTION_STRING
 
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public String ObjectId
 		{
 			get { return m_ObjectId; }
@@ -266,7 +266,7 @@ namespace tns
 
 		#region componentInfo
 
-		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, typeof(Component_info_struct), true)]
+		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -279,7 +279,7 @@ namespace tns
 
         #region Sqid_Id CLS_RESTRICTION_STRING
 
-		[ElementInfoSeqPrimMnd("Sqid_Id", "http://www.cynolin.com.au", "IsNilSqid_Id", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("Sqid_Id", "http://www.adac.com.au", "IsNilSqid_Id", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public String Sqid_Id
 		{
 			get { return m_Sqid_Id; }
@@ -298,7 +298,7 @@ namespace tns
 
 		#region treatmentMeasure
 
-		[ElementInfoSeqEnumMnd("TreatmentMeasure", "http://www.cynolin.com.au", null, typeof(Enumerations), "Stormwater_wsud_area_measureFromString", "Stormwater_wsud_area_measureToString")]
+		[ElementInfoSeqEnumMnd("TreatmentMeasure", "http://www.adac.com.au", null, typeof(Enumerations), "Stormwater_wsud_area_measureFromString", "Stormwater_wsud_area_measureToString")]
 		public Enumerations.Stormwater_wsud_area_measure TreatmentMeasure
 		{
 			get { return m_TreatmentMeasure; }
@@ -311,7 +311,7 @@ namespace tns
 
 		#region function1
 
-		[ElementInfoSeqEnumMnd("Function1", "http://www.cynolin.com.au", null, typeof(Enumerations), "Stormwater_wsud_area_functionFromString", "Stormwater_wsud_area_functionToString")]
+		[ElementInfoSeqEnumMnd("Function1", "http://www.adac.com.au", null, typeof(Enumerations), "Stormwater_wsud_area_functionFromString", "Stormwater_wsud_area_functionToString")]
 		public Enumerations.Stormwater_wsud_area_function Function1
 		{
 			get { return m_Function1; }
@@ -322,7 +322,7 @@ namespace tns
 
 		#region function2
 
-		[ElementInfoSeqEnumMnd("Function2", "http://www.cynolin.com.au", "IsNilFunction2", typeof(Enumerations), "Stormwater_wsud_area_functionFromString", "Stormwater_wsud_area_functionToString")]
+		[ElementInfoSeqEnumMnd("Function2", "http://www.adac.com.au", "IsNilFunction2", typeof(Enumerations), "Stormwater_wsud_area_functionFromString", "Stormwater_wsud_area_functionToString")]
 		public Enumerations.Stormwater_wsud_area_function Function2
 		{
 			get { return m_Function2; }
@@ -341,7 +341,7 @@ namespace tns
 
 		#region function3
 
-		[ElementInfoSeqEnumMnd("Function3", "http://www.cynolin.com.au", "IsNilFunction3", typeof(Enumerations), "Stormwater_wsud_area_functionFromString", "Stormwater_wsud_area_functionToString")]
+		[ElementInfoSeqEnumMnd("Function3", "http://www.adac.com.au", "IsNilFunction3", typeof(Enumerations), "Stormwater_wsud_area_functionFromString", "Stormwater_wsud_area_functionToString")]
 		public Enumerations.Stormwater_wsud_area_function Function3
 		{
 			get { return m_Function3; }
@@ -358,7 +358,7 @@ namespace tns
 
 		#region pondingArea_m2 NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("PondingArea_m2", "http://www.cynolin.com.au", "IsNilPondingArea_m2", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("PondingArea_m2", "http://www.adac.com.au", "IsNilPondingArea_m2", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single PondingArea_m2
 		{
 			get { return m_PondingArea_m2; }
@@ -377,7 +377,7 @@ namespace tns
 
 		#region pondingDepth_m NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("PondingDepth_m", "http://www.cynolin.com.au", "IsNilPondingDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("PondingDepth_m", "http://www.adac.com.au", "IsNilPondingDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single PondingDepth_m
 		{
 			get { return m_PondingDepth_m; }
@@ -394,7 +394,7 @@ namespace tns
 
 		#region filterArea_m2 NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("FilterArea_m2", "http://www.cynolin.com.au", "IsNilFilterArea_m2", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("FilterArea_m2", "http://www.adac.com.au", "IsNilFilterArea_m2", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single FilterArea_m2
 		{
 			get { return m_FilterArea_m2; }
@@ -411,7 +411,7 @@ namespace tns
 
 		#region filterDepth_m NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("FilterDepth_m", "http://www.cynolin.com.au", "IsNilFilterDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("FilterDepth_m", "http://www.adac.com.au", "IsNilFilterDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single FilterDepth_m
 		{
 			get { return m_FilterDepth_m; }
@@ -428,7 +428,7 @@ namespace tns
 
 		#region transitionDepth_m NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("TransitionDepth_m", "http://www.cynolin.com.au", "IsNilTransitionDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("TransitionDepth_m", "http://www.adac.com.au", "IsNilTransitionDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single TransitionDepth_m
 		{
 			get { return m_TransitionDepth_m; }
@@ -445,7 +445,7 @@ namespace tns
 
 		#region drainageDepth_m NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("DrainageDepth_m", "http://www.cynolin.com.au", "IsNilDrainageDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("DrainageDepth_m", "http://www.adac.com.au", "IsNilDrainageDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single DrainageDepth_m
 		{
 			get { return m_DrainageDepth_m; }
@@ -462,7 +462,7 @@ namespace tns
 
 		#region macrophyteZoneArea_m2 NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("MacrophyteZoneArea_m2", "http://www.cynolin.com.au", "IsNilMacrophyteZoneArea_m2", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("MacrophyteZoneArea_m2", "http://www.adac.com.au", "IsNilMacrophyteZoneArea_m2", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
 		public Single MacrophyteZoneArea_m2
 		{
 			get { return m_MacrophyteZoneArea_m2; }
@@ -482,7 +482,7 @@ namespace tns
 
 		#region macrophyteZoneDepth_m NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("MacrophyteZoneDepth_m", "http://www.cynolin.com.au", "IsNilMacrophyteZoneDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("MacrophyteZoneDepth_m", "http://www.adac.com.au", "IsNilMacrophyteZoneDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single MacrophyteZoneDepth_m
 		{
 			get { return m_MacrophyteZoneDepth_m; }
@@ -499,7 +499,7 @@ namespace tns
 
 		#region coarseSedimentArea_m2 NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("CoarseSedimentArea_m2", "http://www.cynolin.com.au", "IsNilCoarseSedimentArea_m2", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("CoarseSedimentArea_m2", "http://www.adac.com.au", "IsNilCoarseSedimentArea_m2", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
 		public Single CoarseSedimentArea_m2
 		{
 			get { return m_CoarseSedimentArea_m2; }
@@ -516,7 +516,7 @@ namespace tns
 
 		#region sedimentVolume_m3 NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("SedimentVolume_m3", "http://www.cynolin.com.au", "IsNilSedimentVolume_m3", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("SedimentVolume_m3", "http://www.adac.com.au", "IsNilSedimentVolume_m3", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single SedimentVolume_m3
 		{
 			get { return m_SedimentVolume_m3; }
@@ -533,7 +533,7 @@ namespace tns
 
 		#region minSurfaceLevel_m NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("MinSurfaceLevel_m", "http://www.cynolin.com.au", "IsNilMinSurfaceLevel_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("MinSurfaceLevel_m", "http://www.adac.com.au", "IsNilMinSurfaceLevel_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public Single MinSurfaceLevel_m
 		{
 			get { return m_MinSurfaceLevel_m; }
@@ -552,7 +552,7 @@ namespace tns
 
 		#region permanentPondLevel_m NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("PermanentPondLevel_m", "http://www.cynolin.com.au", "IsNilPermanentPondLevel_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("PermanentPondLevel_m", "http://www.adac.com.au", "IsNilPermanentPondLevel_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public Single PermanentPondLevel_m
 		{
 			get { return m_PermanentPondLevel_m; }
@@ -569,7 +569,7 @@ namespace tns
 
 		#region outletLevel_m NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("OutletLevel_m", "http://www.cynolin.com.au", "IsNilOutletLevel_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("OutletLevel_m", "http://www.adac.com.au", "IsNilOutletLevel_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public Single OutletLevel_m
 		{
 			get { return m_OutletLevel_m; }
@@ -586,7 +586,7 @@ namespace tns
 
 		#region designFlow_m3s NUM_RESTRICTION_FLOAT
 
-		[ElementInfoSeqPrimMnd("DesignFlow_m3s", "http://www.cynolin.com.au", "IsNilDesignFlow_m3s", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("DesignFlow_m3s", "http://www.adac.com.au", "IsNilDesignFlow_m3s", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public Single DesignFlow_m3s
 		{
 			get { return m_DesignFlow_m3s; }
@@ -603,7 +603,7 @@ namespace tns
 
 		#region hasSpillway
 
-		[ElementInfoSeqPrimMnd("HasSpillway", "http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("HasSpillway", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public Boolean HasSpillway
 		{
 			get { return m_HasSpillway; }
@@ -615,7 +615,7 @@ namespace tns
 
 		#region maintenanceCycle_mnths NUM_RESTRICTION_INTEGER
 
-		[ElementInfoSeqPrimMnd("MaintenanceCycle_mnths", "http://www.cynolin.com.au", "IsNilMaintenanceCycle_mnths", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Integer, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("MaintenanceCycle_mnths", "http://www.adac.com.au", "IsNilMaintenanceCycle_mnths", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Integer, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
 		public BigInteger MaintenanceCycle_mnths
 		{
 			get { return m_MaintenanceCycle_mnths; }
@@ -634,7 +634,7 @@ namespace tns
 
 		#region geometry
 
-		[ElementInfoSeqClsMnd("Geometry", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, typeof(Geometry_area_multipatch_complex), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, typeof(Geometry_area_multipatch_complex), true)]
 		public Geometry_area_multipatch_complex Geometry
 		{
 			get { return m_Geometry; }
@@ -660,7 +660,7 @@ namespace tns
 		static public XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new XmlQualifiedName("Feature_StormWater_WSUD_ComplexArea", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("Feature_StormWater_WSUD_ComplexArea", "http://www.adac.com.au");
 		}
 
         #endregion // Schema

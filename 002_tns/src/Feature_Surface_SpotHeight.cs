@@ -1,6 +1,6 @@
 namespace tns
 {
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, "Feature_Surface_SpotHeight", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, "Feature_Surface_SpotHeight", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Feature_Surface_SpotHeight : global::ZENNEREN.XmlCommonBase, global::tns.Iobject_abstract
 	{
@@ -57,13 +57,13 @@ namespace tns
 		}
 		
 		
-		protected override string TargetNamespace { get { return "http://www.cynolin.com.au"; } }
+		protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
 		
 		/// <summary>
 		/// Restriction index 0 pairs with the "1" and "40" arguments below, which bound the id's
 		/// length; the nil flag name ties this element to IsNilObjectId.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public string ObjectId
 		{
 			get 
@@ -98,7 +98,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Status", "http://www.cynolin.com.au", null, typeof(tns.Enumerations), "Surface_elevation_statusFromString", "Surface_elevation_statusToString")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Status", "http://www.adac.com.au", null, typeof(tns.Enumerations), "Surface_elevation_statusFromString", "Surface_elevation_statusToString")]
 		public global::tns.Enumerations.Surface_elevation_status Status
 		{
 			get 
@@ -116,7 +116,7 @@ namespace tns
 		/// No bounds are declared for the float, so restriction index 2 applies no range here;
 		/// whitespace is collapsed when the value is read.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Elevation_m", "http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Elevation_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public float Elevation_m
 		{
 			get 
@@ -131,7 +131,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Geometry_point_singlepoint), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Geometry_point_singlepoint), true)]
 		public global::tns.Geometry_point_singlepoint Geometry
 		{
 			get 
@@ -149,7 +149,7 @@ namespace tns
 			}
 		}
 		
-		public override string Namespace { get { return "http://www.cynolin.com.au"; } }
+		public override string Namespace { get { return "http://www.adac.com.au"; } }
 		
 		public override global::LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
 		{
@@ -160,7 +160,7 @@ namespace tns
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(global::ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Feature_Surface_SpotHeight", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Feature_Surface_SpotHeight", "http://www.adac.com.au");
 		}
 		
 	}

@@ -1,6 +1,6 @@
 namespace tns
 {
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, "Feature_Transport_DrainFlushPoint", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, "Feature_Transport_DrainFlushPoint", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Feature_Transport_DrainFlushPoint : global::ZENNEREN.XmlCommonBase, global::tns.Iasset_abstract, global::tns.Iobject_abstract
 	{
@@ -59,13 +59,13 @@ namespace tns
 		}
 		
 		
-		protected override string TargetNamespace { get { return "http://www.cynolin.com.au"; } }
+		protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
 		
 		/// <summary>
 		/// The id is kept to a length of 1 to 40 characters by restriction index 0; the empty
 		/// default from Init is not checked until something is assigned.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public string ObjectId
 		{
 			get 
@@ -99,7 +99,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Component_info_struct), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Component_info_struct), true)]
 		public global::tns.Component_info_struct ComponentInfo
 		{
 			get 
@@ -119,7 +119,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Function", "http://www.cynolin.com.au", null, typeof(tns.Enumerations), "Transport_flushpoint_functionFromString", "Transport_flushpoint_functionToString")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Function", "http://www.adac.com.au", null, typeof(tns.Enumerations), "Transport_flushpoint_functionFromString", "Transport_flushpoint_functionToString")]
 		public global::tns.Enumerations.Transport_flushpoint_function Function
 		{
 			get 
@@ -133,7 +133,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Geometry_point_singlepoint), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Geometry_point_singlepoint), true)]
 		public global::tns.Geometry_point_singlepoint Geometry
 		{
 			get 
@@ -149,7 +149,7 @@ namespace tns
 			}
 		}
 		
-		public override string Namespace { get { return "http://www.cynolin.com.au"; } }
+		public override string Namespace { get { return "http://www.adac.com.au"; } }
 		
 		public override global::LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
 		{
@@ -160,7 +160,7 @@ namespace tns
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(global::ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Feature_Transport_DrainFlushPoint", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Feature_Transport_DrainFlushPoint", "http://www.adac.com.au");
 		}
 		
 	}

@@ -9,7 +9,7 @@ namespace tns
     /// </summary>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.ElementType, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, "Feature_Transport_PramRamp", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.ElementType, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, "Feature_Transport_PramRamp", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 
     public class Feature_Transport_PramRamp : ZENNEREN.XmlCommonBase, Iasset_abstract, Iobject_abstract
     {
@@ -70,7 +70,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
 
@@ -80,7 +80,7 @@ namespace tns
         /// Restriction index 0 matches this first element; lengths below 1 or above 40 are rejected
         /// by CheckElementRestriction.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
         public string ObjectId
         {
             get
@@ -116,7 +116,7 @@ namespace tns
 
 
         protected Component_info_struct m_ComponentInfo;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Component_info_struct), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get
@@ -140,7 +140,7 @@ namespace tns
         /// Rotation is limited to -360 through 360 inclusive, so either sign of a full turn is
         /// accepted.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Rotation", "http://www.cynolin.com.au", "IsNilRotation", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "-360", "360", "-1", "-1", "-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Rotation", "http://www.adac.com.au", "IsNilRotation", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "-360", "360", "-1", "-1", "-1")]
         public float Rotation
         {
             get
@@ -173,7 +173,7 @@ namespace tns
 
 
         protected Geometry_point_singlepoint m_Geometry;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Geometry_point_singlepoint), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Geometry_point_singlepoint), true)]
         public Geometry_point_singlepoint Geometry
         {
             get
@@ -196,7 +196,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -212,7 +212,7 @@ namespace tns
         public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-            return new System.Xml.XmlQualifiedName("Feature_Transport_PramRamp", "http://www.cynolin.com.au");
+            return new System.Xml.XmlQualifiedName("Feature_Transport_PramRamp", "http://www.adac.com.au");
         }
     }
 }

@@ -10,7 +10,7 @@ namespace tns
     /// </summary>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.ElementType, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, "Feature_Transport_RoadEdge", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.ElementType, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, "Feature_Transport_RoadEdge", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 
     public class Feature_Transport_RoadEdge : ZENNEREN.XmlCommonBase, Iasset_abstract, Iobject_abstract
     {
@@ -74,7 +74,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
 
@@ -84,7 +84,7 @@ namespace tns
         /// Restriction index 0 enforces an ObjectId length of 1 to 40 characters with whitespace
         /// preserved.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
         public string ObjectId
         {
             get
@@ -118,7 +118,7 @@ namespace tns
 
 
         protected Component_info_struct m_ComponentInfo;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Component_info_struct), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get
@@ -136,7 +136,7 @@ namespace tns
 
 
         protected Enumerations.Transport_edge_type m_Type;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Transport_edge_typeFromString", "Transport_edge_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Type", "http://www.adac.com.au", null, typeof(Enumerations), "Transport_edge_typeFromString", "Transport_edge_typeToString")]
         public Enumerations.Transport_edge_type Type
         {
             get
@@ -155,7 +155,7 @@ namespace tns
         /// <summary>
         /// The minimum of 0 here is inclusive, so a length of 0.0 passes.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Length_m", "http://www.cynolin.com.au", "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Length_m", "http://www.adac.com.au", "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
         public float Length_m
         {
             get
@@ -192,7 +192,7 @@ namespace tns
         /// Integer with an inclusive minimum of 1, so 0 and negative widths are rejected; there is
         /// no nil flag, so a value is always written.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("PavementExtension_mm", "http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_integer, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("PavementExtension_mm", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_integer, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
         public LiquidTechnologies.Runtime.Net45.BigInteger PavementExtension_mm
         {
             get
@@ -210,7 +210,7 @@ namespace tns
 
 
         protected Geometry_linear_multipath_complex m_Geometry;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Geometry_linear_multipath_complex), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Geometry_linear_multipath_complex), true)]
         public Geometry_linear_multipath_complex Geometry
         {
             get
@@ -235,7 +235,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -251,7 +251,7 @@ namespace tns
         public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-            return new System.Xml.XmlQualifiedName("Feature_Transport_RoadEdge", "http://www.cynolin.com.au");
+            return new System.Xml.XmlQualifiedName("Feature_Transport_RoadEdge", "http://www.adac.com.au");
         }
     }
 }

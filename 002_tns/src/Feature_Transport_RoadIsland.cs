@@ -10,7 +10,7 @@ namespace tns
     /// </summary>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.ElementType, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, "Feature_Transport_RoadIsland", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.ElementType, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, "Feature_Transport_RoadIsland", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 
     public class Feature_Transport_RoadIsland : ZENNEREN.XmlCommonBase, Iasset_abstract, Iobject_abstract
     {
@@ -74,7 +74,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
 
@@ -83,7 +83,7 @@ namespace tns
         /// <summary>
         /// ObjectId must be 1 to 40 characters; surrounding spaces are kept, not trimmed.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
         public string ObjectId
         {
             get
@@ -116,7 +116,7 @@ namespace tns
 
 
         protected Component_info_struct m_ComponentInfo;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Component_info_struct), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get
@@ -134,7 +134,7 @@ namespace tns
 
 
         protected Enumerations.Transport_island_type m_Type;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Transport_island_typeFromString", "Transport_island_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Type", "http://www.adac.com.au", null, typeof(Enumerations), "Transport_island_typeFromString", "Transport_island_typeToString")]
         public Enumerations.Transport_island_type Type
         {
             get
@@ -153,7 +153,7 @@ namespace tns
         /// <summary>
         /// An inclusive minimum of 0 means an area of 0.0 is accepted.
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Area_sqm", "http://www.cynolin.com.au", "IsNilArea_sqm", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Area_sqm", "http://www.adac.com.au", "IsNilArea_sqm", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_float, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
         public float Area_sqm
         {
             get
@@ -187,7 +187,7 @@ namespace tns
 
 
         protected Enumerations.Transport_island_infill_type m_InfillType;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("InfillType", "http://www.cynolin.com.au", null, typeof(Enumerations), "Transport_island_infill_typeFromString", "Transport_island_infill_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("InfillType", "http://www.adac.com.au", null, typeof(Enumerations), "Transport_island_infill_typeFromString", "Transport_island_infill_typeToString")]
         public Enumerations.Transport_island_infill_type InfillType
         {
             get
@@ -203,7 +203,7 @@ namespace tns
 
 
         protected Geometry_area_multipatch_complex m_Geometry;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Geometry_area_multipatch_complex), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Geometry_area_multipatch_complex), true)]
         public Geometry_area_multipatch_complex Geometry
         {
             get
@@ -228,7 +228,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
         
@@ -244,7 +244,7 @@ namespace tns
         public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-            return new System.Xml.XmlQualifiedName("Feature_Transport_RoadIsland", "http://www.cynolin.com.au");
+            return new System.Xml.XmlQualifiedName("Feature_Transport_RoadIsland", "http://www.adac.com.au");
         }
     }
 }

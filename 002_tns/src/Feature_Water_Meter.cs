@@ -7,7 +7,7 @@ namespace tns
         XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup,
                     XmlObjectBase.XmlElementType.NotAnElement,
                     "Feature_Water_Meter",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     true,
                     true,
                     default(LiquidTechnologies.Runtime.Net45.Conversions.ConversionType),
@@ -124,7 +124,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
 
@@ -133,7 +133,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "ObjectId",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     "IsNilObjectId",
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlString,
                     null,
@@ -191,7 +191,7 @@ namespace tns
         [
             ElementInfoSeqClsMnd(
                     "ComponentInfo",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     XmlObjectBase.XmlElementType.NotAnElement,
                     typeof(Component_info_struct),
                     true)
@@ -222,7 +222,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "SerialNumber",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlString,
                     null,
@@ -260,7 +260,7 @@ namespace tns
         [
             ElementInfoSeqEnumMnd(
                     "Type",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     typeof(Enumerations),
                     "Water_meter_typeFromString",
@@ -287,7 +287,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "Diameter_mm",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.BigInteger,
                     null,
@@ -326,7 +326,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "Dials",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     "IsNilDials",
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.BigInteger,
                     null,
@@ -376,7 +376,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "Manufacturer",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     "IsNilManufacturer",
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlString,
                     null,
@@ -426,7 +426,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "ModelNumber",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     "IsNilModelNumber",
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlString,
                     null,
@@ -476,7 +476,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "InitialReading",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     "IsNilInitialReading",
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.BigInteger,
                     null,
@@ -526,7 +526,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "PrivateBooster",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Boolean,
                     null,
@@ -564,7 +564,7 @@ namespace tns
         [
             ElementInfoSeqEnumMnd(
                     "OffsetSide",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     typeof(Enumerations),
                     "Which_sideFromString",
@@ -589,7 +589,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "Offset_m",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float,
                     null,
@@ -627,7 +627,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "InstallationDate",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Date,
                     null,
@@ -667,7 +667,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "LotNo",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlString,
                     null,
@@ -705,7 +705,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "PlanNo",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlString,
                     null,
@@ -742,7 +742,7 @@ namespace tns
         [
             ElementInfoSeqPrimMnd(
                     "Rotation",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     "IsNilRotation",
                     LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float,
                     null,
@@ -793,7 +793,7 @@ namespace tns
         [
             ElementInfoSeqClsMnd(
                     "Geometry",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     XmlObjectBase.XmlElementType.NotAnElement,
                     typeof(Geometry_point_singlepoint),
                     true)
@@ -821,7 +821,7 @@ namespace tns
         [
             ElementInfoSeqEnumMnd(
                     "WaterQuality",
-                    "http://www.cynolin.com.au",
+                    "http://www.adac.com.au",
                     null,
                     typeof(Enumerations),
                     "Water_supply_water_qualityFromString",
@@ -849,7 +849,7 @@ namespace tns
         {
             get
             {
-                return "http://www.cynolin.com.au";
+                return "http://www.adac.com.au";
             }
         }
       
@@ -870,7 +870,7 @@ namespace tns
         public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
         {
             xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-            return new System.Xml.XmlQualifiedName("Feature_Water_Meter", "http://www.cynolin.com.au");
+            return new System.Xml.XmlQualifiedName("Feature_Water_Meter", "http://www.adac.com.au");
         }
 
     }

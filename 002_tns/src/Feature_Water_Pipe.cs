@@ -9,7 +9,7 @@ namespace tns  {
         /// string also appears in TargetNamespace, Namespace, every element attribute and
         /// XmlSchemaProvider_GetSchema, so all of them must be changed together.
         /// </summary>
-        [XmlObjectInfo (LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_Water_Pipe", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
+        [XmlObjectInfo (LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_Water_Pipe", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
         [XmlSchemaProvider("XmlSchemaProvider_GetSchema")] // Used by .NET to create a schema for a WCF client or server 
 
         public class Feature_Water_Pipe : global::ZENNEREN.XmlCommonBase, Iasset_abstract
@@ -189,7 +189,7 @@ namespace tns  {
 
             protected override string TargetNamespace // The XML Namespace for this XmlObject
             {
-                get { return "http://www.cynolin.com.au"; }
+                get { return "http://www.adac.com.au"; }
             }
 
 						/// <summary>
@@ -198,7 +198,7 @@ namespace tns  {
 						/// elements means renumbering every call. For example, Alignment_m is 4,
 						/// Diameter_mm is 5, AverageDepth_m is 11 and Length_m is 13.
 						/// </summary>
-						[ElementInfoSeqPrimMnd ("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+						[ElementInfoSeqPrimMnd ("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 			public string ObjectId
 			{
 				get
@@ -233,7 +233,7 @@ namespace tns  {
 					m_IsNilObjectId = value;
 				}
 			}
-						[ElementInfoSeqClsMnd ("ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
+						[ElementInfoSeqClsMnd ("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 			public Component_info_struct ComponentInfo
 			{
 				get
@@ -253,7 +253,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("ComponentInfo");
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Use", "http://www.cynolin.com.au", null, typeof(Enumerations), "Water_pipe_useFromString", "Water_pipe_useToString")]
+						[ElementInfoSeqEnumMnd ("Use", "http://www.adac.com.au", null, typeof(Enumerations), "Water_pipe_useFromString", "Water_pipe_useToString")]
 			public Enumerations.Water_pipe_use Use
 			{
 				get
@@ -266,7 +266,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("Use");
 				}
 			}
-						[ElementInfoSeqEnumMnd ("WaterQuality", "http://www.cynolin.com.au", null, typeof(Enumerations), "Water_supply_water_qualityFromString", "Water_supply_water_qualityToString")]
+						[ElementInfoSeqEnumMnd ("WaterQuality", "http://www.adac.com.au", null, typeof(Enumerations), "Water_supply_water_qualityFromString", "Water_supply_water_qualityToString")]
 			public Enumerations.Water_supply_water_quality WaterQuality
 			{
 				get
@@ -279,7 +279,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("WaterQuality");
 				}
 			}
-						[ElementInfoSeqPrimMnd ("Alignment_m", "http://www.cynolin.com.au", "IsNilAlignment_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.SingleOrFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+						[ElementInfoSeqPrimMnd ("Alignment_m", "http://www.adac.com.au", "IsNilAlignment_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.SingleOrFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 			public float Alignment_m
 			{
 				get
@@ -309,7 +309,7 @@ namespace tns  {
 					m_IsNilAlignment_m = value;
 				}
 			}
-						[ElementInfoSeqPrimMnd ("Diameter_mm", "http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Integer, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+						[ElementInfoSeqPrimMnd ("Diameter_mm", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Integer, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
 			public LiquidTechnologies.Runtime.Net45.BigInteger Diameter_mm
 			{
 				get
@@ -326,7 +326,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("Diameter_mm");
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Material", "http://www.cynolin.com.au", null, typeof(Enumerations), "Water_pipe_materialFromString", "Water_pipe_materialToString")]
+						[ElementInfoSeqEnumMnd ("Material", "http://www.adac.com.au", null, typeof(Enumerations), "Water_pipe_materialFromString", "Water_pipe_materialToString")]
 			public Enumerations.Water_pipe_material Material
 			{
 				get
@@ -339,7 +339,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("Material");
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Class", "http://www.cynolin.com.au", "IsNilClass", typeof(Enumerations), "Water_pipe_classFromString", "Water_pipe_classToString")]
+						[ElementInfoSeqEnumMnd ("Class", "http://www.adac.com.au", "IsNilClass", typeof(Enumerations), "Water_pipe_classFromString", "Water_pipe_classToString")]
 			public Enumerations.Water_pipe_class class_
 			{
 				get
@@ -366,7 +366,7 @@ namespace tns  {
 					m_IsNilClass = value;
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Lining", "http://www.cynolin.com.au", "IsNilLining", typeof(Enumerations), "Water_pipe_liningFromString", "Water_pipe_liningToString")]
+						[ElementInfoSeqEnumMnd ("Lining", "http://www.adac.com.au", "IsNilLining", typeof(Enumerations), "Water_pipe_liningFromString", "Water_pipe_liningToString")]
 			public Enumerations.Water_pipe_lining Lining
 			{
 				get
@@ -391,7 +391,7 @@ namespace tns  {
 					m_IsNilLining = value;
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Protection", "http://www.cynolin.com.au", "IsNilProtection", typeof(Enumerations), "Water_pipe_protectionFromString", "Water_pipe_protectionToString")]
+						[ElementInfoSeqEnumMnd ("Protection", "http://www.adac.com.au", "IsNilProtection", typeof(Enumerations), "Water_pipe_protectionFromString", "Water_pipe_protectionToString")]
 			public Enumerations.Water_pipe_protection Protection
 			{
 				get
@@ -416,7 +416,7 @@ namespace tns  {
 					m_IsNilProtection = value;
 				}
 			}
-						[ElementInfoSeqEnumMnd ("JointType", "http://www.cynolin.com.au", "IsNilJointType", typeof(Enumerations), "Water_pipe_jointtypeFromString", "Water_pipe_jointtypeToString")]
+						[ElementInfoSeqEnumMnd ("JointType", "http://www.adac.com.au", "IsNilJointType", typeof(Enumerations), "Water_pipe_jointtypeFromString", "Water_pipe_jointtypeToString")]
 			public Enumerations.Water_pipe_jointtype JointType
 			{
 				get
@@ -441,7 +441,7 @@ namespace tns  {
 					m_IsNilJointType = value;
 				}
 			}
-						[ElementInfoSeqPrimMnd ("AverageDepth_m", "http://www.cynolin.com.au", "IsNilAverageDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.SingleOrFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+						[ElementInfoSeqPrimMnd ("AverageDepth_m", "http://www.adac.com.au", "IsNilAverageDepth_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.SingleOrFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 			public float AverageDepth_m
 			{
 				get
@@ -471,7 +471,7 @@ namespace tns  {
 					m_IsNilAverageDepth_m = value;
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Embedment", "http://www.cynolin.com.au", "IsNilEmbedment", typeof(Enumerations), "Water_pipe_embedmentFromString", "Water_pipe_embedmentToString")]
+						[ElementInfoSeqEnumMnd ("Embedment", "http://www.adac.com.au", "IsNilEmbedment", typeof(Enumerations), "Water_pipe_embedmentFromString", "Water_pipe_embedmentToString")]
 			public Enumerations.Water_pipe_embedment Embedment
 			{
 				get
@@ -496,7 +496,7 @@ namespace tns  {
 					m_IsNilEmbedment = value;
 				}
 			}
-						[ElementInfoSeqPrimMnd ("Length_m", "http://www.cynolin.com.au", "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.SingleOrFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+						[ElementInfoSeqPrimMnd ("Length_m", "http://www.adac.com.au", "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.SingleOrFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 			public float Length_m
 			{
 				get
@@ -525,7 +525,7 @@ namespace tns  {
 					m_IsNilLength_m = value;
 				}
 			}
-						[ElementInfoSeqClsMnd ("Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_singlepath_simple), true)]
+						[ElementInfoSeqClsMnd ("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_singlepath_simple), true)]
 			public Geometry_linear_singlepath_simple Geometry
 			{
 				get
@@ -555,7 +555,7 @@ namespace tns  {
 
 			public override string Namespace
 			{
-				get { return "http://www.cynolin.com.au"; }
+				get { return "http://www.adac.com.au"; }
 			}
 
                 /// Creates an XmlSchema from the XmlObject (used by .NET to generate a schema for an XmlObject)              
@@ -567,7 +567,7 @@ namespace tns  {
 				                // XmlObjectInfo.
 				                xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 				                
-                                return new XmlQualifiedName("Feature_Water_Pipe", "http://www.cynolin.com.au");
+                                return new XmlQualifiedName("Feature_Water_Pipe", "http://www.adac.com.au");
         	}
 
 

@@ -8,7 +8,7 @@ namespace tns  {
         /// Maps this class to the Feature_Water_Service element. The namespace string is repeated
         /// in TargetNamespace, Namespace, each element attribute and the schema provider.
         /// </summary>
-        [XmlObjectInfo (LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_Water_Service", "http://www.cynolin.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
+        [XmlObjectInfo (LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_Water_Service", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
         [XmlSchemaProvider("XmlSchemaProvider_GetSchema")] // Used by .NET to create a schema for a WCF client or server 
 
         public class Feature_Water_Service : global::ZENNEREN.XmlCommonBase, Iasset_abstract
@@ -140,14 +140,14 @@ namespace tns  {
 
             protected override string TargetNamespace // The XML Namespace for this XmlObject
             {
-                get { return "http://www.cynolin.com.au"; }
+                get { return "http://www.adac.com.au"; }
             }
 
 						/// <summary>
 						/// Restriction indexes count element positions from 0. Here Diameter is 2
 						/// and Length_m is 8, so adding or moving an element means renumbering.
 						/// </summary>
-						[ElementInfoSeqPrimMnd ("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+						[ElementInfoSeqPrimMnd ("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 			public string ObjectId
 			{
 				get
@@ -180,7 +180,7 @@ namespace tns  {
 					m_IsNilObjectId = value;
 				}
 			}
-						[ElementInfoSeqClsMnd ("ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
+						[ElementInfoSeqClsMnd ("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 			public Component_info_struct ComponentInfo
 			{
 				get
@@ -196,7 +196,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("ComponentInfo");
 				}
 			}
-						[ElementInfoSeqPrimMnd ("Diameter", "http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Integer, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "20", "63", "", "", "-1", "-1", "-1")]
+						[ElementInfoSeqPrimMnd ("Diameter", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Integer, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "20", "63", "", "", "-1", "-1", "-1")]
 			public LiquidTechnologies.Runtime.Net45.BigInteger Diameter
 			{
 				get
@@ -213,7 +213,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("Diameter");
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Material", "http://www.cynolin.com.au", null, typeof(Enumerations), "Water_service_materialFromString", "Water_service_materialToString")]
+						[ElementInfoSeqEnumMnd ("Material", "http://www.adac.com.au", null, typeof(Enumerations), "Water_service_materialFromString", "Water_service_materialToString")]
 			public Enumerations.Water_service_material Material
 			{
 				get
@@ -226,7 +226,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("Material");
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Class", "http://www.cynolin.com.au", "IsNilClass", typeof(Enumerations), "Water_service_classFromString", "Water_service_classToString")]
+						[ElementInfoSeqEnumMnd ("Class", "http://www.adac.com.au", "IsNilClass", typeof(Enumerations), "Water_service_classFromString", "Water_service_classToString")]
 			public Enumerations.Water_service_class class_
 			{
 				get
@@ -253,7 +253,7 @@ namespace tns  {
 					m_IsNilClass = value;
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Protection", "http://www.cynolin.com.au", "IsNilProtection", typeof(Enumerations), "Water_service_protectionFromString", "Water_service_protectionToString")]
+						[ElementInfoSeqEnumMnd ("Protection", "http://www.adac.com.au", "IsNilProtection", typeof(Enumerations), "Water_service_protectionFromString", "Water_service_protectionToString")]
 			public Enumerations.Water_service_protection Protection
 			{
 				get
@@ -278,7 +278,7 @@ namespace tns  {
 					m_IsNilProtection = value;
 				}
 			}
-						[ElementInfoSeqEnumMnd ("Termination", "http://www.cynolin.com.au", "IsNilTermination", typeof(Enumerations), "Water_service_terminationFromString", "Water_service_terminationToString")]
+						[ElementInfoSeqEnumMnd ("Termination", "http://www.adac.com.au", "IsNilTermination", typeof(Enumerations), "Water_service_terminationFromString", "Water_service_terminationToString")]
 			public Enumerations.Water_service_termination Termination
 			{
 				get
@@ -303,7 +303,7 @@ namespace tns  {
 					m_IsNilTermination = value;
 				}
 			}
-						[ElementInfoSeqEnumMnd ("WaterQuality", "http://www.cynolin.com.au", null, typeof(Enumerations), "Water_supply_water_qualityFromString", "Water_supply_water_qualityToString")]
+						[ElementInfoSeqEnumMnd ("WaterQuality", "http://www.adac.com.au", null, typeof(Enumerations), "Water_supply_water_qualityFromString", "Water_supply_water_qualityToString")]
 			public Enumerations.Water_supply_water_quality WaterQuality
 			{
 				get
@@ -316,7 +316,7 @@ namespace tns  {
 					this.NotifyPropertyChanged("WaterQuality");
 				}
 			}
-						[ElementInfoSeqPrimMnd ("Length_m", "http://www.cynolin.com.au", "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.SingleOrFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+						[ElementInfoSeqPrimMnd ("Length_m", "http://www.adac.com.au", "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.SingleOrFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 			public float Length_m
 			{
 				get
@@ -345,7 +345,7 @@ namespace tns  {
 					m_IsNilLength_m = value;
 				}
 			}
-						[ElementInfoSeqClsMnd ("Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_singlepath_simple), true)]
+						[ElementInfoSeqClsMnd ("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_singlepath_simple), true)]
 			public Geometry_linear_singlepath_simple Geometry
 			{
 				get
@@ -371,7 +371,7 @@ namespace tns  {
 
 			public override string Namespace
 			{
-				get { return "http://www.cynolin.com.au"; }
+				get { return "http://www.adac.com.au"; }
 			}
 
                 /// Creates an XmlSchema from the XmlObject (used by .NET to generate a schema for an XmlObject)              
@@ -382,7 +382,7 @@ namespace tns  {
 				                // must stay in step with the element name in XmlObjectInfo.
 				                xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 				                
-                                return new XmlQualifiedName("Feature_Water_Service", "http://www.cynolin.com.au");
+                                return new XmlQualifiedName("Feature_Water_Service", "http://www.adac.com.au");
         	}
 
 

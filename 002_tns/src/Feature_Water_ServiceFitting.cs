@@ -3,7 +3,7 @@ using System.Xml;
 using LiquidTechnologies.Runtime.Net45;
 
 namespace tns {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"Feature_Water_ServiceFitting","http://www.cynolin.com.au",true,true,Conversions.ConversionType.None,null,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"Feature_Water_ServiceFitting","http://www.adac.com.au",true,true,Conversions.ConversionType.None,null,false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Feature_Water_ServiceFitting : ZENNEREN.XmlCommonBase,Iasset_abstract,XmlObjectInterface,ICloneable,Iobject_abstract{
 
@@ -75,10 +75,10 @@ namespace tns {
 
 		#region Element Properties
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
-		///<summary>http://www.cynolin.com.au:ObjectId</summary>
-		[ElementInfoSeqPrimMnd("ObjectId","http://www.cynolin.com.au","IsNilObjectId",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:ObjectId</summary>
+		[ElementInfoSeqPrimMnd("ObjectId","http://www.adac.com.au","IsNilObjectId",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
 		public string ObjectId {
 			get { return m_ObjectId; }
 			set{
@@ -95,8 +95,8 @@ namespace tns {
 		}
 		public bool IsNilObjectId { get { return m_IsNilObjectId; } set{m_IsNilObjectId=value;}}
 
-		///<summary>http://www.cynolin.com.au:ComponentInfo</summary>
-		[ElementInfoSeqClsMnd("ComponentInfo","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.None,typeof(Component_info_struct),true)]
+		///<summary>http://www.adac.com.au:ComponentInfo</summary>
+		[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.None,typeof(Component_info_struct),true)]
 		public Component_info_struct ComponentInfo {
 			get { return m_ComponentInfo; }
 			set{
@@ -110,8 +110,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Type</summary>
-		[ElementInfoSeqEnumMnd("Type","http://www.cynolin.com.au",null,typeof(Enumerations),"Water_service_fitting_typeFromString","Water_service_fitting_typeToString")]
+		///<summary>http://www.adac.com.au:Type</summary>
+		[ElementInfoSeqEnumMnd("Type","http://www.adac.com.au",null,typeof(Enumerations),"Water_service_fitting_typeFromString","Water_service_fitting_typeToString")]
 		public Enumerations.Water_service_fitting_type Type {
 			get { return m_Type; }
 			set{ m_Type=value;
@@ -119,8 +119,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:BelowGround</summary>
-		[ElementInfoSeqPrimMnd("BelowGround","http://www.cynolin.com.au",null,Conversions.ConversionType.DataTypeBool,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:BelowGround</summary>
+		[ElementInfoSeqPrimMnd("BelowGround","http://www.adac.com.au",null,Conversions.ConversionType.DataTypeBool,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","","","-1","-1","-1")]
 		public bool BelowGround {
 			get { return m_BelowGround; }
 			set{
@@ -130,8 +130,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:WaterSaver</summary>
-		[ElementInfoSeqPrimMnd("WaterSaver","http://www.cynolin.com.au",null,Conversions.ConversionType.DataTypeBool,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:WaterSaver</summary>
+		[ElementInfoSeqPrimMnd("WaterSaver","http://www.adac.com.au",null,Conversions.ConversionType.DataTypeBool,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","","","-1","-1","-1")]
 		public bool WaterSaver {
 			get { return m_WaterSaver; }
 			set{
@@ -141,8 +141,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:AutoShutOff</summary>
-		[ElementInfoSeqPrimMnd("AutoShutOff","http://www.cynolin.com.au",null,Conversions.ConversionType.DataTypeBool,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:AutoShutOff</summary>
+		[ElementInfoSeqPrimMnd("AutoShutOff","http://www.adac.com.au",null,Conversions.ConversionType.DataTypeBool,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","","","-1","-1","-1")]
 		public bool AutoShutOff {
 			get { return m_AutoShutOff; }
 			set{
@@ -152,8 +152,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Rotation</summary>
-		[ElementInfoSeqPrimMnd("Rotation","http://www.cynolin.com.au","IsNilRotation",Conversions.ConversionType.DataTypeFloat,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:Rotation</summary>
+		[ElementInfoSeqPrimMnd("Rotation","http://www.adac.com.au","IsNilRotation",Conversions.ConversionType.DataTypeFloat,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
 		public float Rotation {
 			get { return m_Rotation; }
 			set{
@@ -166,8 +166,8 @@ namespace tns {
 		}
 		public bool IsNilRotation { get { return m_IsNilRotation; } set{m_IsNilRotation=value;}}
 
-		///<summary>http://www.cynolin.com.au:Geometry</summary>
-		[ElementInfoSeqClsMnd("Geometry","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.None,typeof(Geometry_point_singlepoint),true)]
+		///<summary>http://www.adac.com.au:Geometry</summary>
+		[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.None,typeof(Geometry_point_singlepoint),true)]
 		public Geometry_point_singlepoint Geometry {
 			get { return m_Geometry; }
 			set{
@@ -178,8 +178,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:WaterQuality</summary>
-		[ElementInfoSeqEnumMnd("WaterQuality","http://www.cynolin.com.au",null,typeof(Enumerations),"Water_supply_water_qualityFromString","Water_supply_water_qualityToString")]
+		///<summary>http://www.adac.com.au:WaterQuality</summary>
+		[ElementInfoSeqEnumMnd("WaterQuality","http://www.adac.com.au",null,typeof(Enumerations),"Water_supply_water_qualityFromString","Water_supply_water_qualityToString")]
 		public Enumerations.Water_supply_water_quality WaterQuality {
 			get { return m_WaterQuality; }
 			set{ m_WaterQuality=value;
@@ -189,7 +189,7 @@ namespace tns {
 
 		#region Base class abstract methods
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		public override XmlObjectBase GetBase() {
@@ -201,7 +201,7 @@ namespace tns {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 			// The name must equal the root element's type in the schema set added above. If it
 			// does not, XmlSerializer cannot resolve the type.
-			return new XmlQualifiedName("Feature_Water_ServiceFitting", "http://www.cynolin.com.au"); //must match root element type
+			return new XmlQualifiedName("Feature_Water_ServiceFitting", "http://www.adac.com.au"); //must match root element type
 		}
 		#endregion
 		#endregion

@@ -3,7 +3,7 @@ using System.Xml;
 using LiquidTechnologies.Runtime.Net45;
 
 namespace tns {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"Feature_Water_StorageTank","http://www.cynolin.com.au",true,true,Conversions.ConversionType.None,null,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"Feature_Water_StorageTank","http://www.adac.com.au",true,true,Conversions.ConversionType.None,null,false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Feature_Water_StorageTank : ZENNEREN.XmlCommonBase,Iasset_abstract,XmlObjectInterface,ICloneable,Iobject_abstract{
 
@@ -85,10 +85,10 @@ namespace tns {
 
 		#region Element Properties
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
-		///<summary>http://www.cynolin.com.au:ObjectId</summary>
-		[ElementInfoSeqPrimMnd("ObjectId","http://www.cynolin.com.au","IsNilObjectId",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:ObjectId</summary>
+		[ElementInfoSeqPrimMnd("ObjectId","http://www.adac.com.au","IsNilObjectId",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
 		public string ObjectId {
 			get { return m_ObjectId; }
 			set{
@@ -103,8 +103,8 @@ namespace tns {
 		}
 		public bool IsNilObjectId { get { return m_IsNilObjectId; } set{m_IsNilObjectId=value;}}
 
-		///<summary>http://www.cynolin.com.au:ComponentInfo</summary>
-		[ElementInfoSeqClsMnd("ComponentInfo","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.None,typeof(Component_info_struct),true)]
+		///<summary>http://www.adac.com.au:ComponentInfo</summary>
+		[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.None,typeof(Component_info_struct),true)]
 		public Component_info_struct ComponentInfo {
 			get { return m_ComponentInfo; }
 			set{
@@ -115,8 +115,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Material</summary>
-		[ElementInfoSeqEnumMnd("Material","http://www.cynolin.com.au",null,typeof(Enumerations),"Water_storage_tank_materialFromString","Water_storage_tank_materialToString")]
+		///<summary>http://www.adac.com.au:Material</summary>
+		[ElementInfoSeqEnumMnd("Material","http://www.adac.com.au",null,typeof(Enumerations),"Water_storage_tank_materialFromString","Water_storage_tank_materialToString")]
 		public Enumerations.Water_storage_tank_material Material {
 			get { return m_Material; }
 			set{ m_Material=value;
@@ -124,8 +124,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Source</summary>
-		[ElementInfoSeqEnumMnd("Source","http://www.cynolin.com.au",null,typeof(Enumerations),"Water_storage_sourceFromString","Water_storage_sourceToString")]
+		///<summary>http://www.adac.com.au:Source</summary>
+		[ElementInfoSeqEnumMnd("Source","http://www.adac.com.au",null,typeof(Enumerations),"Water_storage_sourceFromString","Water_storage_sourceToString")]
 		public Enumerations.Water_storage_source Source {
 			get { return m_Source; }
 			set{ m_Source=value;
@@ -133,8 +133,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Manufacturer</summary>
-		[ElementInfoSeqPrimMnd("Manufacturer","http://www.cynolin.com.au","IsNilManufacturer",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:Manufacturer</summary>
+		[ElementInfoSeqPrimMnd("Manufacturer","http://www.adac.com.au","IsNilManufacturer",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
 		public string Manufacturer {
 			get { return m_Manufacturer; }
 			set{
@@ -148,8 +148,8 @@ namespace tns {
 		}
 		public bool IsNilManufacturer { get { return m_IsNilManufacturer; } set{m_IsNilManufacturer=value;}}
 
-		///<summary>http://www.cynolin.com.au:ModelNumber</summary>
-		[ElementInfoSeqPrimMnd("ModelNumber","http://www.cynolin.com.au","IsNilModelNumber",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:ModelNumber</summary>
+		[ElementInfoSeqPrimMnd("ModelNumber","http://www.adac.com.au","IsNilModelNumber",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
 		public string ModelNumber {
 			get { return m_ModelNumber; }
 			set{
@@ -162,8 +162,8 @@ namespace tns {
 		}
 		public bool IsNilModelNumber { get { return m_IsNilModelNumber; } set{m_IsNilModelNumber=value;}}
 
-		///<summary>http://www.cynolin.com.au:Volume_m3</summary>
-		[ElementInfoSeqPrimMnd("Volume_m3","http://www.cynolin.com.au",null,Conversions.ConversionType.DataTypeFloat,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","0","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:Volume_m3</summary>
+		[ElementInfoSeqPrimMnd("Volume_m3","http://www.adac.com.au",null,Conversions.ConversionType.DataTypeFloat,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","0","","-1","-1","-1")]
 		public float Volume_m3 {
 			get { return m_Volume_m3; }
 			set{
@@ -175,8 +175,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Rotation</summary>
-		[ElementInfoSeqPrimMnd("Rotation","http://www.cynolin.com.au","IsNilRotation",Conversions.ConversionType.DataTypeFloat,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:Rotation</summary>
+		[ElementInfoSeqPrimMnd("Rotation","http://www.adac.com.au","IsNilRotation",Conversions.ConversionType.DataTypeFloat,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
 		public float Rotation {
 			get { return m_Rotation; }
 			set{
@@ -188,8 +188,8 @@ namespace tns {
 		}
 		public bool IsNilRotation { get { return m_IsNilRotation; } set{m_IsNilRotation=value;}}
 
-		///<summary>http://www.cynolin.com.au:Geometry</summary>
-		[ElementInfoSeqClsMnd("Geometry","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.None,typeof(Geometry_point_singlepoint),true)]
+		///<summary>http://www.adac.com.au:Geometry</summary>
+		[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.None,typeof(Geometry_point_singlepoint),true)]
 		public Geometry_point_singlepoint Geometry {
 			get { return m_Geometry; }
 			set{
@@ -204,7 +204,7 @@ namespace tns {
 
 		#region Base class abstract methods
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		public override XmlObjectBase GetBase() {
@@ -216,7 +216,7 @@ namespace tns {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 			// The name must match the root element type inside the added schema set, or serializer
 			// schema lookup fails.
-			return new XmlQualifiedName("Feature_Water_StorageTank", "http://www.cynolin.com.au"); //must match root element type
+			return new XmlQualifiedName("Feature_Water_StorageTank", "http://www.adac.com.au"); //must match root element type
 		}
 		#endregion
 		#endregion

@@ -3,7 +3,7 @@ using System.Xml;
 using LiquidTechnologies.Runtime.Net45;
 
 namespace tns {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"Feature_Water_Valve","http://www.cynolin.com.au",true,true,Conversions.ConversionType.None,null,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"Feature_Water_Valve","http://www.adac.com.au",true,true,Conversions.ConversionType.None,null,false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Feature_Water_Valve : ZENNEREN.XmlCommonBase,Iasset_abstract,XmlObjectInterface,ICloneable,Iobject_abstract{
 
@@ -90,10 +90,10 @@ namespace tns {
 
 		#region Element Properties
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
-		///<summary>http://www.cynolin.com.au:ObjectId</summary>
-		[ElementInfoSeqPrimMnd("ObjectId","http://www.cynolin.com.au","IsNilObjectId",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:ObjectId</summary>
+		[ElementInfoSeqPrimMnd("ObjectId","http://www.adac.com.au","IsNilObjectId",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
 		public string ObjectId {
 			get { return m_ObjectId; }
 			set{
@@ -109,8 +109,8 @@ namespace tns {
 		}
 		public bool IsNilObjectId { get { return m_IsNilObjectId; } set{m_IsNilObjectId=value;}}
 
-		///<summary>http://www.cynolin.com.au:ComponentInfo</summary>
-		[ElementInfoSeqClsMnd("ComponentInfo","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.None,typeof(Component_info_struct),true)]
+		///<summary>http://www.adac.com.au:ComponentInfo</summary>
+		[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.None,typeof(Component_info_struct),true)]
 		public Component_info_struct ComponentInfo {
 			get { return m_ComponentInfo; }
 			set{
@@ -121,8 +121,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Use</summary>
-		[ElementInfoSeqEnumMnd("Use","http://www.cynolin.com.au",null,typeof(Enumerations),"Water_valve_useFromString","Water_valve_useToString")]
+		///<summary>http://www.adac.com.au:Use</summary>
+		[ElementInfoSeqEnumMnd("Use","http://www.adac.com.au",null,typeof(Enumerations),"Water_valve_useFromString","Water_valve_useToString")]
 		public Enumerations.Water_valve_use Use {
 			get { return m_Use; }
 			set{ m_Use=value;
@@ -130,8 +130,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Type</summary>
-		[ElementInfoSeqEnumMnd("Type","http://www.cynolin.com.au",null,typeof(Enumerations),"Water_valve_typeFromString","Water_valve_typeToString")]
+		///<summary>http://www.adac.com.au:Type</summary>
+		[ElementInfoSeqEnumMnd("Type","http://www.adac.com.au",null,typeof(Enumerations),"Water_valve_typeFromString","Water_valve_typeToString")]
 		public Enumerations.Water_valve_type Type {
 			get { return m_Type; }
 			set{ m_Type=value;
@@ -139,8 +139,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Diameter_mm</summary>
-		[ElementInfoSeqPrimMnd("Diameter_mm","http://www.cynolin.com.au",null,Conversions.ConversionType.DataTypeInteger,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","1","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:Diameter_mm</summary>
+		[ElementInfoSeqPrimMnd("Diameter_mm","http://www.adac.com.au",null,Conversions.ConversionType.DataTypeInteger,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","1","","","","-1","-1","-1")]
 		public BigInteger Diameter_mm {
 			get { return m_Diameter_mm; }
 			set{
@@ -152,8 +152,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:Manufacturer</summary>
-		[ElementInfoSeqPrimMnd("Manufacturer","http://www.cynolin.com.au","IsNilManufacturer",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:Manufacturer</summary>
+		[ElementInfoSeqPrimMnd("Manufacturer","http://www.adac.com.au","IsNilManufacturer",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
 		public string Manufacturer {
 			get { return m_Manufacturer; }
 			set{
@@ -166,8 +166,8 @@ namespace tns {
 		}
 		public bool IsNilManufacturer { get { return m_IsNilManufacturer; } set{m_IsNilManufacturer=value;}}
 
-		///<summary>http://www.cynolin.com.au:ModelNumber</summary>
-		[ElementInfoSeqPrimMnd("ModelNumber","http://www.cynolin.com.au","IsNilModelNumber",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:ModelNumber</summary>
+		[ElementInfoSeqPrimMnd("ModelNumber","http://www.adac.com.au","IsNilModelNumber",Conversions.ConversionType.DataTypeString,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
 		public string ModelNumber {
 			get { return m_ModelNumber; }
 			set{
@@ -180,8 +180,8 @@ namespace tns {
 		}
 		public bool IsNilModelNumber { get { return m_IsNilModelNumber; } set{m_IsNilModelNumber=value;}}
 
-		///<summary>http://www.cynolin.com.au:Rotation</summary>
-		[ElementInfoSeqPrimMnd("Rotation","http://www.cynolin.com.au","IsNilRotation",Conversions.ConversionType.DataTypeFloat,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
+		///<summary>http://www.adac.com.au:Rotation</summary>
+		[ElementInfoSeqPrimMnd("Rotation","http://www.adac.com.au","IsNilRotation",Conversions.ConversionType.DataTypeFloat,null,LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
 		public float Rotation {
 			get { return m_Rotation; }
 			set{
@@ -193,8 +193,8 @@ namespace tns {
 		}
 		public bool IsNilRotation { get { return m_IsNilRotation; } set{m_IsNilRotation=value;}}
 
-		///<summary>http://www.cynolin.com.au:Geometry</summary>
-		[ElementInfoSeqClsMnd("Geometry","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.None,typeof(Geometry_point_singlepoint),true)]
+		///<summary>http://www.adac.com.au:Geometry</summary>
+		[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.None,typeof(Geometry_point_singlepoint),true)]
 		public Geometry_point_singlepoint Geometry {
 			get { return m_Geometry; }
 			set{
@@ -206,8 +206,8 @@ namespace tns {
 			}
 		}
 
-		///<summary>http://www.cynolin.com.au:WaterQuality</summary>
-		[ElementInfoSeqEnumMnd("WaterQuality","http://www.cynolin.com.au",null,typeof(Enumerations),"Water_supply_water_qualityFromString","Water_supply_water_qualityToString")]
+		///<summary>http://www.adac.com.au:WaterQuality</summary>
+		[ElementInfoSeqEnumMnd("WaterQuality","http://www.adac.com.au",null,typeof(Enumerations),"Water_supply_water_qualityFromString","Water_supply_water_qualityToString")]
 		public Enumerations.Water_supply_water_quality WaterQuality {
 			get { return m_WaterQuality; }
 			set{ m_WaterQuality=value;
@@ -217,7 +217,7 @@ namespace tns {
 
 		#region Base class abstract methods
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		public override XmlObjectBase GetBase() {
@@ -229,7 +229,7 @@ namespace tns {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 			// The name must match the root element type in the added schema set, or XmlSerializer
 			// cannot map the class.
-			return new XmlQualifiedName("Feature_Water_Valve", "http://www.cynolin.com.au"); //must match root element type
+			return new XmlQualifiedName("Feature_Water_Valve", "http://www.adac.com.au"); //must match root element type
 		}
 		#endregion
 		#endregion

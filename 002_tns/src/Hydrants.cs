@@ -1,6 +1,6 @@
 namespace tns
 {
-[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(XmlElementGroupType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlElementType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, MappedElement="Hydrants", MappedNamespace="http://www.cynolin.com.au", GenerateReadMethod=true, GenerateWriteMethod=false, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, TargetConversionFormatString=null, CheckIDAttrIsID=false)]
+[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(XmlElementGroupType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlElementType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, MappedElement="Hydrants", MappedNamespace="http://www.adac.com.au", GenerateReadMethod=true, GenerateWriteMethod=false, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, TargetConversionFormatString=null, CheckIDAttrIsID=false)]
 [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Hydrants : ZENNEREN.XmlCommonBase 
 {
@@ -12,8 +12,8 @@ public class Hydrants : ZENNEREN.XmlCommonBase
     
  
 
-    [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(MappedElement="Hydrant", MappedNamespace="http://www.cynolin.com.au", TargetClassXmlObjectType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-    public ZENNEREN.XmlObjectCollection<tns.Feature_Water_Hydrant> HydrantCol
+    [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(MappedElement="Hydrant", MappedNamespace="http://www.adac.com.au", TargetClassXmlObjectType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+    public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Water_Hydrant> HydrantCol
         {
         get 
             {
@@ -25,7 +25,7 @@ public class Hydrants : ZENNEREN.XmlCommonBase
 /// Created only in Init and exposed read-only, so callers change the contents rather than replace
 /// the collection.
 /// </summary>
-protected  ZENNEREN.XmlObjectCollection<tns.Feature_Water_Hydrant>  m_HydrantCol;
+protected  LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Water_Hydrant>  m_HydrantCol;
 
 #endregion 	
 
@@ -56,7 +56,7 @@ protected  ZENNEREN.XmlObjectCollection<tns.Feature_Water_Hydrant>  m_HydrantCol
         ZENNEREN.Registration.iRegistrationIndicator = 0;
         // Bounds are 0 and -1: at least zero items, and -1 means no upper limit. An empty
         // collection is therefore valid.
-        m_HydrantCol = new ZENNEREN.XmlObjectCollection<Feature_Water_Hydrant>("Hydrant", "http://www.cynolin.com.au", 0, -1, false);
+        m_HydrantCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Water_Hydrant>("Hydrant", "http://www.adac.com.au", 0, -1, false);
 	}
 
 	/// <summary>
@@ -80,7 +80,7 @@ copy.m_HydrantCol.Add((Feature_Water_Hydrant)((LiquidTechnologies.Runtime.Net45.
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
@@ -93,7 +93,7 @@ copy.m_HydrantCol.Add((Feature_Water_Hydrant)((LiquidTechnologies.Runtime.Net45.
 		{
 		get
 			{
-			return 	"http://www.cynolin.com.au" ;
+			return 	"http://www.adac.com.au" ;
 			}
 		}
 
@@ -110,7 +110,7 @@ copy.m_HydrantCol.Add((Feature_Water_Hydrant)((LiquidTechnologies.Runtime.Net45.
 	// XmlSchemaSet.
 	public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
         xs.Add(GetXmlSchemaSet());
-        return new System.Xml.XmlQualifiedName("Hydrants", "http://www.cynolin.com.au");
+        return new System.Xml.XmlQualifiedName("Hydrants", "http://www.adac.com.au");
     }
 }//End o class
 }//End o namespace

@@ -1,6 +1,6 @@
 namespace tns
 {
-[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(XmlElementGroupType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlElementType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, MappedElement="Inlet", MappedNamespace="http://www.cynolin.com.au", GenerateReadMethod=true, GenerateWriteMethod=false, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, TargetConversionFormatString=null, CheckIDAttrIsID=false)]
+[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(XmlElementGroupType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlElementType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, MappedElement="Inlet", MappedNamespace="http://www.adac.com.au", GenerateReadMethod=true, GenerateWriteMethod=false, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, TargetConversionFormatString=null, CheckIDAttrIsID=false)]
 [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Inlet : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.INillable
 {
@@ -55,14 +55,14 @@ public class Inlet : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.IN
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
 #region Public Properties
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute(MappedElement="InletConfig", MappedNamespace="http://www.cynolin.com.au", NullElementName=null, TargetType=typeof(tns.Enumerations), FromStringMethod="Stormwater_pit_inlet_configFromString", ToStringMethod="Stormwater_pit_inlet_configToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute(MappedElement="InletConfig", MappedNamespace="http://www.adac.com.au", NullElementName=null, TargetType=typeof(tns.Enumerations), FromStringMethod="Stormwater_pit_inlet_configFromString", ToStringMethod="Stormwater_pit_inlet_configToString")]
 	public Enumerations.Stormwater_pit_inlet_config InletConfig
 		{
 		get
@@ -87,7 +87,7 @@ public class Inlet : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.IN
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute(MappedElement="InletType", MappedNamespace="http://www.cynolin.com.au", NullElementName=null, TargetType=typeof(tns.Enumerations), FromStringMethod="Stormwater_pit_inlet_typeFromString", ToStringMethod="Stormwater_pit_inlet_typeToString")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute(MappedElement="InletType", MappedNamespace="http://www.adac.com.au", NullElementName=null, TargetType=typeof(tns.Enumerations), FromStringMethod="Stormwater_pit_inlet_typeFromString", ToStringMethod="Stormwater_pit_inlet_typeToString")]
 	public Enumerations.Stormwater_pit_inlet_type InletType
 		{
 		get
@@ -130,7 +130,7 @@ public class Inlet : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.IN
 		{
 		get
 			{
-			return 	"http://www.cynolin.com.au" ;
+			return 	"http://www.adac.com.au" ;
 			}
 		}
 
@@ -147,7 +147,7 @@ public class Inlet : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.IN
 	// XmlSchemaSet.
 	public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
         xs.Add(GetXmlSchemaSet());
-        return new System.Xml.XmlQualifiedName("Inlet", "http://www.cynolin.com.au");
+        return new System.Xml.XmlQualifiedName("Inlet", "http://www.adac.com.au");
     }
 }//End o class
 }//End o namespace

@@ -1,6 +1,6 @@
 namespace tns
 {
-[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(XmlElementGroupType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlElementType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, MappedElement="IntegerValue_Nillable", MappedNamespace="http://www.cynolin.com.au", GenerateReadMethod=true, GenerateWriteMethod=false, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.BigInteger, TargetConversionFormatString=null, CheckIDAttrIsID=false)]
+[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(XmlElementGroupType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, XmlElementType=LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, MappedElement="IntegerValue_Nillable", MappedNamespace="http://www.adac.com.au", GenerateReadMethod=true, GenerateWriteMethod=false, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.BigInteger, TargetConversionFormatString=null, CheckIDAttrIsID=false)]
 [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class IntegerValue_Nillable : ZENNEREN.XmlCommonBase , LiquidTechnologies.Runtime.Net45.INillable
 {
@@ -57,7 +57,7 @@ public class IntegerValue_Nillable : ZENNEREN.XmlCommonBase , LiquidTechnologies
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
@@ -122,7 +122,7 @@ public class IntegerValue_Nillable : ZENNEREN.XmlCommonBase , LiquidTechnologies
 		{
 		get
 			{
-			return 	"http://www.cynolin.com.au" ;
+			return 	"http://www.adac.com.au" ;
 			}
 		}
 
@@ -139,7 +139,7 @@ public class IntegerValue_Nillable : ZENNEREN.XmlCommonBase , LiquidTechnologies
 	// XmlSchemaSet.
 	public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
         xs.Add(GetXmlSchemaSet());
-        return new System.Xml.XmlQualifiedName("IntegerValue_Nillable", "http://www.cynolin.com.au");
+        return new System.Xml.XmlQualifiedName("IntegerValue_Nillable", "http://www.adac.com.au");
     }
 }//End o class
 }//End o namespace

@@ -15,7 +15,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ParkingAreas : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<Feature_Transport_Parking> m_ParkingCol;
+        protected XmlObjectCollection<Feature_Transport_Parking> m_ParkingCol;
         
         /// <summary>
         ///    Class Constructor
@@ -39,7 +39,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Init creates a new empty list, so the list is never null after construction, and
             // Clone starts from an empty list before it adds copies.
-            this.m_ParkingCol = new ZENNEREN.XmlObjectCollection<Feature_Transport_Parking>("Parking", "http://www.adac.com.au", 0, -1, false);
+            this.m_ParkingCol = new XmlObjectCollection<Feature_Transport_Parking>("Parking", "http://www.adac.com.au", 0, -1, false);
         }
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace tns {
         ///    Parking
         /// </summary>
         [ElementInfoSeqClsCol("Parking", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Feature_Transport_Parking> ParkingCol {
+        public XmlObjectCollection<Feature_Transport_Parking> ParkingCol {
             // Returns the live list rather than a copy, so callers add and remove Parking items
             // directly through it.
             get {
@@ -107,7 +107,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Pathways : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<ObjectModelTransport_Pathways_Group> m_ObjectModelTransport_Pathways_GroupCol;
+        protected XmlObjectCollection<ObjectModelTransport_Pathways_Group> m_ObjectModelTransport_Pathways_GroupCol;
         
         /// <summary>
         ///    Class Constructor
@@ -129,7 +129,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // This group list uses an empty namespace and passes true as its last argument, where
             // the element lists in this file pass the target namespace and false.
-            this.m_ObjectModelTransport_Pathways_GroupCol = new ZENNEREN.XmlObjectCollection<ObjectModelTransport_Pathways_Group>("objectModelTransport_Pathways_Group", "", 0, -1, true);
+            this.m_ObjectModelTransport_Pathways_GroupCol = new XmlObjectCollection<ObjectModelTransport_Pathways_Group>("objectModelTransport_Pathways_Group", "", 0, -1, true);
         }
         
         /// <summary>
@@ -156,7 +156,7 @@ namespace tns {
         ///    objectModelTransport_Pathways_Group
         /// </summary>
         [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsCol("objectModelTransport_Pathways_Group", "", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Grp)]
-        public ZENNEREN.XmlObjectCollection<ObjectModelTransport_Pathways_Group> ObjectModelTransport_Pathways_GroupCol {
+        public XmlObjectCollection<ObjectModelTransport_Pathways_Group> ObjectModelTransport_Pathways_GroupCol {
             get {
                 return this.m_ObjectModelTransport_Pathways_GroupCol;
             }
@@ -188,7 +188,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PavementAreas : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<Feature_Transport_Pavement> m_PavementCol;
+        protected XmlObjectCollection<Feature_Transport_Pavement> m_PavementCol;
         
         /// <summary>
         ///    Class Constructor
@@ -210,7 +210,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Creates a new empty list, so the list is never null. Repeated Init calls discard any
             // items already held.
-            this.m_PavementCol = new ZENNEREN.XmlObjectCollection<Feature_Transport_Pavement>("Pavement", "http://www.adac.com.au", 0, -1, false);
+            this.m_PavementCol = new XmlObjectCollection<Feature_Transport_Pavement>("Pavement", "http://www.adac.com.au", 0, -1, false);
         }
         
         /// <summary>
@@ -237,7 +237,7 @@ namespace tns {
         ///    Pavement
         /// </summary>
         [ElementInfoSeqClsCol("Pavement", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Feature_Transport_Pavement> PavementCol {
+        public XmlObjectCollection<Feature_Transport_Pavement> PavementCol {
             get {
                 return this.m_PavementCol;
             }
@@ -269,7 +269,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Pipes : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<Feature_Water_Pipe> m_PipeCol;
+        protected XmlObjectCollection<Feature_Water_Pipe> m_PipeCol;
         
         /// <summary>
         ///    Class Constructor
@@ -291,7 +291,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Creates an empty list of water pipes under the element name "Pipe". The stormwater
             // class PipesA uses the same element name for a different item type.
-            this.m_PipeCol = new ZENNEREN.XmlObjectCollection<Feature_Water_Pipe>("Pipe", "http://www.adac.com.au", 0, -1, false);
+            this.m_PipeCol = new XmlObjectCollection<Feature_Water_Pipe>("Pipe", "http://www.adac.com.au", 0, -1, false);
         }
         
         /// <summary>
@@ -317,7 +317,7 @@ namespace tns {
         ///    Pipe
         /// </summary>
         [ElementInfoSeqClsCol("Pipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Feature_Water_Pipe> PipeCol {
+        public XmlObjectCollection<Feature_Water_Pipe> PipeCol {
             get {
                 return this.m_PipeCol;
             }
@@ -353,7 +353,7 @@ namespace tns {
         /// Holds stormwater pipes. The class is registered under the same element name "Pipes" and
         /// the same namespace as the water-pipe class Pipes; only the item type differs.
         /// </summary>
-        protected ZENNEREN.XmlObjectCollection<Feature_StormWater_Pipe> m_PipeCol;
+        protected XmlObjectCollection<Feature_StormWater_Pipe> m_PipeCol;
         
         /// <summary>
         ///    Class Constructor
@@ -375,7 +375,7 @@ namespace tns {
         /// </summary>
         override protected void Init() {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
-            this.m_PipeCol = new ZENNEREN.XmlObjectCollection<Feature_StormWater_Pipe>("Pipe", "http://www.adac.com.au", 0, -1, false);
+            this.m_PipeCol = new XmlObjectCollection<Feature_StormWater_Pipe>("Pipe", "http://www.adac.com.au", 0, -1, false);
         }
         
         /// <summary>
@@ -402,7 +402,7 @@ namespace tns {
         ///    Pipe
         /// </summary>
         [ElementInfoSeqClsCol("Pipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Feature_StormWater_Pipe> PipeCol {
+        public XmlObjectCollection<Feature_StormWater_Pipe> PipeCol {
             get {
                 return this.m_PipeCol;
             }
@@ -436,7 +436,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PipesNonPressure : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<Feature_Sewerage_Pipe_NonPressure> m_PipeNonPressureCol;
+        protected XmlObjectCollection<Feature_Sewerage_Pipe_NonPressure> m_PipeNonPressureCol;
         
         /// <summary>
         ///    Class Constructor
@@ -458,7 +458,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Creates an empty list of non-pressure sewer pipes, so the list is never null after
             // construction.
-            this.m_PipeNonPressureCol = new ZENNEREN.XmlObjectCollection<Feature_Sewerage_Pipe_NonPressure>("PipeNonPressure", "http://www.adac.com.au", 0, -1, false);
+            this.m_PipeNonPressureCol = new XmlObjectCollection<Feature_Sewerage_Pipe_NonPressure>("PipeNonPressure", "http://www.adac.com.au", 0, -1, false);
         }
         
         /// <summary>
@@ -484,7 +484,7 @@ namespace tns {
         ///    PipeNonPressure
         /// </summary>
         [ElementInfoSeqClsCol("PipeNonPressure", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Feature_Sewerage_Pipe_NonPressure> PipeNonPressureCol {
+        public XmlObjectCollection<Feature_Sewerage_Pipe_NonPressure> PipeNonPressureCol {
             get {
                 return this.m_PipeNonPressureCol;
             }
@@ -516,7 +516,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PipesPressure : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<Feature_Sewerage_Pipe_Pressure> m_PipePressureCol;
+        protected XmlObjectCollection<Feature_Sewerage_Pipe_Pressure> m_PipePressureCol;
         
         /// <summary>
         ///    Class Constructor
@@ -538,7 +538,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Creates an empty list of pressure sewer pipes, so the list is never null after
             // construction.
-            this.m_PipePressureCol = new ZENNEREN.XmlObjectCollection<Feature_Sewerage_Pipe_Pressure>("PipePressure", "http://www.adac.com.au", 0, -1, false);
+            this.m_PipePressureCol = new XmlObjectCollection<Feature_Sewerage_Pipe_Pressure>("PipePressure", "http://www.adac.com.au", 0, -1, false);
         }
         
         /// <summary>
@@ -564,7 +564,7 @@ namespace tns {
         ///    PipePressure
         /// </summary>
         [ElementInfoSeqClsCol("PipePressure", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Feature_Sewerage_Pipe_Pressure> PipePressureCol {
+        public XmlObjectCollection<Feature_Sewerage_Pipe_Pressure> PipePressureCol {
             get {
                 return this.m_PipePressureCol;
             }
@@ -745,7 +745,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Pits : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<Feature_StormWater_Pit> m_PitCol;
+        protected XmlObjectCollection<Feature_StormWater_Pit> m_PitCol;
         
         /// <summary>
         ///    Class Constructor
@@ -767,7 +767,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Creates an empty list of stormwater pits, so the list is never null after
             // construction.
-            this.m_PitCol = new ZENNEREN.XmlObjectCollection<Feature_StormWater_Pit>("Pit", "http://www.adac.com.au", 0, -1, false);
+            this.m_PitCol = new XmlObjectCollection<Feature_StormWater_Pit>("Pit", "http://www.adac.com.au", 0, -1, false);
         }
         
         /// <summary>
@@ -793,7 +793,7 @@ namespace tns {
         ///    Pit
         /// </summary>
         [ElementInfoSeqClsCol("Pit", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Feature_StormWater_Pit> PitCol {
+        public XmlObjectCollection<Feature_StormWater_Pit> PitCol {
             get {
                 return this.m_PitCol;
             }
@@ -825,7 +825,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PointFeatures : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<Feature_Supplementary_Point> m_PointFeatureCol;
+        protected XmlObjectCollection<Feature_Supplementary_Point> m_PointFeatureCol;
         
         /// <summary>
         ///    Class Constructor
@@ -847,7 +847,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Creates an empty list of point features, so the list is never null after
             // construction.
-            this.m_PointFeatureCol = new ZENNEREN.XmlObjectCollection<Feature_Supplementary_Point>("PointFeature", "http://www.adac.com.au", 0, -1, false);
+            this.m_PointFeatureCol = new XmlObjectCollection<Feature_Supplementary_Point>("PointFeature", "http://www.adac.com.au", 0, -1, false);
         }
         
         /// <summary>
@@ -873,7 +873,7 @@ namespace tns {
         ///    PointFeature
         /// </summary>
         [ElementInfoSeqClsCol("PointFeature", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Feature_Supplementary_Point> PointFeatureCol {
+        public XmlObjectCollection<Feature_Supplementary_Point> PointFeatureCol {
             get {
                 return this.m_PointFeatureCol;
             }
@@ -904,7 +904,7 @@ namespace tns {
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Polygon : ZENNEREN.XmlCommonBase {
         
-        protected ZENNEREN.XmlObjectCollection<Geometry_ring_simple> m_RingCol;
+        protected XmlObjectCollection<Geometry_ring_simple> m_RingCol;
         
         /// <summary>
         ///    Class Constructor
@@ -926,7 +926,7 @@ namespace tns {
             ZENNEREN.Registration.iRegistrationIndicator = 0;
             // Unlike the other list classes, which pass 0 here, the ring list passes 1 for the
             // count that follows the namespace.
-            this.m_RingCol = new ZENNEREN.XmlObjectCollection<Geometry_ring_simple>("Ring", "http://www.adac.com.au", 1, -1, false);
+            this.m_RingCol = new XmlObjectCollection<Geometry_ring_simple>("Ring", "http://www.adac.com.au", 1, -1, false);
         }
         
         /// <summary>
@@ -953,7 +953,7 @@ namespace tns {
         ///    Ring
         /// </summary>
         [ElementInfoSeqClsCol("Ring", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
-        public ZENNEREN.XmlObjectCollection<Geometry_ring_simple> RingCol {
+        public XmlObjectCollection<Geometry_ring_simple> RingCol {
             // Returns the live ring list, so callers change the rings directly through it.
             get {
                 return this.m_RingCol;

@@ -16,10 +16,10 @@ namespace tns {
 	/// <remarks>
 	/// ELEMENT: Feature_Cadastre_Connection
 	/// 
-	/// TARGET NAMESPACE: http://www.cynolin.com.au
+	/// TARGET NAMESPACE: http://www.adac.com.au
 	/// </remarks>
 	///
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Cadastre_Connection", "http://www.cynolin.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Cadastre_Connection", "http://www.adac.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Feature_Cadastre_Connection : XmlCommonBase, Iobject_abstract, XmlObjectInterface, ICloneable {
 
@@ -86,7 +86,7 @@ namespace tns {
 		#region -------------------- Target Namespace --------------------
 
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#endregion
 
@@ -102,10 +102,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Connection/ObjectId"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public string ObjectId {
 			get {
 				return m_ObjectId;
@@ -151,10 +151,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Connection/Bearing"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("Bearing", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]		
+		[ElementInfoSeqPrimMnd("Bearing", "http://www.adac.com.au", null, Conversions.ConversionType.type_float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]		
 		public float Bearing {
 			get {
 				return m_Bearing;
@@ -177,10 +177,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Connection/Distance_m"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("Distance_m", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]		
+		[ElementInfoSeqPrimMnd("Distance_m", "http://www.adac.com.au", null, Conversions.ConversionType.type_float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]		
 		public float Distance_m {
 			get {
 				return m_Distance_m;
@@ -202,10 +202,10 @@ namespace tns {
 		/// <remarks>
 		/// Class: element "Feature_Cadastre_Connection/Geometry"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqClsMnd("Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_segment_simple), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_segment_simple), true)]
 		public Geometry_linear_segment_simple Geometry {
 			get {
 				return m_Geometry;
@@ -228,7 +228,7 @@ namespace tns {
 		#region -------------------- Namespace --------------------
 
 		override public string Namespace {
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#endregion
 
@@ -246,7 +246,7 @@ namespace tns {
 		/// </summary>
 		public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs) {
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
-			return new XmlQualifiedName("Feature_Cadastre_Connection", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("Feature_Cadastre_Connection", "http://www.adac.com.au");
 		}
 
 		#endregion
@@ -263,10 +263,10 @@ namespace tns {
 	/// <remarks>
 	/// ELEMENT: Feature_Cadastre_Easement
 	/// 
-	/// TARGET NAMESPACE: http://www.cynolin.com.au
+	/// TARGET NAMESPACE: http://www.adac.com.au
 	/// </remarks>
 	///
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Cadastre_Easement", "http://www.cynolin.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Cadastre_Easement", "http://www.adac.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Feature_Cadastre_Easement : XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract {
 
@@ -322,7 +322,7 @@ namespace tns {
 		#region -------------------- Target Namespace --------------------
 
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#endregion
 
@@ -338,10 +338,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Easement/ObjectId"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public string ObjectId {
 			get {
 				return m_ObjectId;
@@ -376,10 +376,10 @@ namespace tns {
 		/// <remarks>
 		/// Class: element "Feature_Cadastre_Easement/ComponentInfo"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
+		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo {
 			get {
 				return m_ComponentInfo;
@@ -403,10 +403,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Easement/LotNo"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("LotNo", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("LotNo", "http://www.adac.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string LotNo {
 			get {
 				return m_LotNo;
@@ -430,10 +430,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Easement/PlanNo"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("PlanNo", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("PlanNo", "http://www.adac.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string PlanNo {
 			get {
 				return m_PlanNo;
@@ -456,10 +456,10 @@ namespace tns {
 		/// <remarks>
 		/// Class: element "Feature_Cadastre_Easement/Geometry"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqClsMnd("Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_simple), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_simple), true)]
 		public Geometry_area_multipatch_simple Geometry {
 			get {
 				return m_Geometry;
@@ -480,7 +480,7 @@ namespace tns {
 		#region -------------------- Namespace --------------------
 
 		override public string Namespace {
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#endregion
 
@@ -493,7 +493,7 @@ namespace tns {
 	
 		public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs) {
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
-			return new XmlQualifiedName("Feature_Cadastre_Easement", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("Feature_Cadastre_Easement", "http://www.adac.com.au");
 		}
 
 		#endregion
@@ -510,10 +510,10 @@ namespace tns {
 	/// <remarks>
 	/// ELEMENT: Feature_Cadastre_Lot
 	/// 
-	/// TARGET NAMESPACE: http://www.cynolin.com.au
+	/// TARGET NAMESPACE: http://www.adac.com.au
 	/// </remarks>
 	///
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Cadastre_Lot", "http://www.cynolin.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Cadastre_Lot", "http://www.adac.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Feature_Cadastre_Lot : XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract {
 
@@ -574,7 +574,7 @@ namespace tns {
 		#region -------------------- Target Namespace --------------------
 
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#endregion
 
@@ -590,10 +590,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Lot/ObjectId"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public string ObjectId {
 			get {
 				return m_ObjectId;
@@ -624,10 +624,10 @@ namespace tns {
 		/// <remarks>
 		/// Class: element "Feature_Cadastre_Lot/ComponentInfo"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
+		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo {
 			get {
 				return m_ComponentInfo;
@@ -649,10 +649,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Lot/LotNo"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("LotNo", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("LotNo", "http://www.adac.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string LotNo {
 			get {
 				return m_LotNo;
@@ -675,10 +675,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Lot/PlanNo"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("PlanNo", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("PlanNo", "http://www.adac.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string PlanNo {
 			get {
 				return m_PlanNo;
@@ -701,10 +701,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Lot/CancelledLotPlan"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("CancelledLotPlan", "http://www.cynolin.com.au", "IsNilCancelledLotPlan", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("CancelledLotPlan", "http://www.adac.com.au", "IsNilCancelledLotPlan", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string CancelledLotPlan {
 			get {
 				return m_CancelledLotPlan;
@@ -740,10 +740,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_Lot/TitledArea_sqm"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("TitledArea_sqm", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]		
+		[ElementInfoSeqPrimMnd("TitledArea_sqm", "http://www.adac.com.au", null, Conversions.ConversionType.type_float, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]		
 		public float TitledArea_sqm {
 			get {
 				return m_TitledArea_sqm;
@@ -766,10 +766,10 @@ namespace tns {
 		/// <remarks>
 		/// Class: element "Feature_Cadastre_Lot/Geometry"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqClsMnd("Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_simple), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_simple), true)]
 		public Geometry_area_multipatch_simple Geometry {
 			get {
 				return m_Geometry;
@@ -790,7 +790,7 @@ namespace tns {
 		#region -------------------- Namespace --------------------
 
 		override public string Namespace {
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#endregion
 
@@ -803,7 +803,7 @@ namespace tns {
 	
 		public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs) {
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
-			return new XmlQualifiedName("Feature_Cadastre_Lot", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("Feature_Cadastre_Lot", "http://www.adac.com.au");
 		}
 
 		#endregion
@@ -820,10 +820,10 @@ namespace tns {
 	/// <remarks>
 	/// ELEMENT: Feature_Cadastre_RoadReserve
 	/// 
-	/// TARGET NAMESPACE: http://www.cynolin.com.au
+	/// TARGET NAMESPACE: http://www.adac.com.au
 	/// </remarks>
 	///
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Cadastre_RoadReserve", "http://www.cynolin.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Cadastre_RoadReserve", "http://www.adac.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Feature_Cadastre_RoadReserve : XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract {
 
@@ -874,7 +874,7 @@ namespace tns {
 		#region -------------------- Target Namespace --------------------
 
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#endregion
 
@@ -890,10 +890,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_RoadReserve/ObjectId"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public string ObjectId {
 			get {
 				return m_ObjectId;
@@ -926,10 +926,10 @@ namespace tns {
 		/// <remarks>
 		/// Class: element "Feature_Cadastre_RoadReserve/ComponentInfo"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
+		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo {
 			get {
 				return m_ComponentInfo;
@@ -951,10 +951,10 @@ namespace tns {
 		/// <remarks>
 		/// Simple Type: element "Feature_Cadastre_RoadReserve/Name"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqPrimMnd("Name", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "128", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("Name", "http://www.adac.com.au", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "128", "", "", "", "", "-1", "-1", "-1")]
 		public string Name {
 			get {
 				return m_Name;
@@ -978,10 +978,10 @@ namespace tns {
 		/// <remarks>
 		/// Class: element "Feature_Cadastre_RoadReserve/Geometry"
 		/// 
-		/// TARGET NAMESPACE: http://www.cynolin.com.au
+		/// TARGET NAMESPACE: http://www.adac.com.au
 		/// </remarks>
 		///
-		[ElementInfoSeqClsMnd("Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_simple), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_simple), true)]
 		public Geometry_area_multipatch_simple Geometry {
 			get {
 				return m_Geometry;
@@ -1002,7 +1002,7 @@ namespace tns {
 		#region -------------------- Namespace --------------------
 
 		override public string Namespace {
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#endregion
 
@@ -1019,7 +1019,7 @@ namespace tns {
 		/// </summary>
 		public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs) {
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
-			return new XmlQualifiedName("Feature_Cadastre_RoadReserve", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("Feature_Cadastre_RoadReserve", "http://www.adac.com.au");
 		}
 
 		#endregion

@@ -11,7 +11,7 @@ namespace tns
     /// Root element of the transport object model; its eight child collections form an XML
     /// sequence, so they serialize in field order and each one is mandatory.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "objectModelTransport", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "objectModelTransport", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ObjectModelTransport : XmlCommonBase
     {
@@ -86,13 +86,13 @@ namespace tns
         }
         protected override string TargetNamespace
         {
-            get { return "http://www.cynolin.com.au"; }
+            get { return "http://www.adac.com.au"; }
         }
         /// <summary>
         /// The trailing false on this attribute, together with the null check in the setter, makes
         /// the element mandatory. Every setter below follows the same pattern.
         /// </summary>
-        [ElementInfoSeqClsMnd("PavementAreas", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(PavementAreas), false)]
+        [ElementInfoSeqClsMnd("PavementAreas", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(PavementAreas), false)]
         public PavementAreas PavementAreas
         {
             get
@@ -113,7 +113,7 @@ namespace tns
                 NotifyPropertyChanged("PavementAreas");
             }
         }
-        [ElementInfoSeqClsMnd("ParkingAreas", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(ParkingAreas), false)]
+        [ElementInfoSeqClsMnd("ParkingAreas", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(ParkingAreas), false)]
         public ParkingAreas ParkingAreas
         {
             get
@@ -129,7 +129,7 @@ namespace tns
                 NotifyPropertyChanged("ParkingAreas");
             }
         }
-        [ElementInfoSeqClsMnd("RoadEdges", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(RoadEdges), false)]
+        [ElementInfoSeqClsMnd("RoadEdges", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(RoadEdges), false)]
         public RoadEdges RoadEdges
         {
             get
@@ -145,7 +145,7 @@ namespace tns
                 NotifyPropertyChanged("RoadEdges");
             }
         }
-        [ElementInfoSeqClsMnd("RoadIslands", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(RoadIslands), false)]
+        [ElementInfoSeqClsMnd("RoadIslands", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(RoadIslands), false)]
         public RoadIslands RoadIslands
         {
             get
@@ -161,7 +161,7 @@ namespace tns
                 NotifyPropertyChanged("RoadIslands");
             }
         }
-        [ElementInfoSeqClsMnd("Pathways", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Pathways), false)]
+        [ElementInfoSeqClsMnd("Pathways", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Pathways), false)]
         public Pathways Pathways
         {
             get
@@ -177,7 +177,7 @@ namespace tns
                 NotifyPropertyChanged("Pathways");
             }
         }
-        [ElementInfoSeqClsMnd("PramRamps", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(PramRamps), false)]
+        [ElementInfoSeqClsMnd("PramRamps", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(PramRamps), false)]
         public PramRamps PramRamps
         {
             get
@@ -193,7 +193,7 @@ namespace tns
                 NotifyPropertyChanged("PramRamps");
             }
         }
-        [ElementInfoSeqClsMnd("SubSoilDrains", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(SubSoilDrains), false)]
+        [ElementInfoSeqClsMnd("SubSoilDrains", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(SubSoilDrains), false)]
         public SubSoilDrains SubSoilDrains
         {
             get
@@ -209,7 +209,7 @@ namespace tns
                 NotifyPropertyChanged("SubSoilDrains");
             }
         }
-        [ElementInfoSeqClsMnd("FlushPoints", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(FlushPoints), false)]
+        [ElementInfoSeqClsMnd("FlushPoints", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(FlushPoints), false)]
         public FlushPoints FlushPoints
         {
             get
@@ -227,7 +227,7 @@ namespace tns
         }
         public override string  Namespace
         {
-	        get { return "http://www.cynolin.com.au"; }
+	        get { return "http://www.adac.com.au"; }
         }
         public override XmlObjectBase GetBase()
         {
@@ -237,14 +237,14 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("objectModelTransport", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("objectModelTransport", "http://www.adac.com.au");
         }
     }
     /// <summary>
     /// Pseudo-element holding an XML choice: at most one of the three pathway collections may have
     /// items at any time.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "objectModelTransport_Pathways_Group", "http://www.cynolin.com.au", false, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "objectModelTransport_Pathways_Group", "http://www.adac.com.au", false, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
     public class ObjectModelTransport_Pathways_Group : XmlCommonBase
     {
         protected XmlObjectCollection<Feature_Transport_Pathway> m_PathwayCol;
@@ -275,11 +275,11 @@ namespace tns
 
             // Each collection is given a minimum of 1 and no upper limit (-1), which is what the
             // choice requires of the selected branch.
-            m_PathwayCol = new XmlObjectCollection<Feature_Transport_Pathway>("Pathway", "http://www.cynolin.com.au", 1, -1, false);
+            m_PathwayCol = new XmlObjectCollection<Feature_Transport_Pathway>("Pathway", "http://www.adac.com.au", 1, -1, false);
             m_PathwayCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(PathwayCol_OnChange);
-            m_RoadPathwayCol = new XmlObjectCollection<Feature_Transport_RoadPathway>("RoadPathway", "http://www.cynolin.com.au", 1, -1, false);
+            m_RoadPathwayCol = new XmlObjectCollection<Feature_Transport_RoadPathway>("RoadPathway", "http://www.adac.com.au", 1, -1, false);
             m_RoadPathwayCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(RoadPathwayCol_OnChange);
-            m_PathStructureCol = new XmlObjectCollection<Feature_Transport_PathStructure>("PathStructure", "http://www.cynolin.com.au", 1, -1, false);
+            m_PathStructureCol = new XmlObjectCollection<Feature_Transport_PathStructure>("PathStructure", "http://www.adac.com.au", 1, -1, false);
             m_PathStructureCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(PathStructureCol_OnChange);
 
             // Starts with no branch selected.
@@ -321,9 +321,9 @@ namespace tns
         }
         protected override string TargetNamespace
         {
-            get { return "http://www.cynolin.com.au"; }
+            get { return "http://www.adac.com.au"; }
         }
-        [ElementInfoChoiceClsCol("Pathway", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoChoiceClsCol("Pathway", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Transport_Pathway> PathwayCol
         {
             get
@@ -345,7 +345,7 @@ namespace tns
                 ClearChoice(m_PathwayCol.Count == 0 ? "" : nameof(PathwayCol));
             }
         }
-        [ElementInfoChoiceClsCol("RoadPathway", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoChoiceClsCol("RoadPathway", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Transport_RoadPathway> RoadPathwayCol
         {
             get
@@ -360,7 +360,7 @@ namespace tns
                 ClearChoice(m_RoadPathwayCol.Count == 0 ? "" : nameof(RoadPathwayCol));
             }
         }
-        [ElementInfoChoiceClsCol("PathStructure", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoChoiceClsCol("PathStructure", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Transport_PathStructure> PathStructureCol
         {
             get
@@ -384,7 +384,7 @@ namespace tns
         }
         public override string  Namespace
         {
-	        get { return "http://www.cynolin.com.au"; }
+	        get { return "http://www.adac.com.au"; }
         }
         public override XmlObjectBase GetBase()
         {

@@ -10,9 +10,9 @@ namespace tns
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "objectModelCadastre_LandParcels_Group", "http://www.adac.com.au", false, false, Conversions.ConversionType.type_none, null, false)]
 public class ObjectModelCadastre_LandParcels_Group : ZENNEREN.XmlCommonBase
 {
-  protected ZENNEREN.XmlObjectCollection<Feature_Cadastre_Lot> m_LotCol;
-  protected ZENNEREN.XmlObjectCollection<Feature_Cadastre_WaterCourseReserve> m_WaterCourseReserveCol;
-  protected ZENNEREN.XmlObjectCollection<Feature_Cadastre_RoadReserve> m_RoadReserveCol;
+  protected XmlObjectCollection<Feature_Cadastre_Lot> m_LotCol;
+  protected XmlObjectCollection<Feature_Cadastre_WaterCourseReserve> m_WaterCourseReserveCol;
+  protected XmlObjectCollection<Feature_Cadastre_RoadReserve> m_RoadReserveCol;
   /// <summary>
   /// Holds "LotCol", "WaterCourseReserveCol", "RoadReserveCol" or "" when no collection has been
   /// chosen.
@@ -36,11 +36,11 @@ public class ObjectModelCadastre_LandParcels_Group : ZENNEREN.XmlCommonBase
     ZENNEREN.Registration.iRegistrationIndicator = 0;
     // Arguments 1 and -1 give each collection a minimum of one item and no upper bound once it is
     // the selected choice.
-    m_LotCol = new ZENNEREN.XmlObjectCollection<Feature_Cadastre_Lot>("Lot", "http://www.adac.com.au", 1, -1, false);
+    m_LotCol = new XmlObjectCollection<Feature_Cadastre_Lot>("Lot", "http://www.adac.com.au", 1, -1, false);
     m_LotCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(LotCol_OnChange);
-    m_WaterCourseReserveCol = new ZENNEREN.XmlObjectCollection<Feature_Cadastre_WaterCourseReserve>("WaterCourseReserve", "http://www.adac.com.au", 1, -1, false);
+    m_WaterCourseReserveCol = new XmlObjectCollection<Feature_Cadastre_WaterCourseReserve>("WaterCourseReserve", "http://www.adac.com.au", 1, -1, false);
     m_WaterCourseReserveCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(WaterCourseReserveCol_OnChange);
-    m_RoadReserveCol = new ZENNEREN.XmlObjectCollection<Feature_Cadastre_RoadReserve>("RoadReserve", "http://www.adac.com.au", 1, -1, false);
+    m_RoadReserveCol = new XmlObjectCollection<Feature_Cadastre_RoadReserve>("RoadReserve", "http://www.adac.com.au", 1, -1, false);
     m_RoadReserveCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(RoadReserveCol_OnChange);
     _validElement = "";
   } //end Init
@@ -89,7 +89,7 @@ public class ObjectModelCadastre_LandParcels_Group : ZENNEREN.XmlCommonBase
   }//end TargetNamespace
 
   [ElementInfoChoiceClsCol("Lot", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
-  public ZENNEREN.XmlObjectCollection<Feature_Cadastre_Lot> LotCol
+  public XmlObjectCollection<Feature_Cadastre_Lot> LotCol
   {
     get
     {
@@ -110,7 +110,7 @@ public class ObjectModelCadastre_LandParcels_Group : ZENNEREN.XmlCommonBase
   } //end LotCol_OnChange
 
   [ElementInfoChoiceClsCol("WaterCourseReserve", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
-  public ZENNEREN.XmlObjectCollection<Feature_Cadastre_WaterCourseReserve> WaterCourseReserveCol
+  public XmlObjectCollection<Feature_Cadastre_WaterCourseReserve> WaterCourseReserveCol
   {
     get
     {
@@ -127,7 +127,7 @@ public class ObjectModelCadastre_LandParcels_Group : ZENNEREN.XmlCommonBase
   } //end WaterCourseReserveCol_OnChange
 
   [ElementInfoChoiceClsCol("RoadReserve", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
-  public ZENNEREN.XmlObjectCollection<Feature_Cadastre_RoadReserve> RoadReserveCol
+  public XmlObjectCollection<Feature_Cadastre_RoadReserve> RoadReserveCol
   {
     get
     {

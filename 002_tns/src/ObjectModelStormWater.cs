@@ -3,7 +3,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net45;
-using LiquidTechnologies.Runtime.Net45.Conversions;
+using static LiquidTechnologies.Runtime.Net45.Conversions;
 using ZENNEREN;
 
 
@@ -13,7 +13,7 @@ namespace tns
 	/// Root element of the stormwater model; every child section is created in Init, so a new
 	/// instance is never missing a section.
 	/// </summary>
-	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "objectModelStormWater", "http://www.cynolin.com.au", true, false, (LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)0, null, false)]
+	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "objectModelStormWater", "http://www.adac.com.au", true, false, (LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)0, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class ObjectModelStormWater : ZENNEREN.XmlCommonBase
 	{
@@ -103,10 +103,10 @@ namespace tns
 		/// </summary>
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 	
-		[ElementInfoSeqClsMndAttribute("Pits", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.Pits), false)]
+		[ElementInfoSeqClsMndAttribute("Pits", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.Pits), false)]
 		public tns.Pits Pits
 		{
 			get
@@ -133,7 +133,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("EndStructures", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.EndStructures), false)]
+		[ElementInfoSeqClsMndAttribute("EndStructures", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.EndStructures), false)]
 		public tns.EndStructures EndStructures
 		{
 			get
@@ -156,7 +156,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("Fittings", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.FittingsA), false)]
+		[ElementInfoSeqClsMndAttribute("Fittings", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.FittingsA), false)]
 		public tns.FittingsA Fittings
 		{
 			get
@@ -179,7 +179,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("Pipes", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.PipesA), false)]
+		[ElementInfoSeqClsMndAttribute("Pipes", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.PipesA), false)]
 		public tns.PipesA Pipes
 		{
 			get
@@ -202,7 +202,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("SurfaceDrains", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.SurfaceDrains), false)]
+		[ElementInfoSeqClsMndAttribute("SurfaceDrains", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.SurfaceDrains), false)]
 		public tns.SurfaceDrains SurfaceDrains
 		{
 			get
@@ -225,7 +225,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("WSUDPoints", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.WSUDPoints), false)]
+		[ElementInfoSeqClsMndAttribute("WSUDPoints", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.WSUDPoints), false)]
 		public tns.WSUDPoints WSUDPoints
 		{
 			get
@@ -248,7 +248,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("WSUDAreas", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.WSUDAreas), false)]
+		[ElementInfoSeqClsMndAttribute("WSUDAreas", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.WSUDAreas), false)]
 		public tns.WSUDAreas WSUDAreas
 		{
 			get
@@ -273,7 +273,7 @@ namespace tns
 
 		public override string Namespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		public override LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
@@ -290,7 +290,7 @@ namespace tns
 		{
 			// This method is called by the WCF stuff
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new XmlQualifiedName("objectModelStormWater", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("objectModelStormWater", "http://www.adac.com.au");
 		}
 		#endregion // Xml Schema Definition Reading
 	} // End of ObjectModelStormWater
@@ -300,7 +300,7 @@ namespace tns
 	/// Holds a choice: only one of the three collections keeps items at a time, and _validElement
 	/// names which one, or is empty when none is chosen.
 	/// </summary>
-	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)1, (XmlObjectBase.XmlElementType)1, "objectModelStormWater_WSUDPoints_Group", "http://www.cynolin.com.au", false, false, (LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)0, null, false)]
+	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)1, (XmlObjectBase.XmlElementType)1, "objectModelStormWater_WSUDPoints_Group", "http://www.adac.com.au", false, false, (LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)0, null, false)]
 	public  class ObjectModelStormWater_WSUDPoints_Group : ZENNEREN.XmlCommonBase
 	{
 		/// <summary>
@@ -348,15 +348,15 @@ namespace tns
 		
 			// Collection initialisation
 			m_GPTComplexCol = new XmlObjectCollection<Feature_StormWater_GPTComplex>("GPTComplex",
-				"http://www.cynolin.com.au", 1, -1, false);
+				"http://www.adac.com.au", 1, -1, false);
 			m_GPTComplexCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(GPTComplexCol_OnChange);
 		
 			m_GPTSimpleCol = new XmlObjectCollection<Feature_StormWater_GPTSimple>("GPTSimple",
-				"http://www.cynolin.com.au", 1, -1, false);
+				"http://www.adac.com.au", 1, -1, false);
 			m_GPTSimpleCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(GPTSimpleCol_OnChange);
 		
 			m_NonGPTSimpleCol = new XmlObjectCollection<Feature_StormWater_NonGPTSimple>("NonGPTSimple",
-				"http://www.cynolin.com.au", 1, -1, false);
+				"http://www.adac.com.au", 1, -1, false);
 			m_NonGPTSimpleCol.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(NonGPTSimpleCol_OnChange);
 			// No choice has been made until a collection changes.
 			_validElement = "";
@@ -390,13 +390,13 @@ namespace tns
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 	
 		/// <summary>
 		/// One or more instance(s) of the element GPTComplex
 		/// </summary>
-		[ElementInfoChoiceClsColAttribute("GPTComplex", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0)]
+		[ElementInfoChoiceClsColAttribute("GPTComplex", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0)]
 		public XmlObjectCollection<Feature_StormWater_GPTComplex> GPTComplexCol
 		{
 			get	{ return m_GPTComplexCol; }
@@ -417,7 +417,7 @@ namespace tns
 		/// <summary>
 		/// One or more instance(s) of the element GPTSimple
 		/// </summary>
-		[ElementInfoChoiceClsColAttribute("GPTSimple", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0)]
+		[ElementInfoChoiceClsColAttribute("GPTSimple", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0)]
 		public XmlObjectCollection<Feature_StormWater_GPTSimple> GPTSimpleCol
 		{
 			get	{ return m_GPTSimpleCol; }
@@ -437,7 +437,7 @@ namespace tns
 		/// <summary>
 		/// One or more instance(s) of the element NonGPTSimple
 		/// </summary>
-		[ElementInfoChoiceClsColAttribute("NonGPTSimple", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0)]
+		[ElementInfoChoiceClsColAttribute("NonGPTSimple", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0)]
 		public XmlObjectCollection<Feature_StormWater_NonGPTSimple> NonGPTSimpleCol
 		{
 			get	{ return m_NonGPTSimpleCol; }
@@ -465,7 +465,7 @@ namespace tns
 
 		public override string Namespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		public override LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()

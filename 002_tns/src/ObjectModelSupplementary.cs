@@ -2,7 +2,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net45;
-using LiquidTechnologies.Runtime.Net45.Conversions;
+using static LiquidTechnologies.Runtime.Net45.Conversions;
 using ZENNEREN;
 
 
@@ -12,7 +12,7 @@ namespace tns
 	/// Root element of the supplementary features model, holding point, polyline and polygon
 	/// sections, and every section is created in Init.
 	/// </summary>
-	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "objectModelSupplementary", "http://www.cynolin.com.au", true, false, (LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)0, null, false)]
+	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "objectModelSupplementary", "http://www.adac.com.au", true, false, (LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)0, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class ObjectModelSupplementary : ZENNEREN.XmlCommonBase
 	{
@@ -78,10 +78,10 @@ namespace tns
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 	
-		[ElementInfoSeqClsMndAttribute("PointFeatures", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.PointFeatures), false)]
+		[ElementInfoSeqClsMndAttribute("PointFeatures", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.PointFeatures), false)]
 		public tns.PointFeatures PointFeatures
 		{
 			get
@@ -108,7 +108,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("PolylineFeatures", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.PolylineFeatures), false)]
+		[ElementInfoSeqClsMndAttribute("PolylineFeatures", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.PolylineFeatures), false)]
 		public tns.PolylineFeatures PolylineFeatures
 		{
 			get
@@ -131,7 +131,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("PolygonFeatures", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.PolygonFeatures), false)]
+		[ElementInfoSeqClsMndAttribute("PolygonFeatures", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.PolygonFeatures), false)]
 		public tns.PolygonFeatures PolygonFeatures
 		{
 			get
@@ -156,7 +156,7 @@ namespace tns
 
 		public override string Namespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		public override LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
@@ -173,7 +173,7 @@ namespace tns
 		{
 			// This method is called by the WCF stuff
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new XmlQualifiedName("objectModelSupplementary", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("objectModelSupplementary", "http://www.adac.com.au");
 		}
 		#endregion // Xml Schema Definition Reading
 	} // End of ObjectModelSupplementary

@@ -2,7 +2,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net45;
-using LiquidTechnologies.Runtime.Net45.Conversions;
+using static LiquidTechnologies.Runtime.Net45.Conversions;
 using ZENNEREN;
 
 
@@ -12,7 +12,7 @@ namespace tns
 	/// Root element of the surface model, holding spot heights and contours, and both are created
 	/// in Init.
 	/// </summary>
-	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "objectModelSurface", "http://www.cynolin.com.au", true, false, (LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)0, null, false)]
+	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "objectModelSurface", "http://www.adac.com.au", true, false, (LiquidTechnologies.Runtime.Net45.Conversions.ConversionType)0, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class ObjectModelSurface : ZENNEREN.XmlCommonBase
 	{
@@ -73,10 +73,10 @@ namespace tns
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 	
-		[ElementInfoSeqClsMndAttribute("SpotHeights", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.SpotHeights), false)]
+		[ElementInfoSeqClsMndAttribute("SpotHeights", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.SpotHeights), false)]
 		public tns.SpotHeights SpotHeights
 		{
 			get
@@ -103,7 +103,7 @@ namespace tns
 
 		
 	
-		[ElementInfoSeqClsMndAttribute("Contours", "http://www.cynolin.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.Contours), false)]
+		[ElementInfoSeqClsMndAttribute("Contours", "http://www.adac.com.au", (XmlObjectBase.XmlElementType)0, typeof(tns.Contours), false)]
 		public tns.Contours Contours
 		{
 			get
@@ -128,7 +128,7 @@ namespace tns
 
 		public override string Namespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		public override LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
@@ -144,7 +144,7 @@ namespace tns
 		{
 			// This method is called by the WCF stuff
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new XmlQualifiedName("objectModelSurface", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("objectModelSurface", "http://www.adac.com.au");
 		}
 		#endregion // Xml Schema Definition Reading
 	} // End of ObjectModelSurface

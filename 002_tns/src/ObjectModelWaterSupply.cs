@@ -10,7 +10,7 @@ namespace tns
     /// Root element of the water supply object model; its nine child containers form an XML
     /// sequence that serializes in field order, and every one is mandatory.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "objectModelWaterSupply", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "objectModelWaterSupply", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ObjectModelWaterSupply : XmlCommonBase
     {
@@ -85,9 +85,9 @@ namespace tns
         }
         protected override string TargetNamespace
         {
-            get { return "http://www.cynolin.com.au"; }
+            get { return "http://www.adac.com.au"; }
         }
-        [ElementInfoSeqClsMnd("WaterServices", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(WaterServices), false)]
+        [ElementInfoSeqClsMnd("WaterServices", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(WaterServices), false)]
         public WaterServices WaterServices
         {
             get
@@ -107,7 +107,7 @@ namespace tns
                 NotifyPropertyChanged("WaterServices");
             }
         }
-        [ElementInfoSeqClsMnd("Pipes", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Pipes), false)]
+        [ElementInfoSeqClsMnd("Pipes", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Pipes), false)]
         public Pipes Pipes
         {
             get
@@ -123,7 +123,7 @@ namespace tns
                 NotifyPropertyChanged("Pipes");
             }
         }
-        [ElementInfoSeqClsMnd("Valves", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Valves), false)]
+        [ElementInfoSeqClsMnd("Valves", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Valves), false)]
         public Valves Valves
         {
             get
@@ -139,7 +139,7 @@ namespace tns
                 NotifyPropertyChanged("Valves");
             }
         }
-        [ElementInfoSeqClsMnd("Hydrants", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Hydrants), false)]
+        [ElementInfoSeqClsMnd("Hydrants", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Hydrants), false)]
         public Hydrants Hydrants
         {
             get
@@ -155,7 +155,7 @@ namespace tns
                 NotifyPropertyChanged("Hydrants");
             }
         }
-        [ElementInfoSeqClsMnd("Meters", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Meters), false)]
+        [ElementInfoSeqClsMnd("Meters", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Meters), false)]
         public Meters Meters
         {
             get
@@ -171,7 +171,7 @@ namespace tns
                 NotifyPropertyChanged("Meters");
             }
         }
-        [ElementInfoSeqClsMnd("Fittings", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Fittings), false)]
+        [ElementInfoSeqClsMnd("Fittings", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Fittings), false)]
         public Fittings Fittings
         {
             get
@@ -187,7 +187,7 @@ namespace tns
                 NotifyPropertyChanged("Fittings");
             }
         }
-        [ElementInfoSeqClsMnd("MaintenanceHoles", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(MaintenanceHoles), false)]
+        [ElementInfoSeqClsMnd("MaintenanceHoles", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(MaintenanceHoles), false)]
         public MaintenanceHoles MaintenanceHoles
         {
             get
@@ -203,7 +203,7 @@ namespace tns
                 NotifyPropertyChanged("MaintenanceHoles");
             }
         }
-        [ElementInfoSeqClsMnd("ServiceFittings", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(ServiceFittings), false)]
+        [ElementInfoSeqClsMnd("ServiceFittings", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(ServiceFittings), false)]
         public ServiceFittings ServiceFittings
         {
             get
@@ -219,7 +219,7 @@ namespace tns
                 NotifyPropertyChanged("ServiceFittings");
             }
         }
-        [ElementInfoSeqClsMnd("StorageTanks", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(StorageTanks), false)]
+        [ElementInfoSeqClsMnd("StorageTanks", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(StorageTanks), false)]
         public StorageTanks StorageTanks
         {
             get
@@ -237,7 +237,7 @@ namespace tns
         }
         public override string  Namespace
         {
-	        get { return "http://www.cynolin.com.au"; }
+	        get { return "http://www.adac.com.au"; }
         }
         public override XmlObjectBase GetBase()
         {
@@ -251,7 +251,7 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("objectModelWaterSupply", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("objectModelWaterSupply", "http://www.adac.com.au");
         }
     }
 }

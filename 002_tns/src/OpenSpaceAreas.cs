@@ -9,7 +9,7 @@ namespace tns
     /// <summary>
     /// Root element holding any number of open space areas in a single sequence.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OpenSpaceAreas", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OpenSpaceAreas", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class OpenSpaceAreas : XmlCommonBase
     {
@@ -33,7 +33,7 @@ namespace tns
             Registration.iRegistrationIndicator = 0;
 
             // Minimum 0 and no upper limit (-1), so an empty OpenSpaceAreas element is valid.
-            m_OpenSpaceAreaCol = new XmlObjectCollection<Feature_OpenSpace_OpenSpaceArea>("OpenSpaceArea", "http://www.cynolin.com.au", 0, -1, false);
+            m_OpenSpaceAreaCol = new XmlObjectCollection<Feature_OpenSpace_OpenSpaceArea>("OpenSpaceArea", "http://www.adac.com.au", 0, -1, false);
         }
         /// <summary>
         /// Every area is cloned one by one, so the copy shares no items with the source and an
@@ -47,9 +47,9 @@ namespace tns
         }
         protected override string TargetNamespace
         {
-            get { return "http://www.cynolin.com.au"; }
+            get { return "http://www.adac.com.au"; }
         }
-        [ElementInfoSeqClsCol("OpenSpaceArea", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+        [ElementInfoSeqClsCol("OpenSpaceArea", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_OpenSpace_OpenSpaceArea> OpenSpaceAreaCol
         {
             get
@@ -59,7 +59,7 @@ namespace tns
         }
         public override string  Namespace
         {
-	        get { return "http://www.cynolin.com.au"; }
+	        get { return "http://www.adac.com.au"; }
         }
         public override XmlObjectBase GetBase()
         {
@@ -69,7 +69,7 @@ namespace tns
         public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs)
         {
             xs.Add(XmlCommonBase.GetXmlSchemaSet());
-            return new XmlQualifiedName("OpenSpaceAreas", "http://www.cynolin.com.au");
+            return new XmlQualifiedName("OpenSpaceAreas", "http://www.adac.com.au");
         }
     }
 }

@@ -11,7 +11,7 @@ namespace tns
 	/// A choice type: at most one of Rectangular or Circular is held at a time, and
 	/// ChoiceSelectedElement names the one that is set.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CHOICE, XmlObjectBase.XmlElementType.COMPLEX, "Size", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CHOICE, XmlObjectBase.XmlElementType.COMPLEX, "Size", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SizeA : XmlCommonBase
 	{
@@ -57,7 +57,7 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
@@ -66,7 +66,7 @@ namespace tns
 		#region enumeration sequences
 		#endregion
 		#region complex elements
-		[ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.COMPLEX, typeof(Rectangular_struct_mm)) ]
+		[ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX, typeof(Rectangular_struct_mm)) ]
 		public Rectangular_struct_mm Rectangular
 		{
 			get {return m_Rectangular;}	
@@ -80,7 +80,7 @@ namespace tns
 				NotifyPropertyChanged("Rectangular");
 			}
 		}
-		[ElementInfoChoiceClsOptAttribute("Circular", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.COMPLEX, typeof(Circular_struct_mm)) ]
+		[ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX, typeof(Circular_struct_mm)) ]
 		public Circular_struct_mm Circular
 		{
 			get {return m_Circular;}	
@@ -104,7 +104,7 @@ namespace tns
 		#endregion
 		#region complex sequences
 		#endregion
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		public override XmlObjectBase GetBase()
 		{
 			return (XmlObjectBase)this;
@@ -116,7 +116,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("Size", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("Size", "http://www.adac.com.au");
 		}
 
 		}

@@ -11,7 +11,7 @@ namespace tns
 	/// <summary>
 	/// Holds the product and version strings of the software, both mandatory elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "Software", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "Software", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Software : XmlCommonBase
 	{
@@ -43,12 +43,12 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
 		#region primitive sequences
-		[ElementInfoSeqPrimMndAttribute("Product", "http://www.cynolin.com.au", null, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", "-1", "-1", "", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Product", "http://www.adac.com.au", null, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", "-1", "-1", "", "", "", "", @"-1", @"-1", @"-1")]
 		public  string Product
 		{
 			get {return m_Product;}	
@@ -64,7 +64,7 @@ namespace tns
 				NotifyPropertyChanged("Product");
 			}
 		}
-		[ElementInfoSeqPrimMndAttribute("Version", "http://www.cynolin.com.au", null, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", "-1", "-1", "", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Version", "http://www.adac.com.au", null, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", "-1", "-1", "", "", "", "", @"-1", @"-1", @"-1")]
 		public  string Version
 		{
 			get {return m_Version;}	
@@ -85,7 +85,7 @@ namespace tns
 		#endregion
 		#region complex sequences
 		#endregion
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		public override XmlObjectBase GetBase()
 		{
 			return (XmlObjectBase)this;
@@ -96,7 +96,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("Software", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("Software", "http://www.adac.com.au");
 		}
 
 		}

@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// Wrapper around a list of SpotHeight elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SpotHeights", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SpotHeights", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SpotHeights : XmlCommonBase
 	{
@@ -29,7 +29,7 @@ namespace tns
 			Registration.iRegistrationIndicator = 0;
 					// Built in Init so the collection is never null. Callers add to SpotHeightCol
 					// and cannot replace it.
-					m_SpotHeightCol = new XmlObjectCollection<Feature_Surface_SpotHeight>("SpotHeight", "http://www.cynolin.com.au", 0, -1, false);
+					m_SpotHeightCol = new XmlObjectCollection<Feature_Surface_SpotHeight>("SpotHeight", "http://www.adac.com.au", 0, -1, false);
 		}
 		public override object Clone()
 		{
@@ -41,7 +41,7 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
@@ -55,13 +55,13 @@ namespace tns
 			/// <summary>
 			/// Getter only. Items are added to or removed from this one instance.
 			/// </summary>
-			[ElementInfoSeqClsColAttribute("SpotHeight", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
+			[ElementInfoSeqClsColAttribute("SpotHeight", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
 			public XmlObjectCollection<Feature_Surface_SpotHeight> SpotHeightCol
 			{
 				get {return m_SpotHeightCol;}
 			}
 		#endregion
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		public override XmlObjectBase GetBase()
 		{
 			return (XmlObjectBase)this;
@@ -71,7 +71,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("SpotHeights", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("SpotHeights", "http://www.adac.com.au");
 		}
 
 		}

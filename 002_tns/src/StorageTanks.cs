@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// Wrapper around a list of StorageTank elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "StorageTanks", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "StorageTanks", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class StorageTanks : XmlCommonBase
 	{
@@ -28,7 +28,7 @@ namespace tns
 		{
 			Registration.iRegistrationIndicator = 0;
 					// Built in Init so StorageTankCol is never null and always starts empty.
-					m_StorageTankCol = new XmlObjectCollection<Feature_Water_StorageTank>("StorageTank", "http://www.cynolin.com.au", 0, -1, false);
+					m_StorageTankCol = new XmlObjectCollection<Feature_Water_StorageTank>("StorageTank", "http://www.adac.com.au", 0, -1, false);
 		}
 		public override object Clone()
 		{
@@ -39,7 +39,7 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
@@ -54,13 +54,13 @@ namespace tns
 			/// There is no setter, so the collection instance stays fixed for the life of the
 			/// object.
 			/// </summary>
-			[ElementInfoSeqClsColAttribute("StorageTank", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
+			[ElementInfoSeqClsColAttribute("StorageTank", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
 			public XmlObjectCollection<Feature_Water_StorageTank> StorageTankCol
 			{
 				get {return m_StorageTankCol;}
 			}
 		#endregion
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		public override XmlObjectBase GetBase()
 		{
 			return (XmlObjectBase)this;
@@ -70,7 +70,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("StorageTanks", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("StorageTanks", "http://www.adac.com.au");
 		}
 
 		}

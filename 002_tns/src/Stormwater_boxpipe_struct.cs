@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// Size, material and class of a box stormwater pipe. All four elements are mandatory.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "stormwater_boxpipe_struct", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "stormwater_boxpipe_struct", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Stormwater_boxpipe_struct : XmlCommonBase
 	{
@@ -47,7 +47,7 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
@@ -56,7 +56,7 @@ namespace tns
 		/// Non-negative integer in millimetres. The restriction set in this attribute is enforced
 		/// by the index-0 check below.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("Height_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Height_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
 		public  BigInteger Height_mm
 		{
 			get {return m_Height_mm;}	
@@ -69,7 +69,7 @@ namespace tns
 				NotifyPropertyChanged("Height_mm");
 			}
 		}
-		[ElementInfoSeqPrimMndAttribute("Width_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Width_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
 		public  BigInteger Width_mm
 		{
 			get {return m_Width_mm;}	
@@ -84,7 +84,7 @@ namespace tns
 		}
 		#endregion
 		#region enumeration sequences
-		[ElementInfoSeqEnumMndAttribute("Material", "http://www.cynolin.com.au", null, typeof(Enumerations), @"Stormwater_box_materialFromString", @"Stormwater_box_materialToString")]
+		[ElementInfoSeqEnumMndAttribute("Material", "http://www.adac.com.au", null, typeof(Enumerations), @"Stormwater_box_materialFromString", @"Stormwater_box_materialToString")]
 		public Enumerations.Stormwater_box_material Material 
 		{
 			get {return m_Material;}	
@@ -95,7 +95,7 @@ namespace tns
 				NotifyPropertyChanged("Material");
 			}
 		}
-		[ElementInfoSeqEnumMndAttribute("Class", "http://www.cynolin.com.au", null, typeof(Enumerations), @"Stormwater_pipe_class_typeFromString", @"Stormwater_pipe_class_typeToString")]
+		[ElementInfoSeqEnumMndAttribute("Class", "http://www.adac.com.au", null, typeof(Enumerations), @"Stormwater_pipe_class_typeFromString", @"Stormwater_pipe_class_typeToString")]
 		public Enumerations.Stormwater_pipe_class_type class_ 
 		{
 			get {return m_Class;}	
@@ -110,7 +110,7 @@ namespace tns
 		#endregion
 		#region complex sequences
 		#endregion
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		public override XmlObjectBase GetBase()
 		{
 			return (XmlObjectBase)this;
@@ -123,7 +123,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("stormwater_boxpipe_struct", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("stormwater_boxpipe_struct", "http://www.adac.com.au");
 		}
 
 		}

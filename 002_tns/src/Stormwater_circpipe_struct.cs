@@ -11,7 +11,7 @@ namespace tns
 	/// Diameter, material, class and joint type of a circular stormwater pipe. All four elements
 	/// are mandatory.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "stormwater_circpipe_struct", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "stormwater_circpipe_struct", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Stormwater_circpipe_struct : XmlCommonBase
 	{
@@ -48,7 +48,7 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
@@ -57,7 +57,7 @@ namespace tns
 		/// Non-negative integer in millimetres. The restriction set in this attribute is enforced
 		/// by the check below.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
 		public  BigInteger Diameter_mm
 		{
 			get {return m_Diameter_mm;}	
@@ -71,7 +71,7 @@ namespace tns
 		}
 		#endregion
 		#region enumeration sequences
-		[ElementInfoSeqEnumMndAttribute("Material", "http://www.cynolin.com.au", null, typeof(Enumerations), @"Stormwater_pipe_materialFromString", @"Stormwater_pipe_materialToString")]
+		[ElementInfoSeqEnumMndAttribute("Material", "http://www.adac.com.au", null, typeof(Enumerations), @"Stormwater_pipe_materialFromString", @"Stormwater_pipe_materialToString")]
 		public Enumerations.Stormwater_pipe_material Material 
 		{
 			get {return m_Material;}	
@@ -81,7 +81,7 @@ namespace tns
 				NotifyPropertyChanged("Material");
 			}
 		}
-		[ElementInfoSeqEnumMndAttribute("Class", "http://www.cynolin.com.au", null, typeof(Enumerations), @"Stormwater_pipe_class_typeFromString", @"Stormwater_pipe_class_typeToString")]
+		[ElementInfoSeqEnumMndAttribute("Class", "http://www.adac.com.au", null, typeof(Enumerations), @"Stormwater_pipe_class_typeFromString", @"Stormwater_pipe_class_typeToString")]
 		public Enumerations.Stormwater_pipe_class_type class_ 
 		{
 			get {return m_Class;}	
@@ -91,7 +91,7 @@ namespace tns
 				NotifyPropertyChanged("class_");
 			}
 		}
-		[ElementInfoSeqEnumMndAttribute("JointType", "http://www.cynolin.com.au", null, typeof(Enumerations), @"Stormwater_pipe_joint_typeFromString", @"Stormwater_pipe_joint_typeToString")]
+		[ElementInfoSeqEnumMndAttribute("JointType", "http://www.adac.com.au", null, typeof(Enumerations), @"Stormwater_pipe_joint_typeFromString", @"Stormwater_pipe_joint_typeToString")]
 		public Enumerations.Stormwater_pipe_joint_type JointType 
 		{
 			get {return m_JointType;}	
@@ -107,7 +107,7 @@ namespace tns
 		#endregion
 		#region complex sequences
 		#endregion
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		public override XmlObjectBase GetBase()
 		{
 			return (XmlObjectBase)this;
@@ -120,7 +120,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("stormwater_circpipe_struct", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("stormwater_circpipe_struct", "http://www.adac.com.au");
 		}
 
 		}

@@ -11,7 +11,7 @@ namespace tns
 	/// A sub-base pavement layer. Both the whole element and its Stabilisation child can be written
 	/// as nil.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SubBaseLayer_Nillable", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SubBaseLayer_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SubBaseLayer_Nillable : XmlCommonBase, INillable
 	{
@@ -49,7 +49,7 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
@@ -58,7 +58,7 @@ namespace tns
 		/// A float depth in millimetres. The restrictions set in this attribute are enforced
 		/// through index 1.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("LayerDepth_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.CT_FLOAT, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "", "", @"0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMndAttribute("LayerDepth_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_FLOAT, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "", "", @"0", "", "-1", "-1", "-1")]
 		public float LayerDepth_mm
 		{
 			get {return m_LayerDepth_mm;}	
@@ -72,7 +72,7 @@ namespace tns
 		}
 		#endregion
 		#region enumeration sequences
-		[ElementInfoSeqEnumMndAttribute("LayerType", "http://www.cynolin.com.au", null, typeof(Enumerations), @"Transport_pavement_subbaseFromString", @"Transport_pavement_subbaseToString")]
+		[ElementInfoSeqEnumMndAttribute("LayerType", "http://www.adac.com.au", null, typeof(Enumerations), @"Transport_pavement_subbaseFromString", @"Transport_pavement_subbaseToString")]
 		public Enumerations.Transport_pavement_subbase LayerType 
 		{
 			get {return m_LayerType;}	
@@ -86,7 +86,7 @@ namespace tns
 		/// Linked by name to IsNilStabilisation, which decides whether the element is written as
 		/// nil.
 		/// </summary>
-		[ElementInfoSeqEnumMndAttribute("Stabilisation", "http://www.cynolin.com.au", @"IsNilStabilisation", typeof(Enumerations), @"Transport_pavement_stabilisationFromString", @"Transport_pavement_stabilisationToString")]
+		[ElementInfoSeqEnumMndAttribute("Stabilisation", "http://www.adac.com.au", @"IsNilStabilisation", typeof(Enumerations), @"Transport_pavement_stabilisationFromString", @"Transport_pavement_stabilisationToString")]
 		public Enumerations.Transport_pavement_stabilisation Stabilisation 
 		{
 			get {return m_Stabilisation;}	
@@ -112,7 +112,7 @@ namespace tns
 			get {return m_IsNilStabilisation;} 
 			set {m_IsNilStabilisation = value;}
 		}
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		/// <summary>
 		/// A plain flag with no change event. Setting it does not reset the child values.
 		/// </summary>
@@ -130,7 +130,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("SubBaseLayer_Nillable", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("SubBaseLayer_Nillable", "http://www.adac.com.au");
 		}
 
 		}

@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// Wrapper around a list of SubSoilDrain elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SubSoilDrains", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SubSoilDrains", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SubSoilDrains : XmlCommonBase
 	{
@@ -28,7 +28,7 @@ namespace tns
 		{
 			Registration.iRegistrationIndicator = 0;
 					// Built in Init so SubSoilDrainCol is never null and always starts empty.
-					m_SubSoilDrainCol = new XmlObjectCollection<Feature_Transport_SubSoilDrain>("SubSoilDrain", "http://www.cynolin.com.au", 0, -1, false);
+					m_SubSoilDrainCol = new XmlObjectCollection<Feature_Transport_SubSoilDrain>("SubSoilDrain", "http://www.adac.com.au", 0, -1, false);
 		}
 		public override object Clone()
 		{
@@ -40,7 +40,7 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
@@ -54,13 +54,13 @@ namespace tns
 			/// <summary>
 			/// Getter only. Callers edit the list in place and cannot replace it.
 			/// </summary>
-			[ElementInfoSeqClsColAttribute("SubSoilDrain", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
+			[ElementInfoSeqClsColAttribute("SubSoilDrain", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
 			public XmlObjectCollection<Feature_Transport_SubSoilDrain> SubSoilDrainCol
 			{
 				get {return m_SubSoilDrainCol;}
 			}
 		#endregion
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		public override XmlObjectBase GetBase()
 		{
 			return (XmlObjectBase)this;
@@ -70,7 +70,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("SubSoilDrains", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("SubSoilDrains", "http://www.adac.com.au");
 		}
 
 		}

@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// A list of supporting file strings. The whole element can also be written as nil.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SupportingFiles", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SupportingFiles", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SupportingFiles : XmlCommonBase, INillable
 	{
@@ -30,7 +30,7 @@ namespace tns
 			_isNil = false;
 			// Each string entry is checked against the restrictions passed here, and whitespace is
 			// preserved as given.
-			m_SupportingFileCol = new XmlSimpleTypeCollection<string>("SupportingFile", "http://www.cynolin.com.au", Conversions.ConversionType.CT_STRING, 0, -1, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, new PrimitiveRestrictions(@"", "1", "254", "", "", "", "", "-1", "-1","-1" ));
+			m_SupportingFileCol = new XmlSimpleTypeCollection<string>("SupportingFile", "http://www.adac.com.au", Conversions.ConversionType.CT_STRING, 0, -1, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, new PrimitiveRestrictions(@"", "1", "254", "", "", "", "", "-1", "-1","-1" ));
 		}
 		public override object Clone()
 		{
@@ -44,12 +44,12 @@ namespace tns
 		}
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au";}
+			get { return "http://www.adac.com.au";}
 		}
 		#region scalars
 		#endregion
 		#region primitive sequences
-			[ElementInfoSeqPrimColAttribute("SupportingFile", "http://www.cynolin.com.au") ]
+			[ElementInfoSeqPrimColAttribute("SupportingFile", "http://www.adac.com.au") ]
 			public XmlSimpleTypeCollection<string> SupportingFileCol
 			{
 				get {return m_SupportingFileCol;}
@@ -61,7 +61,7 @@ namespace tns
 		#endregion
 		#region complex sequences
 		#endregion
-		public override string Namespace { get {return "http://www.cynolin.com.au";} }
+		public override string Namespace { get {return "http://www.adac.com.au";} }
 		/// <summary>
 		/// Independent of the list contents. Setting it neither clears nor checks the entries.
 		/// </summary>
@@ -76,7 +76,7 @@ namespace tns
 		{
 			xs.Add(XmlCommonBase.GetXmlSchemaSet());
 			
-			return new XmlQualifiedName("SupportingFiles", "http://www.cynolin.com.au");
+			return new XmlQualifiedName("SupportingFiles", "http://www.adac.com.au");
 		}
 
 		}

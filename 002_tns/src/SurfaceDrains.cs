@@ -20,7 +20,7 @@ namespace tns
 		/// <summary>
 		/// Holds zero or more SurfaceDrain children, with no upper bound.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<Feature_StormWater_SurfaceDrain> m_SurfaceDrainCol;
+		protected XmlObjectCollection<Feature_StormWater_SurfaceDrain> m_SurfaceDrainCol;
 		
 		
 		// ************************************************************************
@@ -48,7 +48,7 @@ namespace tns
 			
 						// Limits are 0 and -1, meaning the element may be absent and has no
 						// maximum count.
-						m_SurfaceDrainCol = new ZENNEREN.XmlObjectCollection<Feature_StormWater_SurfaceDrain>("SurfaceDrain", "http://www.adac.com.au", 0, -1, false);
+						m_SurfaceDrainCol = new XmlObjectCollection<Feature_StormWater_SurfaceDrain>("SurfaceDrain", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		// ************************************************************************
@@ -82,7 +82,7 @@ namespace tns
 		/// </summary>
 		// ************************************************************************
 		[ElementInfoSeqClsCol("SurfaceDrain", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
-		public ZENNEREN.XmlObjectCollection<Feature_StormWater_SurfaceDrain> SurfaceDrainCol
+		public XmlObjectCollection<Feature_StormWater_SurfaceDrain> SurfaceDrainCol
 		{
 			// There is no setter. Callers edit the list in place, so it cannot be replaced or set
 			// to null.

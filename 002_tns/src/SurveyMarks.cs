@@ -20,7 +20,7 @@ namespace tns
 		/// <summary>
 		/// Holds zero or more SurveyMark children, with no upper bound.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<Feature_Cadastre_SurveyMark> m_SurveyMarkCol;
+		protected XmlObjectCollection<Feature_Cadastre_SurveyMark> m_SurveyMarkCol;
 		
 		
 		// ************************************************************************
@@ -48,7 +48,7 @@ namespace tns
 			
 						// Limits are 0 and -1, meaning the element may be absent and has no
 						// maximum count.
-						m_SurveyMarkCol = new ZENNEREN.XmlObjectCollection<Feature_Cadastre_SurveyMark>("SurveyMark", "http://www.adac.com.au", 0, -1, false);
+						m_SurveyMarkCol = new XmlObjectCollection<Feature_Cadastre_SurveyMark>("SurveyMark", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		// ************************************************************************
@@ -82,7 +82,7 @@ namespace tns
 		/// </summary>
 		// ************************************************************************
 		[ElementInfoSeqClsCol("SurveyMark", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
-		public ZENNEREN.XmlObjectCollection<Feature_Cadastre_SurveyMark> SurveyMarkCol
+		public XmlObjectCollection<Feature_Cadastre_SurveyMark> SurveyMarkCol
 		{
 			// This property is read-only. Items are added or removed on the returned collection
 			// itself.

@@ -20,7 +20,7 @@ namespace tns
 		/// <summary>
 		/// Holds zero or more Table children, with no upper bound.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Table> m_TableCol;
+		protected XmlObjectCollection<Feature_OpenSpace_Table> m_TableCol;
 		
 		
 		// ************************************************************************
@@ -47,7 +47,7 @@ namespace tns
 			
 						// Limits are 0 and -1, meaning the element may be absent and has no
 						// maximum count.
-						m_TableCol = new ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Table>("Table", "http://www.adac.com.au", 0, -1, false);
+						m_TableCol = new XmlObjectCollection<Feature_OpenSpace_Table>("Table", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		// ************************************************************************
@@ -81,7 +81,7 @@ namespace tns
 		/// </summary>
 		// ************************************************************************
 		[ElementInfoSeqClsCol("Table", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
-		public ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Table> TableCol
+		public XmlObjectCollection<Feature_OpenSpace_Table> TableCol
 		{
 			// This property is read-only. Callers change its contents, not the reference.
 			get

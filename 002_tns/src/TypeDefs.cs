@@ -44,7 +44,7 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// Ring
@@ -53,7 +53,7 @@ namespace tns {
 		/// The final true marks Ring as a mandatory child of the sequence, matching the null check
 		/// in the setter.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Ring", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_path_complex), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Ring", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_path_complex), true)]
 		public Geometry_path_complex Ring {
 			get { return m_Ring; }
 			// The setter rejects null through Throw_IfPropertyIsNull, then renames the assigned
@@ -63,7 +63,7 @@ namespace tns {
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -77,7 +77,7 @@ namespace tns {
 			// in that set for XmlSerializer.
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 			// PolygonA reports the schema type "Polygon"; PolygonC reports the same name.
-			return new System.Xml.XmlQualifiedName("Polygon", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Polygon", "http://www.adac.com.au");
 		}
 		
 	}
@@ -102,7 +102,7 @@ namespace tns {
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// At least one Ring is expected (minimum 1, -1 for no upper bound), yet the collection
 			// starts empty, so callers must add a Ring before the object meets that minimum.
-			m_RingCol = new ZENNEREN.XmlObjectCollection<Geometry_path_complex>("Ring",  "http://www.cynolin.com.au", 1, -1, false);
+			m_RingCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_complex>("Ring",  "http://www.adac.com.au", 1, -1, false);
 		}
 		
 		// Clone
@@ -116,23 +116,23 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// RingCol
-		protected ZENNEREN.XmlObjectCollection<Geometry_path_complex> m_RingCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_complex> m_RingCol;
 		/// <summary>
 		/// The collection attribute takes no type argument; the item type comes from the
 		/// collection's generic parameter.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Ring", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Geometry_path_complex> RingCol {
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Ring", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_complex> RingCol {
 			get { return m_RingCol; }
 		}
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -143,13 +143,13 @@ namespace tns {
 		// GetXmlSchemaProvider
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Polygon", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Polygon", "http://www.adac.com.au");
 		}
 		
 	}
 
 	// Type: PolygonFeatures
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PolygonFeatures", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PolygonFeatures", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class PolygonFeatures : ZENNEREN.XmlCommonBase {
 		
@@ -169,7 +169,7 @@ namespace tns {
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// Minimum 0 and no upper bound, so a PolygonFeatures with no PolygonFeature children
 			// is allowed.
-			m_PolygonFeatureCol = new ZENNEREN.XmlObjectCollection<Feature_Supplementary_Polygon>("PolygonFeature",  "http://www.cynolin.com.au", 0, -1, false);
+			m_PolygonFeatureCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Supplementary_Polygon>("PolygonFeature",  "http://www.adac.com.au", 0, -1, false);
 		}
 		
 		// Clone
@@ -182,19 +182,19 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// PolygonFeatureCol
-		protected ZENNEREN.XmlObjectCollection<Feature_Supplementary_Polygon> m_PolygonFeatureCol;
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("PolygonFeature", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_Supplementary_Polygon> PolygonFeatureCol {
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Supplementary_Polygon> m_PolygonFeatureCol;
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("PolygonFeature", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Supplementary_Polygon> PolygonFeatureCol {
 			get { return m_PolygonFeatureCol; }
 		}
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -207,13 +207,13 @@ namespace tns {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 			// The schema type name here matches the default element name from the parameterless
 			// constructor.
-			return new System.Xml.XmlQualifiedName("PolygonFeatures", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("PolygonFeatures", "http://www.adac.com.au");
 		}
 		
 	}
 
 	// Type: Polyline
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Polyline : ZENNEREN.XmlCommonBase {
 		
@@ -248,12 +248,12 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// Path
 		protected Geometry_path_segment m_Path;
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Path", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_path_segment), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Path", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_path_segment), true)]
 		public Geometry_path_segment Path {
 			get { return m_Path; }
 			// Null is rejected, and the assigned object is renamed to "Path" before it is stored
@@ -263,7 +263,7 @@ namespace tns {
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -276,13 +276,13 @@ namespace tns {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 			// Polyline, PolylineA, PolylineB, PolylineC and PolylineD all report the schema name
 			// "Polyline" and differ only in their Path content.
-			return new System.Xml.XmlQualifiedName("Polyline", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Polyline", "http://www.adac.com.au");
 		}
 		
 	}
 
 	// Type: PolylineA
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class PolylineA : ZENNEREN.XmlCommonBase {
 		
@@ -317,12 +317,12 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// Path
 		protected Geometry_path_simple m_Path;
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Path", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_path_simple), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Path", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_path_simple), true)]
 		public Geometry_path_simple Path {
 			get { return m_Path; }
 			// A null Path is rejected; the assigned path is renamed to "Path" so it serializes
@@ -332,7 +332,7 @@ namespace tns {
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -343,13 +343,13 @@ namespace tns {
 		// GetXmlSchemaProvider
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Polyline", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Polyline", "http://www.adac.com.au");
 		}
 		
 	}
 
 	// Type: PolylineB
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class PolylineB : ZENNEREN.XmlCommonBase {
 		
@@ -382,12 +382,12 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// Path
 		protected Geometry_path_complex m_Path;
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Path", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_path_complex), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Path", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_path_complex), true)]
 		public Geometry_path_complex Path {
 			get { return m_Path; }
 			// Same null check and tag rename as the other Path setters, for the complex path type.
@@ -396,7 +396,7 @@ namespace tns {
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -407,13 +407,13 @@ namespace tns {
 		// GetXmlSchemaProvider
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Polyline", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Polyline", "http://www.adac.com.au");
 		}
 		
 	}
 
 	// Type: PolylineC
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class PolylineC : ZENNEREN.XmlCommonBase {
 		
@@ -433,7 +433,7 @@ namespace tns {
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// One or more simple paths (minimum 1, no upper bound); the collection starts empty,
 			// so at least one Path must be added.
-			m_PathCol = new ZENNEREN.XmlObjectCollection<Geometry_path_simple>("Path",  "http://www.cynolin.com.au", 1, -1, false);
+			m_PathCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_simple>("Path",  "http://www.adac.com.au", 1, -1, false);
 		}
 		
 		// Clone
@@ -446,19 +446,19 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// PathCol
-		protected ZENNEREN.XmlObjectCollection<Geometry_path_simple> m_PathCol;
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Path", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Geometry_path_simple> PathCol {
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_simple> m_PathCol;
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Path", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_simple> PathCol {
 			get { return m_PathCol; }
 		}
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -469,13 +469,13 @@ namespace tns {
 		// GetXmlSchemaProvider
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Polyline", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Polyline", "http://www.adac.com.au");
 		}
 		
 	}
 
 	// Type: PolylineD
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polyline", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class PolylineD : ZENNEREN.XmlCommonBase {
 		
@@ -495,7 +495,7 @@ namespace tns {
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// As in PolylineC but holding complex paths: minimum 1, no upper bound, empty at
 			// construction.
-			m_PathCol = new ZENNEREN.XmlObjectCollection<Geometry_path_complex>("Path",  "http://www.cynolin.com.au", 1, -1, false);
+			m_PathCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_complex>("Path",  "http://www.adac.com.au", 1, -1, false);
 		}
 		
 		// Clone
@@ -508,19 +508,19 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// PathCol
-		protected ZENNEREN.XmlObjectCollection<Geometry_path_complex> m_PathCol;
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Path", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Geometry_path_complex> PathCol {
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_complex> m_PathCol;
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Path", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_complex> PathCol {
 			get { return m_PathCol; }
 		}
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -531,13 +531,13 @@ namespace tns {
 		// GetXmlSchemaProvider
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Polyline", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Polyline", "http://www.adac.com.au");
 		}
 		
 	}
 
 	// Type: PolylineFeatures
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PolylineFeatures", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PolylineFeatures", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class PolylineFeatures : ZENNEREN.XmlCommonBase {
 		
@@ -556,7 +556,7 @@ namespace tns {
 		protected override void Init() {
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// Minimum 0, no upper bound; an empty PolylineFeatures is allowed.
-			m_PolylineFeatureCol = new ZENNEREN.XmlObjectCollection<Feature_Supplementary_Polyline>("PolylineFeature",  "http://www.cynolin.com.au", 0, -1, false);
+			m_PolylineFeatureCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Supplementary_Polyline>("PolylineFeature",  "http://www.adac.com.au", 0, -1, false);
 		}
 		
 		// Clone
@@ -569,19 +569,19 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// PolylineFeatureCol
-		protected ZENNEREN.XmlObjectCollection<Feature_Supplementary_Polyline> m_PolylineFeatureCol;
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("PolylineFeature", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_Supplementary_Polyline> PolylineFeatureCol {
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Supplementary_Polyline> m_PolylineFeatureCol;
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("PolylineFeature", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Supplementary_Polyline> PolylineFeatureCol {
 			get { return m_PolylineFeatureCol; }
 		}
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -592,13 +592,13 @@ namespace tns {
 		// GetXmlSchemaProvider
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("PolylineFeatures", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("PolylineFeatures", "http://www.adac.com.au");
 		}
 		
 	}
 
 	// Type: PramRamps
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PramRamps", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PramRamps", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class PramRamps : ZENNEREN.XmlCommonBase {
 		
@@ -618,7 +618,7 @@ namespace tns {
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// Minimum 0 with no upper bound, so a PramRamps holding no PramRamp elements is
 			// allowed.
-			m_PramRampCol = new ZENNEREN.XmlObjectCollection<Feature_Transport_PramRamp>("PramRamp",  "http://www.cynolin.com.au", 0, -1, false);
+			m_PramRampCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_PramRamp>("PramRamp",  "http://www.adac.com.au", 0, -1, false);
 		}
 		
 		// Clone
@@ -631,19 +631,19 @@ namespace tns {
 		
 		// TargetNamespace
 		protected override string TargetNamespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// PramRampCol
-		protected ZENNEREN.XmlObjectCollection<Feature_Transport_PramRamp> m_PramRampCol;
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("PramRamp", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_Transport_PramRamp> PramRampCol {
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_PramRamp> m_PramRampCol;
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("PramRamp", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_PramRamp> PramRampCol {
 			get { return m_PramRampCol; }
 		}
 
 		// Namespace
 		public override string Namespace {
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		
 		// GetBase
@@ -655,7 +655,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs) {
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
 			// The schema type name matches the default element name "PramRamps".
-			return new System.Xml.XmlQualifiedName("PramRamps", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("PramRamps", "http://www.adac.com.au");
 		}
 		
 	}

@@ -9,7 +9,7 @@ namespace tns
 /// <summary>
 /// Feature_OpenSpace_Shelter C# Representation
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Compound, "Feature_OpenSpace_Shelter","http://www.cynolin.com.au",true,true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None,null,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Compound, "Feature_OpenSpace_Shelter","http://www.adac.com.au",true,true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None,null,false)]
 [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_OpenSpace_Shelter : ZENNEREN.XmlCommonBase,Iasset_abstract,XmlObjectInterface,ICloneable,Iobject_abstract
 {
@@ -108,14 +108,14 @@ protected override string TargetNamespace
 {
    get
    {
-      return "http://www.cynolin.com.au";
+      return "http://www.adac.com.au";
    }
 }
 
 /// <summary>
 /// ObjectId C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("ObjectId","http://www.cynolin.com.au","IsNilObjectId",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("ObjectId","http://www.adac.com.au","IsNilObjectId",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
 public string ObjectId
 {
    get
@@ -157,7 +157,7 @@ public bool IsNilObjectId
 /// <summary>
 /// ComponentInfo C# Representation
 /// </summary>
-[ElementInfoSeqClsMnd("ComponentInfo","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Component_info_struct),true)]
+[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Component_info_struct),true)]
 public Component_info_struct ComponentInfo
 {
    get
@@ -178,7 +178,7 @@ Throw_IfPropertyIsNull(value,"ComponentInfo");
 /// <summary>
 /// Type C# Representation
 /// </summary>
-[ElementInfoSeqEnumMnd("Type","http://www.cynolin.com.au",null,typeof(Enumerations),"Openspace_shelter_typeFromString","Openspace_shelter_typeToString")]
+[ElementInfoSeqEnumMnd("Type","http://www.adac.com.au",null,typeof(Enumerations),"Openspace_shelter_typeFromString","Openspace_shelter_typeToString")]
 public Enumerations.Openspace_shelter_type Type
 {
    get
@@ -194,7 +194,7 @@ public Enumerations.Openspace_shelter_type Type
 /// <summary>
 /// ConstructionType C# Representation
 /// </summary>
-[ElementInfoSeqEnumMnd("ConstructionType","http://www.cynolin.com.au",null,typeof(Enumerations),"Construction_methodFromString","Construction_methodToString")]
+[ElementInfoSeqEnumMnd("ConstructionType","http://www.adac.com.au",null,typeof(Enumerations),"Construction_methodFromString","Construction_methodToString")]
 public Enumerations.Construction_method ConstructionType
 {
    get
@@ -210,7 +210,7 @@ public Enumerations.Construction_method ConstructionType
 /// <summary>
 /// FloorMaterial C# Representation
 /// </summary>
-[ElementInfoSeqEnumMnd("FloorMaterial","http://www.cynolin.com.au",null,typeof(Enumerations),"Openspace_shelter_floor_materialFromString","Openspace_shelter_floor_materialToString")]
+[ElementInfoSeqEnumMnd("FloorMaterial","http://www.adac.com.au",null,typeof(Enumerations),"Openspace_shelter_floor_materialFromString","Openspace_shelter_floor_materialToString")]
 public Enumerations.Openspace_shelter_floor_material FloorMaterial
 {
    get
@@ -226,7 +226,7 @@ public Enumerations.Openspace_shelter_floor_material FloorMaterial
 /// <summary>
 /// WallMaterial C# Representation
 /// </summary>
-[ElementInfoSeqEnumMnd("WallMaterial","http://www.cynolin.com.au",null,typeof(Enumerations),"Openspace_shelter_wall_materialFromString","Openspace_shelter_wall_materialToString")]
+[ElementInfoSeqEnumMnd("WallMaterial","http://www.adac.com.au",null,typeof(Enumerations),"Openspace_shelter_wall_materialFromString","Openspace_shelter_wall_materialToString")]
 public Enumerations.Openspace_shelter_wall_material WallMaterial
 {
    get
@@ -242,7 +242,7 @@ public Enumerations.Openspace_shelter_wall_material WallMaterial
 /// <summary>
 /// RoofMaterial C# Representation
 /// </summary>
-[ElementInfoSeqEnumMnd("RoofMaterial","http://www.cynolin.com.au",null,typeof(Enumerations),"Openspace_shelter_roof_materialFromString","Openspace_shelter_roof_materialToString")]
+[ElementInfoSeqEnumMnd("RoofMaterial","http://www.adac.com.au",null,typeof(Enumerations),"Openspace_shelter_roof_materialFromString","Openspace_shelter_roof_materialToString")]
 public Enumerations.Openspace_shelter_roof_material RoofMaterial
 {
    get
@@ -259,7 +259,7 @@ public Enumerations.Openspace_shelter_roof_material RoofMaterial
 /// <summary>
 /// Manufacturer C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("Manufacturer","http://www.cynolin.com.au","IsNilManufacturer",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("Manufacturer","http://www.adac.com.au","IsNilManufacturer",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
 public string Manufacturer
 {
    get
@@ -293,7 +293,7 @@ public bool IsNilManufacturer
 /// <summary>
 /// ModelNumber C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("ModelNumber","http://www.cynolin.com.au","IsNilModelNumber",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("ModelNumber","http://www.adac.com.au","IsNilModelNumber",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
 public string ModelNumber
 {
    get
@@ -327,7 +327,7 @@ public bool IsNilModelNumber
 /// <summary>
 /// Geometry C# Representation
 /// </summary>
-[ElementInfoSeqClsMnd("Geometry","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Geometry_point_singlepoint),true)]
+[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Geometry_point_singlepoint),true)]
 public Geometry_point_singlepoint Geometry
 {
    get
@@ -353,7 +353,7 @@ public override string Namespace
 {
   get
   {
-     return "http://www.cynolin.com.au";
+     return "http://www.adac.com.au";
   }
 }
 /// <summary>
@@ -370,12 +370,12 @@ public override XmlObjectBase GetBase()
 #endregion
 /// <summary>
 /// The serializer calls this through the XmlSchemaProvider attribute. It adds the shared schema set
-/// and names this type's qualified type in the cynolin namespace.
+/// and names this type's qualified type in the adac namespace.
 /// </summary>
 public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs)
 {
   xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-  return new XmlQualifiedName("Feature_OpenSpace_Shelter","http://www.cynolin.com.au");
+  return new XmlQualifiedName("Feature_OpenSpace_Shelter","http://www.adac.com.au");
 }
 } // End of  Feature_OpenSpace_Shelter class.
 } // End of namespace
@@ -384,7 +384,7 @@ namespace tns
 /// <summary>
 /// Feature_OpenSpace_Sign C# Representation
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Compound, "Feature_OpenSpace_Sign","http://www.cynolin.com.au",true,true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None,null,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Compound, "Feature_OpenSpace_Sign","http://www.adac.com.au",true,true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None,null,false)]
 [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_OpenSpace_Sign : ZENNEREN.XmlCommonBase,Iasset_abstract,XmlObjectInterface,ICloneable,Iobject_abstract
 {
@@ -475,14 +475,14 @@ protected override string TargetNamespace
 {
    get
    {
-      return "http://www.cynolin.com.au";
+      return "http://www.adac.com.au";
    }
 }
 
 /// <summary>
 /// ObjectId C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("ObjectId","http://www.cynolin.com.au","IsNilObjectId",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("ObjectId","http://www.adac.com.au","IsNilObjectId",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","40","","","","","-1","-1","-1")]
 public string ObjectId
 {
    get
@@ -516,7 +516,7 @@ public bool IsNilObjectId
 /// <summary>
 /// ComponentInfo C# Representation
 /// </summary>
-[ElementInfoSeqClsMnd("ComponentInfo","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Component_info_struct),true)]
+[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Component_info_struct),true)]
 public Component_info_struct ComponentInfo
 {
    get
@@ -534,7 +534,7 @@ Throw_IfPropertyIsNull(value,"ComponentInfo");
 /// <summary>
 /// Type C# Representation
 /// </summary>
-[ElementInfoSeqEnumMnd("Type","http://www.cynolin.com.au",null,typeof(Enumerations),"Openspace_sign_typeFromString","Openspace_sign_typeToString")]
+[ElementInfoSeqEnumMnd("Type","http://www.adac.com.au",null,typeof(Enumerations),"Openspace_sign_typeFromString","Openspace_sign_typeToString")]
 public Enumerations.Openspace_sign_type Type
 {
    get
@@ -550,7 +550,7 @@ public Enumerations.Openspace_sign_type Type
 /// <summary>
 /// Material C# Representation
 /// </summary>
-[ElementInfoSeqEnumMnd("Material","http://www.cynolin.com.au",null,typeof(Enumerations),"Openspace_sign_materialFromString","Openspace_sign_materialToString")]
+[ElementInfoSeqEnumMnd("Material","http://www.adac.com.au",null,typeof(Enumerations),"Openspace_sign_materialFromString","Openspace_sign_materialToString")]
 public Enumerations.Openspace_sign_material Material
 {
    get
@@ -567,7 +567,7 @@ public Enumerations.Openspace_sign_material Material
 /// <summary>
 /// Manufacturer C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("Manufacturer","http://www.cynolin.com.au","IsNilManufacturer",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("Manufacturer","http://www.adac.com.au","IsNilManufacturer",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
 public string Manufacturer
 {
    get
@@ -599,7 +599,7 @@ public bool IsNilManufacturer
 /// <summary>
 /// ModelNumber C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("ModelNumber","http://www.cynolin.com.au","IsNilModelNumber",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("ModelNumber","http://www.adac.com.au","IsNilModelNumber",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","1","64","","","","","-1","-1","-1")]
 public string ModelNumber
 {
    get
@@ -630,7 +630,7 @@ public bool IsNilModelNumber
 /// <summary>
 /// Structure C# Representation
 /// </summary>
-[ElementInfoSeqEnumMnd("Structure","http://www.cynolin.com.au",null,typeof(Enumerations),"Openspace_sign_structureFromString","Openspace_sign_structureToString")]
+[ElementInfoSeqEnumMnd("Structure","http://www.adac.com.au",null,typeof(Enumerations),"Openspace_sign_structureFromString","Openspace_sign_structureToString")]
 public Enumerations.Openspace_sign_structure Structure
 {
    get
@@ -647,7 +647,7 @@ public Enumerations.Openspace_sign_structure Structure
 /// <summary>
 /// SignText C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("SignText","http://www.cynolin.com.au","IsNilSignText",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","-1","-1","","","","","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("SignText","http://www.adac.com.au","IsNilSignText",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlAnySimpleType,null,WhitespaceUtils.WhitespaceRule.Preserve,"","-1","-1","","","","","-1","-1","-1")]
 public string SignText
 {
    get
@@ -681,7 +681,7 @@ public bool IsNilSignText
 /// <summary>
 /// Rotation C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("Rotation","http://www.cynolin.com.au","IsNilRotation",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlInt,null,WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("Rotation","http://www.adac.com.au","IsNilRotation",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlInt,null,WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
 public float Rotation
 {
    get
@@ -717,7 +717,7 @@ public bool IsNilRotation
 /// <summary>
 /// Geometry C# Representation
 /// </summary>
-[ElementInfoSeqClsMnd("Geometry","http://www.cynolin.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Geometry_point_singlepoint),true)]
+[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Geometry_point_singlepoint),true)]
 public Geometry_point_singlepoint Geometry
 {
    get
@@ -742,7 +742,7 @@ public override string Namespace
 {
   get
   {
-     return "http://www.cynolin.com.au";
+     return "http://www.adac.com.au";
   }
 }
 /// <summary>
@@ -764,7 +764,7 @@ public override XmlObjectBase GetBase()
 public static XmlQualifiedName XmlSchemaProvider_GetSchema(XmlSchemaSet xs)
 {
   xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-  return new XmlQualifiedName("Feature_OpenSpace_Sign","http://www.cynolin.com.au");
+  return new XmlQualifiedName("Feature_OpenSpace_Sign","http://www.adac.com.au");
 }
 } // End of  Feature_OpenSpace_Sign class.
 } // End of namespace

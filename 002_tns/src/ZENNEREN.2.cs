@@ -4,12 +4,12 @@ using System.Xml.Schema;
 using System.Xml;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime.Net45;
-using LiquidTechnologies.Runtime.Net45.Conversions;
+using static LiquidTechnologies.Runtime.Net45.Conversions;
 
 namespace tns
 {
 	/// <summary/>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_ElectricalFitting", "http://www.cynolin.com.au", true, true, ConversionType.type_none, null, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_ElectricalFitting", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
 	[XmlSchemaProvider( "XmlSchemaProvider_GetSchema" )]
 	public class Feature_OpenSpace_ElectricalFitting : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, System.ICloneable, Iobject_abstract
 	{ 
@@ -103,11 +103,11 @@ namespace tns
 		{
 			// This value must match the namespace in the class attribute and in Namespace.
 			// Otherwise elements would be written and looked up under different namespaces.
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		/// <summary/>
-		[ElementInfoSeqPrimMnd( "ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1" )]
+		[ElementInfoSeqPrimMnd( "ObjectId", "http://www.adac.com.au", "IsNilObjectId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1" )]
 		public String ObjectId
 		{
 			get { return m_ObjectId; }
@@ -139,7 +139,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
+		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -157,7 +157,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqEnumMnd( "Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_electrical_fitting_typeFromString", "Openspace_electrical_fitting_typeToString" )]
+		[ElementInfoSeqEnumMnd( "Type", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_electrical_fitting_typeFromString", "Openspace_electrical_fitting_typeToString" )]
 		public Enumerations.Openspace_electrical_fitting_type Type
 		{
 			get { return m_Type; }
@@ -171,7 +171,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqEnumMnd( "Base", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_electrical_fitting_baseFromString", "Openspace_electrical_fitting_baseToString" )]
+		[ElementInfoSeqEnumMnd( "Base", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_electrical_fitting_baseFromString", "Openspace_electrical_fitting_baseToString" )]
 		public Enumerations.Openspace_electrical_fitting_base base_
 		{
 			get { return m_Base; }
@@ -185,7 +185,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqEnumMnd( "Material", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_electrical_fitting_materialFromString", "Openspace_electrical_fitting_materialToString" )]
+		[ElementInfoSeqEnumMnd( "Material", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_electrical_fitting_materialFromString", "Openspace_electrical_fitting_materialToString" )]
 		public Enumerations.Openspace_electrical_fitting_material Material
 		{
 			get { return m_Material; }
@@ -197,7 +197,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqEnumMnd( "EnergySource", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_electrical_fitting_EnergySourceFromString", "Openspace_electrical_fitting_EnergySourceToString" )]
+		[ElementInfoSeqEnumMnd( "EnergySource", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_electrical_fitting_EnergySourceFromString", "Openspace_electrical_fitting_EnergySourceToString" )]
 		public Enumerations.Openspace_electrical_fitting_EnergySource EnergySource
 		{
 			get { return m_EnergySource; }
@@ -209,7 +209,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqPrimMnd( "Manufacturer", "http://www.cynolin.com.au", "IsNilManufacturer", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1" )]
+		[ElementInfoSeqPrimMnd( "Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1" )]
 		public String Manufacturer
 		{
 			get { return m_Manufacturer; }
@@ -232,7 +232,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqPrimMnd( "ModelNumber", "http://www.cynolin.com.au", "IsNilModelNumber", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1" )]
+		[ElementInfoSeqPrimMnd( "ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1" )]
 		public String ModelNumber
 		{
 			get { return m_ModelNumber; }
@@ -254,7 +254,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_point_singlepoint ), true )]
+		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_point_singlepoint ), true )]
 		public Geometry_point_singlepoint Geometry
 		{
 			get { return m_Geometry; }
@@ -269,7 +269,7 @@ namespace tns
 		/// <summary/>
 		public override string Namespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		/// <summary/>
 		public override XmlObjectBase GetBase()
@@ -285,12 +285,12 @@ namespace tns
 			xs.Add( ZENNEREN.XmlCommonBase.GetXmlSchemaSet() );
 			// The name returned here must match the type name and namespace in the XmlObjectInfo
 			// attribute.
-			return new System.Xml.XmlQualifiedName( "Feature_OpenSpace_ElectricalFitting", "http://www.cynolin.com.au" );
+			return new System.Xml.XmlQualifiedName( "Feature_OpenSpace_ElectricalFitting", "http://www.adac.com.au" );
 		}
 	}
 	
 	/// <summary/>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_Fixture", "http://www.cynolin.com.au", true, true, ConversionType.type_none, null, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_Fixture", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
 	[XmlSchemaProvider( "XmlSchemaProvider_GetSchema" )]
 	public class Feature_OpenSpace_Fixture : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, System.ICloneable, Iobject_abstract
 	{ 
@@ -360,11 +360,11 @@ namespace tns
 		/// <summary/>
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		/// <summary/>
-		[ElementInfoSeqPrimMnd( "ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1" )]
+		[ElementInfoSeqPrimMnd( "ObjectId", "http://www.adac.com.au", "IsNilObjectId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1" )]
 		public String ObjectId
 		{
 			get { return m_ObjectId; }
@@ -385,7 +385,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
+		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -399,7 +399,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqEnumMnd( "Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_fixture_typeFromString", "Openspace_fixture_typeToString" )]
+		[ElementInfoSeqEnumMnd( "Type", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_fixture_typeFromString", "Openspace_fixture_typeToString" )]
 		public Enumerations.Openspace_fixture_type Type
 		{
 			get { return m_Type; }
@@ -411,7 +411,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqEnumMnd( "Material", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_fixture_MaterialFromString", "Openspace_fixture_MaterialToString" )]
+		[ElementInfoSeqEnumMnd( "Material", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_fixture_MaterialFromString", "Openspace_fixture_MaterialToString" )]
 		public Enumerations.Openspace_fixture_Material Material
 		{
 			get { return m_Material; }
@@ -423,7 +423,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqPrimMnd( "Manufacturer", "http://www.cynolin.com.au", "IsNilManufacturer", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1" )]
+		[ElementInfoSeqPrimMnd( "Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1" )]
 		public String Manufacturer
 		{
 			get { return m_Manufacturer; }
@@ -446,7 +446,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqPrimMnd( "ModelNumber", "http://www.cynolin.com.au", "IsNilModelNumber", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1" )]
+		[ElementInfoSeqPrimMnd( "ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1" )]
 		public String ModelNumber
 		{
 			get { return m_ModelNumber; }
@@ -468,7 +468,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_point_singlepoint ), true )]
+		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_point_singlepoint ), true )]
 		public Geometry_point_singlepoint Geometry
 		{
 			get { return m_Geometry; }
@@ -485,7 +485,7 @@ namespace tns
 		/// <summary/>
 		public override string Namespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		/// <summary/>
 		public override XmlObjectBase GetBase()
@@ -496,12 +496,12 @@ namespace tns
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema( System.Xml.Schema.XmlSchemaSet xs )
 		{
 			xs.Add( ZENNEREN.XmlCommonBase.GetXmlSchemaSet() );
-			return new System.Xml.XmlQualifiedName( "Feature_OpenSpace_Fixture", "http://www.cynolin.com.au" );
+			return new System.Xml.XmlQualifiedName( "Feature_OpenSpace_Fixture", "http://www.adac.com.au" );
 		}
 	}
 	
 	/// <summary/>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_LandscapeArea", "http://www.cynolin.com.au", true, true, ConversionType.type_none, null, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_LandscapeArea", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
 	[XmlSchemaProvider( "XmlSchemaProvider_GetSchema" )]
 	public class Feature_OpenSpace_LandscapeArea : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, System.ICloneable, Iobject_abstract
 	{ 
@@ -568,11 +568,11 @@ namespace tns
 		/// <summary/>
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		/// <summary/>
-		[ElementInfoSeqPrimMnd( "ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1" )]
+		[ElementInfoSeqPrimMnd( "ObjectId", "http://www.adac.com.au", "IsNilObjectId", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1" )]
 		public String ObjectId
 		{
 			get { return m_ObjectId; }
@@ -593,7 +593,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
+		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -607,7 +607,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqEnumMnd( "Type", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_landscapearea_typeFromString", "Openspace_landscapearea_typeToString" )]
+		[ElementInfoSeqEnumMnd( "Type", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_landscapearea_typeFromString", "Openspace_landscapearea_typeToString" )]
 		public Enumerations.Openspace_landscapearea_type Type
 		{
 			get { return m_Type; }
@@ -619,7 +619,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqEnumMnd( "EdgeMaterial", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_landscapearea_MaterialFromString", "Openspace_landscapearea_MaterialToString" )]
+		[ElementInfoSeqEnumMnd( "EdgeMaterial", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_landscapearea_MaterialFromString", "Openspace_landscapearea_MaterialToString" )]
 		public Enumerations.Openspace_landscapearea_Material EdgeMaterial
 		{
 			get { return m_EdgeMaterial; }
@@ -631,7 +631,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqPrimMnd( "RootBarrier", "http://www.cynolin.com.au", null, ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
+		[ElementInfoSeqPrimMnd( "RootBarrier", "http://www.adac.com.au", null, ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1" )]
 		public bool RootBarrier
 		{
 			get { return m_RootBarrier; }
@@ -646,7 +646,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_area_multipatch_complex ), true )]
+		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_area_multipatch_complex ), true )]
 		public Geometry_area_multipatch_complex Geometry
 		{
 			get { return m_Geometry; }
@@ -663,7 +663,7 @@ namespace tns
 		/// <summary/>
 		public override string Namespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 		/// <summary/>
 		public override XmlObjectBase GetBase()
@@ -674,7 +674,7 @@ namespace tns
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema( System.Xml.Schema.XmlSchemaSet xs )
 		{
 			xs.Add( ZENNEREN.XmlCommonBase.GetXmlSchemaSet() );
-			return new System.Xml.XmlQualifiedName( "Feature_OpenSpace_LandscapeArea", "http://www.cynolin.com.au" );
+			return new System.Xml.XmlQualifiedName( "Feature_OpenSpace_LandscapeArea", "http://www.adac.com.au" );
 		}
 	}
 	

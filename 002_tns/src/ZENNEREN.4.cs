@@ -10,7 +10,7 @@ namespace tns
 	// Complex Type:  Feature_StormWater_NonGPTSimple
 	//
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_StormWater_NonGPTSimple", "http://www.cynolin.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_StormWater_NonGPTSimple", "http://www.adac.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
 	public class Feature_StormWater_NonGPTSimple: ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract
 	{
 		// Members
@@ -136,12 +136,12 @@ namespace tns
 			return b;
 		}
 
-		protected override string TargetNamespace { get { return "http://www.cynolin.com.au"; } }
+		protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
 
 		//
 		// Element:  ObjectId
 		//
-		[ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, 
+		[ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, 
 			WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public String ObjectId
 		{
@@ -172,7 +172,7 @@ namespace tns
 		//
 		// Element:  ComponentInfo
 		//
-		[ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, 
+		[ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, 
 			typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo
 		{
@@ -189,7 +189,7 @@ namespace tns
 		//
 		// Element:  Sqid_Id
 		//
-		[ElementInfoSeqPrimMndAttribute("Sqid_Id", "http://www.cynolin.com.au", "IsNilSqid_Id", Conversions.ConversionType.type_string, null, 
+		[ElementInfoSeqPrimMndAttribute("Sqid_Id", "http://www.adac.com.au", "IsNilSqid_Id", Conversions.ConversionType.type_string, null, 
 			WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public String Sqid_Id
 		{
@@ -212,7 +212,7 @@ namespace tns
 		//
 		// Element:  Construction
 		//
-		[ElementInfoSeqEnumMndAttribute("Construction", "http://www.cynolin.com.au", null, 
+		[ElementInfoSeqEnumMndAttribute("Construction", "http://www.adac.com.au", null, 
 			typeof(Enumerations), "Construction_methodFromString", "Construction_methodToString")]
 		public Enumerations.Construction_method Construction
 		{
@@ -225,7 +225,7 @@ namespace tns
 		//
 		// Element:  Manufacturer
 		//
-		[ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.cynolin.com.au", "IsNilManufacturer", Conversions.ConversionType.type_string, null, 
+		[ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", Conversions.ConversionType.type_string, null, 
 			WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public String Manufacturer
 		{
@@ -246,7 +246,7 @@ namespace tns
 		//
 		// Element:  ModelNumber
 		//
-		[ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.cynolin.com.au", "IsNilModelNumber", Conversions.ConversionType.type_string, null, 
+		[ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", Conversions.ConversionType.type_string, null, 
 			WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public String ModelNumber
 		{
@@ -267,7 +267,7 @@ namespace tns
 		//
 		// Element:  TreatmentMeasure
 		//
-		[ElementInfoSeqEnumMndAttribute("TreatmentMeasure", "http://www.cynolin.com.au", null, 
+		[ElementInfoSeqEnumMndAttribute("TreatmentMeasure", "http://www.adac.com.au", null, 
 			typeof(Enumerations), "Stormwater_wsud_NonGPTPoint_measureFromString", "Stormwater_wsud_NonGPTPoint_measureToString")]
 		public Enumerations.Stormwater_wsud_NonGPTPoint_measure TreatmentMeasure
 		{
@@ -278,7 +278,7 @@ namespace tns
 		//
 		// Element:  Function1
 		//
-		[ElementInfoSeqEnumMndAttribute("Function1", "http://www.cynolin.com.au", null, 
+		[ElementInfoSeqEnumMndAttribute("Function1", "http://www.adac.com.au", null, 
 			typeof(Enumerations), "Stormwater_wsud_NonGPTPoint_functionFromString", "Stormwater_wsud_NonGPTPoint_functionToString")]
 		public Enumerations.Stormwater_wsud_NonGPTPoint_function Function1
 		{
@@ -289,7 +289,7 @@ namespace tns
 		//
 		// Element:  Function2
 		//
-		[ElementInfoSeqEnumMndAttribute("Function2", "http://www.cynolin.com.au", "IsNilFunction2", 
+		[ElementInfoSeqEnumMndAttribute("Function2", "http://www.adac.com.au", "IsNilFunction2", 
 			typeof(Enumerations), "Stormwater_wsud_NonGPTPoint_functionFromString", "Stormwater_wsud_NonGPTPoint_functionToString")]
 		public Enumerations.Stormwater_wsud_NonGPTPoint_function Function2
 		{
@@ -310,7 +310,7 @@ namespace tns
 		//
 		// Element:  Function3
 		//
-		[ElementInfoSeqEnumMndAttribute("Function3", "http://www.cynolin.com.au", "IsNilFunction3", 
+		[ElementInfoSeqEnumMndAttribute("Function3", "http://www.adac.com.au", "IsNilFunction3", 
 			typeof(Enumerations), "Stormwater_wsud_NonGPTPoint_functionFromString", "Stormwater_wsud_NonGPTPoint_functionToString")]
 		public Enumerations.Stormwater_wsud_NonGPTPoint_function Function3
 		{
@@ -329,7 +329,7 @@ namespace tns
 		//
 		// Element:  Length_mm
 		//
-		[ElementInfoSeqPrimMndAttribute("Length_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_integer, null, 
+		[ElementInfoSeqPrimMndAttribute("Length_mm", "http://www.adac.com.au", null, Conversions.ConversionType.type_integer, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
 		public BigInteger Length_mm
 		{
@@ -344,7 +344,7 @@ namespace tns
 		//
 		// Element:  Width_mm
 		//
-		[ElementInfoSeqPrimMndAttribute("Width_mm", "http://www.cynolin.com.au", "IsNilWidth_mm", Conversions.ConversionType.type_integer, null, 
+		[ElementInfoSeqPrimMndAttribute("Width_mm", "http://www.adac.com.au", "IsNilWidth_mm", Conversions.ConversionType.type_integer, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
 		public BigInteger Width_mm
 		{
@@ -364,7 +364,7 @@ namespace tns
 		//
 		// Element:  MaintenanceCycle_mnths
 		//
-		[ElementInfoSeqPrimMndAttribute("MaintenanceCycle_mnths", "http://www.cynolin.com.au", "IsNilMaintenanceCycle_mnths", Conversions.ConversionType.type_integer, null, 
+		[ElementInfoSeqPrimMndAttribute("MaintenanceCycle_mnths", "http://www.adac.com.au", "IsNilMaintenanceCycle_mnths", Conversions.ConversionType.type_integer, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
 		public BigInteger MaintenanceCycle_mnths
 		{
@@ -384,7 +384,7 @@ namespace tns
 		//
 		// Element:  Rotation
 		//
-		[ElementInfoSeqPrimMndAttribute("Rotation", "http://www.cynolin.com.au", "IsNilRotation", Conversions.ConversionType.type_float, null, 
+		[ElementInfoSeqPrimMndAttribute("Rotation", "http://www.adac.com.au", "IsNilRotation", Conversions.ConversionType.type_float, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "-360", "360", "-1", "-1", "-1")]
 		public float Rotation
 		{
@@ -407,7 +407,7 @@ namespace tns
 		//
 		// Element:  Geometry
 		//
-		[ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, 
+		[ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, 
 			typeof(Geometry_point_singlepoint), true)]
 		public Geometry_point_singlepoint Geometry
 		{
@@ -418,7 +418,7 @@ namespace tns
 				if (value != null) SetElementName(value, "Geometry");
 				m_Geometry = value;base.NotifyPropertyChanged("Geometry");}
 		}
-		public override String Namespace {get {return "http://www.cynolin.com.au";}}
+		public override String Namespace {get {return "http://www.adac.com.au";}}
 		public override XmlObjectBase GetBase() { return this; }
 
 		//
@@ -430,7 +430,7 @@ namespace tns
 			// types in the same namespace resolve. The returned name must match the type name in
 			// the XmlObjectInfo attribute.
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-		    return new XmlQualifiedName("Feature_StormWater_NonGPTSimple", "http://www.cynolin.com.au");
+		    return new XmlQualifiedName("Feature_StormWater_NonGPTSimple", "http://www.adac.com.au");
 		}
 	}
 
@@ -438,7 +438,7 @@ namespace tns
 	// Complex Type:  Feature_StormWater_Pipe
 	//
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_StormWater_Pipe", "http://www.cynolin.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_StormWater_Pipe", "http://www.adac.com.au", true, true, Conversions.ConversionType.type_none, null, false)]
 	public class Feature_StormWater_Pipe: ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract
 	{
 		// Members
@@ -532,12 +532,12 @@ namespace tns
 			return b;
 		}
 
-		protected override string TargetNamespace { get { return "http://www.cynolin.com.au"; } }
+		protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
 
 		//
 		// Element:  ObjectId
 		//
-		[ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, 
+		[ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.type_string, null, 
 			WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public String ObjectId
 		{
@@ -558,7 +558,7 @@ namespace tns
 		//
 		// Element:  ComponentInfo
 		//
-		[ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, 
+		[ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, 
 			typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo
 		{
@@ -572,7 +572,7 @@ namespace tns
 		//
 		// Element:  US_InvertLevel_m
 		//
-		[ElementInfoSeqPrimMndAttribute("US_InvertLevel_m", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_float, null, 
+		[ElementInfoSeqPrimMndAttribute("US_InvertLevel_m", "http://www.adac.com.au", null, Conversions.ConversionType.type_float, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public float US_InvertLevel_m
 		{
@@ -590,7 +590,7 @@ namespace tns
 		//
 		// Element:  DS_InvertLevel_m
 		//
-		[ElementInfoSeqPrimMndAttribute("DS_InvertLevel_m", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_float, null, 
+		[ElementInfoSeqPrimMndAttribute("DS_InvertLevel_m", "http://www.adac.com.au", null, Conversions.ConversionType.type_float, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public float DS_InvertLevel_m
 		{
@@ -603,7 +603,7 @@ namespace tns
 		//
 		// Element:  US_SurfaceLevel_m
 		//
-		[ElementInfoSeqPrimMndAttribute("US_SurfaceLevel_m", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_float, null, 
+		[ElementInfoSeqPrimMndAttribute("US_SurfaceLevel_m", "http://www.adac.com.au", null, Conversions.ConversionType.type_float, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public float US_SurfaceLevel_m
 		{
@@ -616,7 +616,7 @@ namespace tns
 		//
 		// Element:  DS_SurfaceLevel_m
 		//
-		[ElementInfoSeqPrimMndAttribute("DS_SurfaceLevel_m", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_float, null, 
+		[ElementInfoSeqPrimMndAttribute("DS_SurfaceLevel_m", "http://www.adac.com.au", null, Conversions.ConversionType.type_float, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public float DS_SurfaceLevel_m
 		{
@@ -629,7 +629,7 @@ namespace tns
 		//
 		// Element:  PipeStructure
 		//
-		[ElementInfoSeqClsMndAttribute("PipeStructure", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, 
+		[ElementInfoSeqClsMndAttribute("PipeStructure", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, 
 			typeof(PipeStructure), false)]
 		public PipeStructure PipeStructure
 		{
@@ -645,7 +645,7 @@ namespace tns
 		//
 		// Element:  Cells
 		//
-		[ElementInfoSeqPrimMndAttribute("Cells", "http://www.cynolin.com.au", null, Conversions.ConversionType.type_integer, null, 
+		[ElementInfoSeqPrimMndAttribute("Cells", "http://www.adac.com.au", null, Conversions.ConversionType.type_integer, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
 		public BigInteger Cells
 		{
@@ -659,7 +659,7 @@ namespace tns
 		//
 		// Element:  ConcreteCoverType
 		//
-		[ElementInfoSeqEnumMndAttribute("ConcreteCoverType", "http://www.cynolin.com.au", null, 
+		[ElementInfoSeqEnumMndAttribute("ConcreteCoverType", "http://www.adac.com.au", null, 
 			typeof(Enumerations), "Stormwater_conc_cover_typeFromString", "Stormwater_conc_cover_typeToString")]
 		public Enumerations.Stormwater_conc_cover_type ConcreteCoverType
 		{
@@ -670,7 +670,7 @@ namespace tns
 		//
 		// Element:  Grade
 		//
-		[ElementInfoSeqPrimMndAttribute("Grade", "http://www.cynolin.com.au", "IsNilGrade", Conversions.ConversionType.type_float, null, 
+		[ElementInfoSeqPrimMndAttribute("Grade", "http://www.adac.com.au", "IsNilGrade", Conversions.ConversionType.type_float, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
 		public float Grade
 		{
@@ -692,7 +692,7 @@ namespace tns
 		//
 		// Element:  Length_m
 		//
-		[ElementInfoSeqPrimMndAttribute("Length_m", "http://www.cynolin.com.au", "IsNilLength_m", Conversions.ConversionType.type_float, null, 
+		[ElementInfoSeqPrimMndAttribute("Length_m", "http://www.adac.com.au", "IsNilLength_m", Conversions.ConversionType.type_float, null, 
 			WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public float Length_m
 		{
@@ -716,7 +716,7 @@ namespace tns
 		//
 		// Element:  Geometry
 		//
-		[ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, 
+		[ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, 
 			typeof(Geometry_linear_multipath_simple), true)]
 		public Geometry_linear_multipath_simple Geometry
 		{
@@ -728,7 +728,7 @@ namespace tns
 				if (value != null) SetElementName(value, "Geometry");
 				m_Geometry = value;base.NotifyPropertyChanged("Geometry");}
 		}
-		public override String Namespace {get {return "http://www.cynolin.com.au";}}
+		public override String Namespace {get {return "http://www.adac.com.au";}}
 		public override XmlObjectBase GetBase() { return this; }
 
 		//
@@ -739,7 +739,7 @@ namespace tns
 			// The schema provider for the pipe adds the same shared schema set as the device type
 			// and returns the pipe's qualified type name.
 			xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-		    return new XmlQualifiedName("Feature_StormWater_Pipe", "http://www.cynolin.com.au");
+		    return new XmlQualifiedName("Feature_StormWater_Pipe", "http://www.adac.com.au");
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace tns {
 	/// This maps an element holding a Left and a Right offset, both doubles, which may be marked
 	/// nil.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "RefLineFrom_Nillable", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "RefLineFrom_Nillable", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class RefLineFrom_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.INillable
 	{
@@ -59,10 +59,10 @@ namespace tns {
 		/// </summary>
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Left", "http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Left", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public double Left
 		{
 			get { return m_Left; }
@@ -76,7 +76,7 @@ namespace tns {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Right", "http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Right", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public double Right
 		{
 			get { return m_Right; }
@@ -101,7 +101,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("RefLineFrom_Nillable", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("RefLineFrom_Nillable", "http://www.adac.com.au");
 		}
 
 	}
@@ -122,11 +122,11 @@ namespace tns {
 	/// <summary>
 	/// This maps a wrapper element holding a list of RetainingWall children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "RetainingWalls", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "RetainingWalls", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class RetainingWalls : ZENNEREN.XmlCommonBase
 	{
-		protected ZENNEREN.XmlObjectCollection<Feature_OpenSpace_RetainingWall> m_RetainingWallCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_RetainingWall> m_RetainingWallCol;
 
 		public RetainingWalls()
 		{
@@ -145,7 +145,7 @@ namespace tns {
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// A fresh, empty list is created on every Init, so a new wrapper never shares items
 			// with another one.
-			m_RetainingWallCol = new ZENNEREN.XmlObjectCollection<Feature_OpenSpace_RetainingWall>("RetainingWall", "http://www.cynolin.com.au", 0, -1, false);
+			m_RetainingWallCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_RetainingWall>("RetainingWall", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -162,15 +162,15 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
 		/// <summary>
 		/// This is read-only: callers add to and remove from the list in place and cannot swap it
 		/// out.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"RetainingWall", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_OpenSpace_RetainingWall> RetainingWallCol
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"RetainingWall", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_RetainingWall> RetainingWallCol
 		{
 			get { return m_RetainingWallCol; }
 		}
@@ -179,7 +179,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("RetainingWalls", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("RetainingWalls", "http://www.adac.com.au");
 		}
 
 	}
@@ -196,11 +196,11 @@ namespace tns {
 	/// <summary>
 	/// This maps a wrapper element holding a list of RoadEdge children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "RoadEdges", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "RoadEdges", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class RoadEdges : ZENNEREN.XmlCommonBase
 	{
-		protected ZENNEREN.XmlObjectCollection<Feature_Transport_RoadEdge> m_RoadEdgeCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_RoadEdge> m_RoadEdgeCol;
 
 		public RoadEdges()
 		{
@@ -217,7 +217,7 @@ namespace tns {
 		protected override void Init()
 		{
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
-			m_RoadEdgeCol = new ZENNEREN.XmlObjectCollection<Feature_Transport_RoadEdge>("RoadEdge", "http://www.cynolin.com.au", 0, -1, false);
+			m_RoadEdgeCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_RoadEdge>("RoadEdge", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -233,11 +233,11 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"RoadEdge", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_Transport_RoadEdge> RoadEdgeCol
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"RoadEdge", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_RoadEdge> RoadEdgeCol
 		{
 			get { return m_RoadEdgeCol; }
 		}
@@ -246,7 +246,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("RoadEdges", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("RoadEdges", "http://www.adac.com.au");
 		}
 
 	}
@@ -263,11 +263,11 @@ namespace tns {
 	/// <summary>
 	/// This maps a wrapper element holding a list of RoadIsland children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "RoadIslands", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "RoadIslands", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class RoadIslands : ZENNEREN.XmlCommonBase
 	{
-		protected ZENNEREN.XmlObjectCollection<Feature_Transport_RoadIsland> m_RoadIslandCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_RoadIsland> m_RoadIslandCol;
 
 		public RoadIslands()
 		{
@@ -284,7 +284,7 @@ namespace tns {
 		protected override void Init()
 		{
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
-			m_RoadIslandCol = new ZENNEREN.XmlObjectCollection<Feature_Transport_RoadIsland>("RoadIsland", "http://www.cynolin.com.au", 0, -1, false);
+			m_RoadIslandCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_RoadIsland>("RoadIsland", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -300,11 +300,11 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"RoadIsland", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_Transport_RoadIsland> RoadIslandCol
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"RoadIsland", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Transport_RoadIsland> RoadIslandCol
 		{
 			get { return m_RoadIslandCol; }
 		}
@@ -313,7 +313,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("RoadIslands", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("RoadIslands", "http://www.adac.com.au");
 		}
 
 	}
@@ -374,10 +374,10 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("SeatType", "http://www.cynolin.com.au", null, typeof(Enumerations), "Openspace_table_seattypeFromString", "Openspace_table_seattypeToString")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("SeatType", "http://www.adac.com.au", null, typeof(Enumerations), "Openspace_table_seattypeFromString", "Openspace_table_seattypeToString")]
 		public Enumerations.Openspace_table_seattype SeatType
 		{
 			get { return m_SeatType; }
@@ -394,7 +394,7 @@ namespace tns {
 		/// Places is held as the library's BigInteger, so counts beyond the range of int still fit
 		/// the field.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Places", "http://www.cynolin.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Int, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Places", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Int, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
 		public LiquidTechnologies.Runtime.Net45.BigInteger Places
 		{
 			get { return m_Places; }
@@ -417,7 +417,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -426,7 +426,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Seating", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Seating", "http://www.adac.com.au");
 		}
 
 	}
@@ -434,11 +434,11 @@ namespace tns {
 	/// <summary>
 	/// This maps a wrapper element holding a list of Seat children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Seats", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Seats", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Seats : ZENNEREN.XmlCommonBase
 	{
-		protected ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Seat> m_SeatCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Seat> m_SeatCol;
 
 		public Seats()
 		{
@@ -455,7 +455,7 @@ namespace tns {
 		protected override void Init()
 		{
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
-			m_SeatCol = new ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Seat>("Seat", "http://www.cynolin.com.au", 0, -1, false);
+			m_SeatCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Seat>("Seat", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -471,11 +471,11 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"Seat", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Seat> SeatCol
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"Seat", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Seat> SeatCol
 		{
 			get { return m_SeatCol; }
 		}
@@ -484,7 +484,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -493,7 +493,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Seats", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Seats", "http://www.adac.com.au");
 		}
 
 	}
@@ -501,11 +501,11 @@ namespace tns {
 	/// <summary>
 	/// This maps a wrapper element holding a list of water ServiceFitting children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "ServiceFittings", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "ServiceFittings", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class ServiceFittings : ZENNEREN.XmlCommonBase
 	{
-		protected ZENNEREN.XmlObjectCollection<Feature_Water_ServiceFitting> m_ServiceFittingCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Water_ServiceFitting> m_ServiceFittingCol;
 
 		public ServiceFittings()
 		{
@@ -522,7 +522,7 @@ namespace tns {
 		protected override void Init()
 		{
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
-			m_ServiceFittingCol = new ZENNEREN.XmlObjectCollection<Feature_Water_ServiceFitting>("ServiceFitting", "http://www.cynolin.com.au", 0, -1, false);
+			m_ServiceFittingCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Water_ServiceFitting>("ServiceFitting", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -538,11 +538,11 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"ServiceFitting", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_Water_ServiceFitting> ServiceFittingCol
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"ServiceFitting", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_Water_ServiceFitting> ServiceFittingCol
 		{
 			get { return m_ServiceFittingCol; }
 		}
@@ -551,7 +551,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -560,7 +560,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("ServiceFittings", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("ServiceFittings", "http://www.adac.com.au");
 		}
 
 	}
@@ -568,11 +568,11 @@ namespace tns {
 	/// <summary>
 	/// This maps a wrapper element holding a list of Shelter children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Shelters", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Shelters", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Shelters : ZENNEREN.XmlCommonBase
 	{
-		protected ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Shelter> m_ShelterCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Shelter> m_ShelterCol;
 
 		public Shelters()
 		{
@@ -589,7 +589,7 @@ namespace tns {
 		protected override void Init()
 		{
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
-			m_ShelterCol = new ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Shelter>("Shelter", "http://www.cynolin.com.au", 0, -1, false);
+			m_ShelterCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Shelter>("Shelter", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -605,11 +605,11 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"Shelter", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Shelter> ShelterCol
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"Shelter", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Shelter> ShelterCol
 		{
 			get { return m_ShelterCol; }
 		}
@@ -618,7 +618,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -627,7 +627,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Shelters", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Shelters", "http://www.adac.com.au");
 		}
 
 	}
@@ -635,11 +635,11 @@ namespace tns {
 	/// <summary>
 	/// This maps a wrapper element holding a list of Sign children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Signs", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Signs", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Signs : ZENNEREN.XmlCommonBase
 	{
-		protected ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Sign> m_SignCol;
+		protected LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Sign> m_SignCol;
 
 		public Signs()
 		{
@@ -656,7 +656,7 @@ namespace tns {
 		protected override void Init()
 		{
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
-			m_SignCol = new ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Sign>("Sign", "http://www.cynolin.com.au", 0, -1, false);
+			m_SignCol = new LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Sign>("Sign", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		/// <summary>
@@ -672,11 +672,11 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"Sign", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
-		public ZENNEREN.XmlObjectCollection<Feature_OpenSpace_Sign> SignCol
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute(@"Sign", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
+		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Feature_OpenSpace_Sign> SignCol
 		{
 			get { return m_SignCol; }
 		}
@@ -685,7 +685,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -694,7 +694,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Signs", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Signs", "http://www.adac.com.au");
 		}
 
 	}
@@ -703,7 +703,7 @@ namespace tns {
 	/// This maps the Size choice element: either a Rectangular or a Circular size in millimetres,
 	/// never both at once through the setters.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Size", "http://www.cynolin.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Size", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Size : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.INillable
 	{
@@ -768,10 +768,10 @@ namespace tns {
 
 		protected override string TargetNamespace
 		{
-			get { return "http://www.cynolin.com.au"; }
+			get { return "http://www.adac.com.au"; }
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Rectangular_struct_mm))]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Rectangular_struct_mm))]
 		public Rectangular_struct_mm Rectangular
 		{
 			get { return m_Rectangular; }
@@ -787,7 +787,7 @@ namespace tns {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.Net45.ElementInfoChoiceClsOptAttribute("Circular", "http://www.cynolin.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Circular_struct_mm))]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Circular_struct_mm))]
 		public Circular_struct_mm Circular
 		{
 			get { return m_Circular; }
@@ -816,7 +816,7 @@ namespace tns {
 		{ 
 			get 
 			{
-				return "http://www.cynolin.com.au"; 
+				return "http://www.adac.com.au"; 
 			}
 		}
 
@@ -825,7 +825,7 @@ namespace tns {
 		public static System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(System.Xml.Schema.XmlSchemaSet xs)
 		{
 			xs.Add(GetXmlSchemaSet());
-			return new System.Xml.XmlQualifiedName("Size", "http://www.cynolin.com.au");
+			return new System.Xml.XmlQualifiedName("Size", "http://www.adac.com.au");
 		}
 
 	}

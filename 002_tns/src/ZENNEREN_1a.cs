@@ -8,7 +8,7 @@ namespace tns
 {
     #region Feature_OpenSpace_ActivityPoint
 
-  [global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_ActivityPoint", "http://www.cynolin.com.au", true, true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.InteropCompatibility,null, false) ]
+  [global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_ActivityPoint", "http://www.adac.com.au", true, true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.InteropCompatibility,null, false) ]
   [global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Feature_OpenSpace_ActivityPoint : ZENNEREN.XmlCommonBase, global::tns.Iasset_abstract, global::tns.Iobject_abstract, global::LiquidTechnologies.Runtime.Net45.XmlObjectInterface, ICloneable
   {
@@ -102,14 +102,14 @@ namespace tns
 
     protected override string TargetNamespace 
     {
-      get { return "http://www.cynolin.com.au"; }
+      get { return "http://www.adac.com.au"; }
     }
     
     /// <summary>
     /// The attribute arguments "1" and "40" are the minimum and maximum length for ObjectId; the
     /// other string elements in this class use 1 to 64.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]    
     public string ObjectId 
     {
       get { return m_ObjectId; }
@@ -137,7 +137,7 @@ namespace tns
       set { m_IsNilObjectId = value; }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Component_info_struct), true)]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Component_info_struct), true)]    
     public global::tns.Component_info_struct ComponentInfo 
     {
       get { return m_ComponentInfo; }
@@ -153,7 +153,7 @@ namespace tns
       }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Use", "http://www.cynolin.com.au", null, typeof(global::tns.Enumerations), "Openspace_activity_item_useFromString", "Openspace_activity_item_useToString")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Use", "http://www.adac.com.au", null, typeof(global::tns.Enumerations), "Openspace_activity_item_useFromString", "Openspace_activity_item_useToString")]    
     public global::tns.Enumerations.Openspace_activity_item_use Use 
     {
       get { return m_Use; }
@@ -164,7 +164,7 @@ namespace tns
       }
     }
 
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Type", "http://www.cynolin.com.au", null, global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Type", "http://www.adac.com.au", null, global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
     public string Type 
     {
       get { return m_Type; }
@@ -178,7 +178,7 @@ namespace tns
       }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Material", "http://www.cynolin.com.au", null, typeof(global::tns.Enumerations), "Openspace_activity_item_materialFromString", "Openspace_activity_item_materialToString")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Material", "http://www.adac.com.au", null, typeof(global::tns.Enumerations), "Openspace_activity_item_materialFromString", "Openspace_activity_item_materialToString")]    
     public global::tns.Enumerations.Openspace_activity_item_material Material 
     {
       get { return m_Material; }
@@ -189,7 +189,7 @@ namespace tns
       }
     }
 
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Theme", "http://www.cynolin.com.au", "IsNilTheme", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Theme", "http://www.adac.com.au", "IsNilTheme", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
     public string Theme 
     {
       get { return m_Theme; }
@@ -210,7 +210,7 @@ namespace tns
       set { m_IsNilTheme = value; }
     }
 
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Units", "http://www.cynolin.com.au", "IsNilUnits", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_integer, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Units", "http://www.adac.com.au", "IsNilUnits", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_integer, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]    
     public global::LiquidTechnologies.Runtime.Net45.BigInteger Units 
     {
       get { return m_Units; }
@@ -230,7 +230,7 @@ namespace tns
       set { m_IsNilUnits = value; }
     }
 
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.cynolin.com.au", "IsNilManufacturer", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
     public string Manufacturer 
     {
       get { return m_Manufacturer; }
@@ -251,7 +251,7 @@ namespace tns
       set { m_IsNilManufacturer = value; }
     }
 
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.cynolin.com.au", "IsNilModelNumber", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
     public string ModelNumber 
     {
       get { return m_ModelNumber; }
@@ -271,7 +271,7 @@ namespace tns
       set { m_IsNilModelNumber = value; }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Geometry_point_singlepoint), true)]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Geometry_point_singlepoint), true)]    
     public global::tns.Geometry_point_singlepoint Geometry 
     {
       get { return m_Geometry; }
@@ -288,7 +288,7 @@ namespace tns
 
     public override string Namespace
     {
-      get { return "http://www.cynolin.com.au";}
+      get { return "http://www.adac.com.au";}
     }
 
     public override global::LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
@@ -305,7 +305,7 @@ namespace tns
       // The common schema set is added on every call, so this relies on XmlSchemaSet accepting a
       // set that has already been added.
       xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-      return new global::System.Xml.XmlQualifiedName("Feature_OpenSpace_ActivityPoint", "http://www.cynolin.com.au");
+      return new global::System.Xml.XmlQualifiedName("Feature_OpenSpace_ActivityPoint", "http://www.adac.com.au");
     }
 
   }
@@ -317,7 +317,7 @@ namespace tns
   /// Same pattern as the activity point but with only ObjectId, ComponentInfo, Type, Material and
   /// Geometry in the sequence.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_Artwork", "http://www.cynolin.com.au", true, true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.InteropCompatibility,null, false) ]
+  [global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_Artwork", "http://www.adac.com.au", true, true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.InteropCompatibility,null, false) ]
   [global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Feature_OpenSpace_Artwork : ZENNEREN.XmlCommonBase, global::tns.Iasset_abstract, global::tns.Iobject_abstract, global::LiquidTechnologies.Runtime.Net45.XmlObjectInterface, ICloneable
   {
@@ -370,10 +370,10 @@ namespace tns
 
     protected override string TargetNamespace 
     {
-      get { return "http://www.cynolin.com.au"; }
+      get { return "http://www.adac.com.au"; }
     }
     
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]    
     public string ObjectId 
     {
       get { return m_ObjectId; }
@@ -394,7 +394,7 @@ namespace tns
       set { m_IsNilObjectId = value; }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Component_info_struct), true)]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Component_info_struct), true)]    
     public global::tns.Component_info_struct ComponentInfo 
     {
       get { return m_ComponentInfo; }
@@ -407,7 +407,7 @@ namespace tns
       }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Type", "http://www.cynolin.com.au", null, typeof(global::tns.Enumerations), "Openspace_artwork_typeFromString", "Openspace_artwork_typeToString")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Type", "http://www.adac.com.au", null, typeof(global::tns.Enumerations), "Openspace_artwork_typeFromString", "Openspace_artwork_typeToString")]    
     public global::tns.Enumerations.Openspace_artwork_type Type 
     {
       get { return m_Type; }
@@ -418,7 +418,7 @@ namespace tns
       }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Material", "http://www.cynolin.com.au", null, typeof(global::tns.Enumerations), "Openspace_artwork_materialFromString", "Openspace_artwork_materialToString")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("Material", "http://www.adac.com.au", null, typeof(global::tns.Enumerations), "Openspace_artwork_materialFromString", "Openspace_artwork_materialToString")]    
     public global::tns.Enumerations.Openspace_artwork_material Material 
     {
       get { return m_Material; }
@@ -429,7 +429,7 @@ namespace tns
       }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Geometry_point_singlepoint), true)]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Geometry_point_singlepoint), true)]    
     public global::tns.Geometry_point_singlepoint Geometry 
     {
       get { return m_Geometry; }
@@ -444,7 +444,7 @@ namespace tns
 
     public override string Namespace
     {
-      get { return "http://www.cynolin.com.au";}
+      get { return "http://www.adac.com.au";}
     }
 
     public override global::LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
@@ -455,7 +455,7 @@ namespace tns
     public static global::System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(global::System.Xml.Schema.XmlSchemaSet xs)
     {
       xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-      return new global::System.Xml.XmlQualifiedName("Feature_OpenSpace_Artwork", "http://www.cynolin.com.au");
+      return new global::System.Xml.XmlQualifiedName("Feature_OpenSpace_Artwork", "http://www.adac.com.au");
     }
 
   }
@@ -467,7 +467,7 @@ namespace tns
   /// Barbecue record; Plates has no nil flag, so it must always hold a count from 1 to 10 when
   /// written.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_Barbeque", "http://www.cynolin.com.au", true, true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.InteropCompatibility,null, false) ]
+  [global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_Barbeque", "http://www.adac.com.au", true, true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.InteropCompatibility,null, false) ]
   [global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Feature_OpenSpace_Barbeque : ZENNEREN.XmlCommonBase, global::tns.Iasset_abstract, global::tns.Iobject_abstract, global::LiquidTechnologies.Runtime.Net45.XmlObjectInterface, ICloneable
   {
@@ -544,10 +544,10 @@ namespace tns
 
     protected override string TargetNamespace 
     {
-      get { return "http://www.cynolin.com.au"; }
+      get { return "http://www.adac.com.au"; }
     }
     
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.cynolin.com.au", "IsNilObjectId", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]    
     public string ObjectId 
     {
       get { return m_ObjectId; }
@@ -566,7 +566,7 @@ namespace tns
       set { m_IsNilObjectId = value; }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.cynolin.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Component_info_struct), true)]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Component_info_struct), true)]    
     public global::tns.Component_info_struct ComponentInfo 
     {
       get { return m_ComponentInfo; }
@@ -579,7 +579,7 @@ namespace tns
       }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("EnergySource", "http://www.cynolin.com.au", null, typeof(global::tns.Enumerations), "Openspace_bbq_EnergySourceFromString", "Openspace_bbq_EnergySourceToString")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("EnergySource", "http://www.adac.com.au", null, typeof(global::tns.Enumerations), "Openspace_bbq_EnergySourceFromString", "Openspace_bbq_EnergySourceToString")]    
     public global::tns.Enumerations.Openspace_bbq_EnergySource EnergySource 
     {
       get { return m_EnergySource; }
@@ -590,7 +590,7 @@ namespace tns
       }
     }
 
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Plates", "http://www.cynolin.com.au", null, global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_integer, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "10", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Plates", "http://www.adac.com.au", null, global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_integer, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "10", "", "", "-1", "-1", "-1")]    
     public global::LiquidTechnologies.Runtime.Net45.BigInteger Plates 
     {
       get { return m_Plates; }
@@ -605,7 +605,7 @@ namespace tns
       }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("SurroundingMaterial", "http://www.cynolin.com.au", null, typeof(global::tns.Enumerations), "Openspace_bbq_SurroundingMaterialFromString", "Openspace_bbq_SurroundingMaterialToString")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("SurroundingMaterial", "http://www.adac.com.au", null, typeof(global::tns.Enumerations), "Openspace_bbq_SurroundingMaterialFromString", "Openspace_bbq_SurroundingMaterialToString")]    
     public global::tns.Enumerations.Openspace_bbq_SurroundingMaterial SurroundingMaterial 
     {
       get { return m_SurroundingMaterial; }
@@ -616,7 +616,7 @@ namespace tns
       }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("TopMaterial", "http://www.cynolin.com.au", null, typeof(global::tns.Enumerations), "Openspace_bbq_TopMaterialFromString", "Openspace_bbq_TopMaterialToString")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqEnumMndAttribute("TopMaterial", "http://www.adac.com.au", null, typeof(global::tns.Enumerations), "Openspace_bbq_TopMaterialFromString", "Openspace_bbq_TopMaterialToString")]    
     public global::tns.Enumerations.Openspace_bbq_TopMaterial TopMaterial 
     {
       get { return m_TopMaterial; }
@@ -627,7 +627,7 @@ namespace tns
       }
     }
 
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.cynolin.com.au", "IsNilManufacturer", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
     public string Manufacturer 
     {
       get { return m_Manufacturer; }
@@ -648,7 +648,7 @@ namespace tns
       set { m_IsNilManufacturer = value; }
     }
 
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.cynolin.com.au", "IsNilModelNumber", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]    
     public string ModelNumber 
     {
       get { return m_ModelNumber; }
@@ -668,7 +668,7 @@ namespace tns
       set { m_IsNilModelNumber = value; }
     }
    
-    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.cynolin.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Geometry_point_singlepoint), true)]    
+    [global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Geometry_point_singlepoint), true)]    
     public global::tns.Geometry_point_singlepoint Geometry 
     {
       get { return m_Geometry; }
@@ -683,7 +683,7 @@ namespace tns
 
     public override string Namespace
     {
-      get { return "http://www.cynolin.com.au";}
+      get { return "http://www.adac.com.au";}
     }
 
     public override global::LiquidTechnologies.Runtime.Net45.XmlObjectBase GetBase()
@@ -694,7 +694,7 @@ namespace tns
     public static global::System.Xml.XmlQualifiedName XmlSchemaProvider_GetSchema(global::System.Xml.Schema.XmlSchemaSet xs)
     {
       xs.Add(ZENNEREN.XmlCommonBase.GetXmlSchemaSet());
-      return new global::System.Xml.XmlQualifiedName("Feature_OpenSpace_Barbeque", "http://www.cynolin.com.au");
+      return new global::System.Xml.XmlQualifiedName("Feature_OpenSpace_Barbeque", "http://www.adac.com.au");
     }
 
   }

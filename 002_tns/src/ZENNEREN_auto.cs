@@ -743,7 +743,7 @@ namespace tns {
 		
 		//SimpleElements
 		//ComplexElements
-		protected global::ZENNEREN.XmlObjectCollection<global::tns.Feature_Dimension> m_DimensionCol;
+		protected global::LiquidTechnologies.Runtime.Net45.XmlObjectCollection<global::tns.Feature_Dimension> m_DimensionCol;
 
 		public Dimensions() : base() {
 			_elementName = "Dimensions";
@@ -758,7 +758,7 @@ namespace tns {
 
 			// The collection bounds are a minimum of 0 and -1 for unbounded, so an empty
 			// Dimensions is valid and has no upper limit on the number of items.
-			m_DimensionCol = new global::ZENNEREN.XmlObjectCollection<global::tns.Feature_Dimension>("Dimension", "http://www.adac.com.au", 0, -1, false);
+			m_DimensionCol = new global::LiquidTechnologies.Runtime.Net45.XmlObjectCollection<global::tns.Feature_Dimension>("Dimension", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		public override object Clone() {
@@ -787,7 +787,7 @@ namespace tns {
 		/// replace the collection or set it to null.
 		/// </summary>
 		[Liquid.ElementInfoSeqClsCol("Dimension", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.NotNillable)]
-		public global::ZENNEREN.XmlObjectCollection<global::tns.Feature_Dimension> DimensionCol {
+		public global::LiquidTechnologies.Runtime.Net45.XmlObjectCollection<global::tns.Feature_Dimension> DimensionCol {
 			get { 
 				return m_DimensionCol; 
 			}
@@ -933,7 +933,7 @@ namespace tns {
 		
 		//SimpleElements
 		//ComplexElements
-		protected global::ZENNEREN.XmlObjectCollection<global::tns.Feature_Cadastre_Easement> m_EasementCol;
+		protected global::LiquidTechnologies.Runtime.Net45.XmlObjectCollection<global::tns.Feature_Cadastre_Easement> m_EasementCol;
 
 		public Easements() : base() {
 			_elementName = "Easements";
@@ -948,7 +948,7 @@ namespace tns {
 
 			// Like Dimensions, this collection allows zero or more Easement items and starts
 			// empty.
-			m_EasementCol = new global::ZENNEREN.XmlObjectCollection<global::tns.Feature_Cadastre_Easement>("Easement", "http://www.adac.com.au", 0, -1, false);
+			m_EasementCol = new global::LiquidTechnologies.Runtime.Net45.XmlObjectCollection<global::tns.Feature_Cadastre_Easement>("Easement", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		public override object Clone() {
@@ -973,7 +973,7 @@ namespace tns {
 		
 
 		[Liquid.ElementInfoSeqClsCol("Easement", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.NotNillable)]
-		public global::ZENNEREN.XmlObjectCollection<global::tns.Feature_Cadastre_Easement> EasementCol {
+		public global::LiquidTechnologies.Runtime.Net45.XmlObjectCollection<global::tns.Feature_Cadastre_Easement> EasementCol {
 			get { 
 				return m_EasementCol; 
 			}

@@ -18,7 +18,7 @@ namespace tns
 		/// Ordered list of choice items; each item holds at most one of a poly segment, a circular
 		/// curve or an elliptical curve.
 		/// </summary>
-		protected ZENNEREN.XmlObjectCollection<Geometry_path_complex_Choice> m_Geometry_path_complex_ChoiceCol;
+		protected XmlObjectCollection<Geometry_path_complex_Choice> m_Geometry_path_complex_ChoiceCol;
 
 		/// <summary>
 		/// The default constructor. 
@@ -49,7 +49,7 @@ namespace tns
 			ZENNEREN.Registration.iRegistrationIndicator = 0;
 			// The arguments 1 and -1 are taken here as a minimum of one item and no upper limit,
 			// so an empty collection does not satisfy the schema.
-			m_Geometry_path_complex_ChoiceCol = new ZENNEREN.XmlObjectCollection<Geometry_path_complex_Choice>("geometry_path_complex_Choice", "", 1, -1, true);
+			m_Geometry_path_complex_ChoiceCol = new XmlObjectCollection<Geometry_path_complex_Choice>("geometry_path_complex_Choice", "", 1, -1, true);
 		}
 		/// <summary>
 		/// Creates an exact copy of the object
@@ -85,7 +85,7 @@ namespace tns
 		/// <summary>
 		/// Represents a collection of Geometry_path_complex_Choice objects
 		/// </summary>
-		public ZENNEREN.XmlObjectCollection<Geometry_path_complex_Choice> Geometry_path_complex_ChoiceCol
+		public XmlObjectCollection<Geometry_path_complex_Choice> Geometry_path_complex_ChoiceCol
 		{
 			// There is no setter, so the collection instance is fixed for the life of the object
 			// and callers change its contents in place.

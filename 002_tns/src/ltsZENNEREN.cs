@@ -708,7 +708,7 @@ namespace tns
 			// The collection is created once here and exposed without a setter. Callers add and
 			// remove items through ConnectionCol and never replace it. It starts empty, and the
 			// bounds 0 and -1 allow an empty list with no upper limit.
-			m_ConnectionCol = new ZENNEREN.XmlObjectCollection<Feature_Sewerage_Connection>("Connection", "http://www.adac.com.au", 0, -1, false);
+			m_ConnectionCol = new XmlObjectCollection<Feature_Sewerage_Connection>("Connection", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		#endregion Constructor
@@ -738,7 +738,7 @@ namespace tns
 		/// as it is an unbounded collection
 		/// </summary>
 		[ElementInfoSeqClsCol("Connection", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal)]
-		public ZENNEREN.XmlObjectCollection<tns.Feature_Sewerage_Connection> ConnectionCol
+		public XmlObjectCollection<tns.Feature_Sewerage_Connection> ConnectionCol
 		{
 			get
 			{
@@ -760,7 +760,7 @@ namespace tns
 
 		#region Member variables
 
-		protected ZENNEREN.XmlObjectCollection<tns.Feature_Sewerage_Connection> m_ConnectionCol;
+		protected XmlObjectCollection<tns.Feature_Sewerage_Connection> m_ConnectionCol;
 
 		#endregion Member variables
 
@@ -795,7 +795,7 @@ namespace tns
 			
 			// Same layout as in Connections, with cadastre connection items. The collection is
 			// never replaced, only filled.
-			m_ConnectionCol = new ZENNEREN.XmlObjectCollection<Feature_Cadastre_Connection>("Connection", "http://www.adac.com.au", 0, -1, false);
+			m_ConnectionCol = new XmlObjectCollection<Feature_Cadastre_Connection>("Connection", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		#endregion Constructor
@@ -825,7 +825,7 @@ namespace tns
 		/// as it is an unbounded collection
 		/// </summary>
 		[ElementInfoSeqClsCol("Connection", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal)]
-		public ZENNEREN.XmlObjectCollection<tns.Feature_Cadastre_Connection> ConnectionCol
+		public XmlObjectCollection<tns.Feature_Cadastre_Connection> ConnectionCol
 		{
 			get
 			{
@@ -848,7 +848,7 @@ namespace tns
 
 		#region Member variables
 
-		protected ZENNEREN.XmlObjectCollection<tns.Feature_Cadastre_Connection> m_ConnectionCol;
+		protected XmlObjectCollection<tns.Feature_Cadastre_Connection> m_ConnectionCol;
 
 		#endregion Member variables
 
@@ -1025,7 +1025,7 @@ namespace tns
 			
 			// The contour list starts empty and, like the connection lists, has no upper limit and
 			// is never replaced.
-			m_ContourCol = new ZENNEREN.XmlObjectCollection<Feature_Surface_Contour>("Contour", "http://www.adac.com.au", 0, -1, false);
+			m_ContourCol = new XmlObjectCollection<Feature_Surface_Contour>("Contour", "http://www.adac.com.au", 0, -1, false);
 		}
 
 		#endregion Constructor
@@ -1055,7 +1055,7 @@ namespace tns
 		/// as it is an unbounded collection
 		/// </summary>
 		[ElementInfoSeqClsCol("Contour", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal)]
-		public ZENNEREN.XmlObjectCollection<Feature_Surface_Contour> ContourCol
+		public XmlObjectCollection<Feature_Surface_Contour> ContourCol
 		{
 			get
 			{
@@ -1077,7 +1077,7 @@ namespace tns
 
 		#region Member variables
 
-		protected ZENNEREN.XmlObjectCollection<Feature_Surface_Contour> m_ContourCol;
+		protected XmlObjectCollection<Feature_Surface_Contour> m_ContourCol;
 
 		#endregion Member variables
 

@@ -1,1 +1,0 @@
-namespace LiquidTechnologies.Runtime.Net45 { public class Tmp {} }
