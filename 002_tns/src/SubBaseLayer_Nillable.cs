@@ -53,6 +53,16 @@ namespace tns
 		}
 		#region scalars
 		#endregion
+		[ElementInfoSeqEnumMndAttribute("LayerType", "http://www.adac.com.au", null, typeof(Enumerations), @"Transport_pavement_subbaseFromString", @"Transport_pavement_subbaseToString")]
+		public Enumerations.Transport_pavement_subbase LayerType 
+		{
+			get {return m_LayerType;}	
+			set 
+			{
+				m_LayerType = value;
+				NotifyPropertyChanged("LayerType");
+			}
+		}
 		#region primitive sequences
 		/// <summary>
 		/// A float depth in millimetres. The restrictions set in this attribute are enforced
@@ -72,16 +82,6 @@ namespace tns
 		}
 		#endregion
 		#region enumeration sequences
-		[ElementInfoSeqEnumMndAttribute("LayerType", "http://www.adac.com.au", null, typeof(Enumerations), @"Transport_pavement_subbaseFromString", @"Transport_pavement_subbaseToString")]
-		public Enumerations.Transport_pavement_subbase LayerType 
-		{
-			get {return m_LayerType;}	
-			set 
-			{
-				m_LayerType = value;
-				NotifyPropertyChanged("LayerType");
-			}
-		}
 		/// <summary>
 		/// Linked by name to IsNilStabilisation, which decides whether the element is written as
 		/// nil.

@@ -191,8 +191,9 @@ namespace LiquidTechnologies.Runtime.Net45
         public enum DateType
         {
             Date, DATE = Date, DateType_Date = Date, Date_ = Date, date = Date,
-            DateTime, DATE_TIME = DateTime,
-            Time, xsdTime = Time,
+            // xsdTime stands on one date-and-time element only (its attribute converts a dateTime): a timestamp.
+            DateTime, DATE_TIME = DateTime, xsdTime = DateTime,
+            Time,
         }
 
         private static readonly Regex Pattern = new Regex(

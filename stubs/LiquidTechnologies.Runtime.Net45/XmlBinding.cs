@@ -31,9 +31,9 @@ namespace LiquidTechnologies.Runtime.Net45
             return flagProperty != null && (bool)owner.GetType().GetProperty(flagProperty).GetValue(owner, null);
         }
 
-        public void SetFlag(object owner, string flagProperty)
+        public void SetFlag(object owner, string flagProperty, bool value)
         {
-            owner.GetType().GetProperty(flagProperty).SetValue(owner, true, null);
+            owner.GetType().GetProperty(flagProperty).SetValue(owner, value, null);
         }
     }
 
@@ -88,7 +88,9 @@ namespace LiquidTechnologies.Runtime.Net45
             {
                 if (member.Info.ValidElementName != null && !member.Flag(obj, member.Info.ValidElementName)) continue;
                 object value = member.Get(obj);
-                if (value != null) writer.WriteAttributeString(member.Name, member.Info.MappedNamespace, Format(value, member.Info));
+                if (value == null) continue;
+                CheckFacets(member.Name, member.Info.Facets, value);
+                writer.WriteAttributeString(member.Name, member.Info.MappedNamespace, Format(value, member.Info));
             }
             INillable nillable = obj as INillable;
             if (nillable != null && nillable.IsNil)
@@ -101,7 +103,7 @@ namespace LiquidTechnologies.Runtime.Net45
             WriteContent(writer, obj);
         }
 
-        /// <summary>Writes the child elements of an object in the order of its members.</summary>
+        /// <summary>Writes the child elements of an object in the order of its members; a value that breaks its facets throws.</summary>
         private static void WriteContent(XmlWriter writer, XmlObjectBase obj)
         {
             foreach (XmlMember member in Members(obj.GetType()).Where(m => !m.IsAttribute))
@@ -127,7 +129,11 @@ namespace LiquidTechnologies.Runtime.Net45
                     if (member.Flag(obj, member.Info.NullElementName))
                         writer.WriteAttributeString("xsi", "nil", XsiNamespace, "true");
                     else
-                        writer.WriteString(Format(member.Get(obj), member.Info));
+                    {
+                        object value = member.Get(obj);
+                        CheckFacets(member.Name, member.Info.Facets, value);
+                        writer.WriteString(Format(value, member.Info));
+                    }
                     writer.WriteEndElement();
                 }
             }
@@ -171,9 +177,10 @@ namespace LiquidTechnologies.Runtime.Net45
                 {
                     member.Set(obj, Parse(member, attribute.Value));
                 }
-                catch (TargetInvocationException e) when (e.InnerException is LtInvalidStateException)
+                catch (TargetInvocationException e) when (e.InnerException is LtException)
                 {
                     // A fixed attribute (read-only in its class) keeps the value its class gives it.
+                    if (!(e.InnerException is LtInvalidStateException)) throw e.InnerException;
                 }
             }
             if (IsNil(element) && obj is INillable)
@@ -236,11 +243,17 @@ namespace LiquidTechnologies.Runtime.Net45
                     }
                     else if (IsNil(child) && member.Info.NullElementName != null)
                     {
-                        if (member.Info.ValidElementName != null) member.SetFlag(obj, member.Info.ValidElementName);
-                        member.SetFlag(obj, member.Info.NullElementName);
+                        if (member.Info.ValidElementName != null) member.SetFlag(obj, member.Info.ValidElementName, true);
+                        member.SetFlag(obj, member.Info.NullElementName, true);
                     }
                     else
                         Invoke(() => member.Set(obj, Parse(member, child.InnerText)));
+                }
+                else if (member.Info.IsOptional && !member.Info.IsChoice)
+                {
+                    // An optional element the XML leaves out is unset, whatever its class starts with.
+                    if (member.IsObject) Invoke(() => member.Set(obj, null));
+                    else member.SetFlag(obj, member.Info.ValidElementName, false);
                 }
                 if (member.Info.IsChoice && position > start) choiceTaken = true;
             }
