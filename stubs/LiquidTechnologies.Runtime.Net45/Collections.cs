@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace LiquidTechnologies.Runtime.Net45
 {
-    /// <summary>A repeated element: its XML name, its bounds, and a change event raised when items come or go.</summary>
+    /// <summary>A repeated element: its XML name, its bounds, and a change event raised when items are added or cleared.</summary>
     public abstract class XmlCollectionBase : IEnumerable
     {
         public delegate void OnCollectionChangeEvent(object sender, EventArgs e);
@@ -55,19 +55,6 @@ namespace LiquidTechnologies.Runtime.Net45
             if (MaxOccurs >= 0 && _items.Count >= MaxOccurs)
                 throw new LtInvalidStateException("The collection " + ElementName + " may hold no more than " + MaxOccurs + " items");
             _items.Add(item);
-            RaiseCollectionChange();
-        }
-
-        public bool Remove(T item)
-        {
-            bool removed = _items.Remove(item);
-            if (removed) RaiseCollectionChange();
-            return removed;
-        }
-
-        public void RemoveAt(int index)
-        {
-            _items.RemoveAt(index);
             RaiseCollectionChange();
         }
 

@@ -29,9 +29,7 @@ namespace LiquidTechnologies.Runtime.Net45
 
     public class LtException : Exception
     {
-        public LtException() { }
         public LtException(string message) : base(message) { }
-        public LtException(string message, Exception inner) : base(message, inner) { }
     }
 
     /// <summary>A value breaks the schema (enumeration, facet, null for a mandatory child).</summary>
@@ -51,7 +49,6 @@ namespace LiquidTechnologies.Runtime.Net45
     public class LtValidationException : LtException
     {
         public LtValidationException(string message) : base(message) { }
-        public LtValidationException(string message, Exception inner) : base(message, inner) { }
     }
 
     public static class WhitespaceUtils
@@ -159,7 +156,7 @@ namespace LiquidTechnologies.Runtime.Net45
     }
 
     /// <summary>An xs:integer of any size.</summary>
-    public struct BigInteger : IComparable
+    public struct BigInteger
     {
         private readonly System.Numerics.BigInteger _value;
 
@@ -175,13 +172,9 @@ namespace LiquidTechnologies.Runtime.Net45
         }
 
         public static implicit operator BigInteger(long value) { return new BigInteger(value); }
-        public static explicit operator long(BigInteger value) { return (long)value._value; }
-        public static explicit operator double(BigInteger value) { return (double)value._value; }
-        public static bool operator ==(BigInteger a, BigInteger b) { return a._value == b._value; }
-        public static bool operator !=(BigInteger a, BigInteger b) { return a._value != b._value; }
+        internal double ToDouble() { return (double)_value; }
         public override bool Equals(object obj) { return obj is BigInteger && ((BigInteger)obj)._value == _value; }
         public override int GetHashCode() { return _value.GetHashCode(); }
-        public int CompareTo(object obj) { return _value.CompareTo(((BigInteger)obj)._value); }
         public override string ToString() { return _value.ToString(CultureInfo.InvariantCulture); }
     }
 
@@ -199,17 +192,24 @@ namespace LiquidTechnologies.Runtime.Net45
         private static readonly Regex Pattern = new Regex(
             @"^(?:(-?\d{4,})-(\d\d)-(\d\d))?(?:T?(\d\d):(\d\d):(\d\d(?:\.\d+)?))?(Z|[+-]\d\d:\d\d)?$");
 
-        public DateType Type;
-        public int Year, Month = 1, Day = 1, Hour, Minute;
-        public double Second;
+        internal int Month = 1, Day = 1, Hour, Minute;
+        internal double Second;
         /// <summary>The time zone as written ("Z", "+10:00"), or "" for none.</summary>
-        public string TimeZone = "";
+        internal string TimeZone = "";
 
         public XmlDateTime(DateType type) { Type = type; }
 
+        public DateType Type { get; private set; }
+
+        public int Year { get; private set; }
+
         public DateTime AsDateTime
         {
-            get { return Year < 1 ? DateTime.MinValue : new DateTime(Year, Month, Day, Hour, Minute, 0).AddSeconds(Second); }
+            get
+            {
+                DateTime day = Type == DateType.Time || Year < 1 ? DateTime.MinValue : new DateTime(Year, Month, Day);
+                return Type == DateType.Date ? day : day.Add(new TimeSpan(Hour, Minute, 0)).AddSeconds(Second);
+            }
         }
 
         public void SetDate(DateTime value)
@@ -239,7 +239,7 @@ namespace LiquidTechnologies.Runtime.Net45
         }
 
         /// <summary>Reads the lexical form of a date, dateTime or time; the type comes from the form.</summary>
-        public static XmlDateTime Parse(string value)
+        internal static XmlDateTime Parse(string value)
         {
             Match m = Pattern.Match(WhitespaceUtils.Collapse(value ?? ""));
             if (!m.Success || value.Trim().Length == 0)

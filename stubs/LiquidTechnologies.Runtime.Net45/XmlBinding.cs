@@ -344,7 +344,7 @@ namespace LiquidTechnologies.Runtime.Net45
                 return;
             }
             if (!(value is float || value is double || value is decimal || value is BigInteger || value is int || value is long)) return;
-            double number = value is BigInteger ? (double)(BigInteger)value : Convert.ToDouble(value, CultureInfo.InvariantCulture);
+            double number = value is BigInteger ? ((BigInteger)value).ToDouble() : Convert.ToDouble(value, CultureInfo.InvariantCulture);
             Func<int, double> limit = i => Conversions.ToDouble(facets[i]);
             if (Set(facets[3])) require(number >= limit(3), "is less than " + facets[3]);
             if (Set(facets[4])) require(number <= limit(4), "is greater than " + facets[4]);

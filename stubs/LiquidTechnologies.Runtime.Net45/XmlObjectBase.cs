@@ -14,12 +14,7 @@ namespace LiquidTechnologies.Runtime.Net45
     /// <summary>What the plug-in may call on any generated object.</summary>
     public interface XmlObjectInterface
     {
-        string ToXml();
         string ToXml(bool includeDocHeader, Formatting formatting, EOLType eol);
-        string ToXml(bool includeDocHeader, Formatting formatting, EOLType eol, XmlSerializationContext context);
-        void ToXmlFile(string fileName, bool includeDocHeader, Formatting formatting, Encoding encoding, EOLType eol, XmlSerializationContext context);
-        void FromXml(string xmlIn);
-        void FromXmlFile(string fileName);
     }
 
     /// <summary>A class whose element may be written as xsi:nil.</summary>
@@ -141,23 +136,13 @@ namespace LiquidTechnologies.Runtime.Net45
 
         public void FromXml(string xmlIn)
         {
-            FromXml(xmlIn, XmlSerializationContext.Default);
-        }
-
-        public void FromXml(string xmlIn, XmlSerializationContext context)
-        {
-            FromXmlElement(LoadXmlDocument(xmlIn, context).DocumentElement, context);
+            FromXmlElement(LoadXmlDocument(xmlIn, XmlSerializationContext.Default).DocumentElement, XmlSerializationContext.Default);
         }
 
         public void FromXmlFile(string fileName)
         {
-            FromXmlFile(fileName, XmlSerializationContext.Default);
-        }
-
-        public void FromXmlFile(string fileName, XmlSerializationContext context)
-        {
             using (Stream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
-                FromXmlElement(LoadXmlDocument(stream, context).DocumentElement, context);
+                FromXmlElement(LoadXmlDocument(stream, XmlSerializationContext.Default).DocumentElement, XmlSerializationContext.Default);
         }
 
         /// <summary>Resets this object and fills it from the element: its attributes, text and child elements.</summary>
@@ -187,7 +172,10 @@ namespace LiquidTechnologies.Runtime.Net45
         private void WriteDocument(XmlWriter writer, XmlSerializationContext context)
         {
             if (!NoBanner) writer.WriteComment(" Written by the XML data-binding runtime ");
-            XmlBinding.Write(writer, this, _elementName, Namespace, context);
+            // A document is named after the element of the object's own type (a feature as Feature_Water_Pipe),
+            // whatever member of a parent the object stands in.
+            XmlObjectInfoAttribute info = (XmlObjectInfoAttribute)Attribute.GetCustomAttribute(GetType(), typeof(XmlObjectInfoAttribute));
+            XmlBinding.Write(writer, this, info != null && !string.IsNullOrEmpty(info.MappedElement) ? info.MappedElement : _elementName, Namespace, context);
         }
 
         private static XmlWriterSettings WriterSettings(bool includeDocHeader, Formatting formatting, Encoding encoding, EOLType eol)
