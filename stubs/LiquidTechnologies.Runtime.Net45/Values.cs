@@ -23,7 +23,10 @@ namespace LiquidTechnologies.Runtime.Net45
         public SchemaType SchemaType = SchemaType.None;
         /// <summary>Prefix to namespace URI; each is declared on the root element written.</summary>
         public Dictionary<string, string> NamespaceAliases = new Dictionary<string, string>();
-        /// <summary>When set, optional attributes holding no value are left out.</summary>
+        /// <summary>
+        /// Asks that optional attributes be not written with their default value. The schema classes give no
+        /// attribute a default, and an optional attribute that is not set is never written, so output is the same.
+        /// </summary>
         public bool NoOptionalAttributeDefaultOutput;
     }
 
