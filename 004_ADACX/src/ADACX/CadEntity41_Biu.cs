@@ -2,8 +2,7 @@ using System;
 using System.Windows;
 using System.ComponentModel;
 using ZENNEREN;
-using AdacxUI;
-using tns.Enumerations;
+using static tns.Enumerations;
 
 namespace ADACX
 {

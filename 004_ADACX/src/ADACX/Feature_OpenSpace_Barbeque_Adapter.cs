@@ -42,7 +42,7 @@ namespace ADACX
         }
 
         [Category("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Openspace_bbq_EnergySource General_EnergySource
         {
             [DisplayName("EnergySource")]
@@ -58,7 +58,7 @@ namespace ADACX
         [Category("General")]
         [Browsable(true)]
         [DisplayName("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACBigIntConverter))]
+        [TypeConverter(typeof(ADACX.ADACBigIntConverter))]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Plates
         {
             get { return m_Feature_OpenSpace_Barbeque.Plates; }
@@ -66,7 +66,7 @@ namespace ADACX
         }
 
         [Category("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Openspace_bbq_SurroundingMaterial General_SurroundingMaterial
         {
             [DisplayName("SurroundingMaterial")]
@@ -75,7 +75,7 @@ namespace ADACX
         }
 
         [Category("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Openspace_bbq_TopMaterial General_TopMaterial
         {
             [DisplayName("TopMaterial")]
@@ -221,7 +221,7 @@ namespace ADACX
         }
 
         [Category("ComponentInfo")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Asset_status ComponentInfo_Status
         {
             [DisplayName("Status")]
@@ -230,7 +230,7 @@ namespace ADACX
         }
 
         [Category("ComponentInfo")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Data_quality ComponentInfo_DataQuality
         {
             [DisplayName("DataQuality")]

@@ -41,7 +41,7 @@ namespace ADACX
         }
 
         [Category("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Openspace_barrier_type General_Type
         {
             [DisplayName("Type")]
@@ -50,7 +50,7 @@ namespace ADACX
         }
 
         [Category("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Openspace_barrier_upright_material General_UprightMaterial
         {
             [DisplayName("UprightMaterial")]
@@ -59,7 +59,7 @@ namespace ADACX
         }
 
         [Category("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Openspace_barrier_link_material General_LinkMaterial
         {
             [DisplayName("LinkMaterial")]
@@ -68,7 +68,7 @@ namespace ADACX
         }
 
         [Category("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Openspace_barrier_top_material General_TopMaterial
         {
             [DisplayName("TopMaterial")]
@@ -112,7 +112,7 @@ namespace ADACX
         [Category("General")]
         [Browsable(true)]
         [DisplayName("General")]
-        [TypeConverter(typeof(ZENNEREN.ADACBigIntConverter))]
+        [TypeConverter(typeof(ADACX.ADACBigIntConverter))]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_UprightNumber
         {
             get { return m_Feature_OpenSpace_BarrierContinuous.UprightNumber; }
@@ -231,7 +231,7 @@ namespace ADACX
         }
 
         [Category("ComponentInfo")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Asset_status ComponentInfo_Status
         {
             [DisplayName("Status")]
@@ -240,7 +240,7 @@ namespace ADACX
         }
 
         [Category("ComponentInfo")]
-        [TypeConverter(typeof(ZENNEREN.ADACEnumConverter))]
+        [TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Data_quality ComponentInfo_DataQuality
         {
             [DisplayName("DataQuality")]

@@ -3,10 +3,10 @@ using System;
 
 
 
-using tns = ADACX;
+using tns;
 using System.ComponentModel;
 using Microsoft.CSharp;
-using Enumerations = ADACX.Enumerations;
+using Enumerations = tns.Enumerations;
 // ReSharper disable SpecifyACultureInStringConversionExplicitly
 // ReSharper disable BaseObjectEqualsIsObjectEquals
 

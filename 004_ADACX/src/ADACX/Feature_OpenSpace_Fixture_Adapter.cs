@@ -1,9 +1,7 @@
 using System;
 using System.CodeDom;
-using Autodesk.AutoCAD.Runtime;
 using Microsoft.Win32;
 using System.Windows.Forms;
-using BRX = Autodesk.AutoCAD.Runtime;
 
 namespace ADACX
 {

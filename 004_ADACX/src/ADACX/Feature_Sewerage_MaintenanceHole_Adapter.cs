@@ -4,10 +4,8 @@ using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
 using System.Windows.Forms;
 using System.Drawing.Design;
-using tns = ADACS42.tns;
-using ZENNEREN_Feature_Sewerage_MaintenanceHole = ADACS42.tns.Feature_Sewerage_MaintenanceHole;
-using ADACDescriptor;
-using AdacxUI;
+using tns;
+using ZENNEREN_Feature_Sewerage_MaintenanceHole = tns.Feature_Sewerage_MaintenanceHole;
 
 namespace ADACX {
    /// <summary>

@@ -1,5 +1,5 @@
 using System;
-using tns = Adac401.ADACX_Datas_Sewerage_NonPressure;
+using tns;
 
 namespace ADACX
 {
@@ -67,7 +67,7 @@ namespace ADACX
         /// enum field here.
         /// </summary>
         [System.ComponentModel.Category("General"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Sewer_pipe_nonpressure_use General_Use
         {
             [System.ComponentModel.DisplayName("Use")]
@@ -91,7 +91,7 @@ namespace ADACX
 
 
         [System.ComponentModel.Category("General"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Sewer_pipe_nonpressure_material General_Material
         {
             [System.ComponentModel.DisplayName("Material")]
@@ -101,7 +101,7 @@ namespace ADACX
 
 
         [System.ComponentModel.Category("General"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Sewer_pipe_nonpressure_class General_class_
         {
             [System.ComponentModel.DisplayName("class_")]
@@ -111,7 +111,7 @@ namespace ADACX
 
 
         [System.ComponentModel.Category("General"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Sewer_pipe_nonpressure_lining General_Lining
         {
             [System.ComponentModel.DisplayName("Lining")]
@@ -121,7 +121,7 @@ namespace ADACX
 
 
         [System.ComponentModel.Category("General"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Sewer_pipe_nonpressure_protection General_Protection
         {
             [System.ComponentModel.DisplayName("Protection")]
@@ -131,7 +131,7 @@ namespace ADACX
 
 
         [System.ComponentModel.Category("General"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Sewer_pipe_jointtype General_JointType
         {
             [System.ComponentModel.DisplayName("JointType")]
@@ -206,7 +206,7 @@ namespace ADACX
 
 
         [System.ComponentModel.Category("General"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Sewer_pipe_embedment General_Embedment
         {
             [System.ComponentModel.DisplayName("Embedment")]
@@ -365,7 +365,7 @@ namespace ADACX
 
 
         [System.ComponentModel.Category("ComponentInfo"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Asset_status ComponentInfo_Status
         {
             [System.ComponentModel.DisplayName("Status")]
@@ -375,7 +375,7 @@ namespace ADACX
 
 
         [System.ComponentModel.Category("ComponentInfo"),
-        System.ComponentModel.TypeConverter(typeof(ADAC.ADACX.ADACEnumConverter))]
+        System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
         public tns.Enumerations.Data_quality ComponentInfo_DataQuality
         {
             [System.ComponentModel.DisplayName("DataQuality")]

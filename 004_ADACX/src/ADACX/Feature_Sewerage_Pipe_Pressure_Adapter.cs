@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime.Net45;
 using Teigha.DatabaseServices;
 using Brx = Teigha.Runtime;
 using Brg = Teigha.Geometry;
-using tns = ADAC.Schema.Infrastructure;
+using tns;
 
 namespace ADACX
 {

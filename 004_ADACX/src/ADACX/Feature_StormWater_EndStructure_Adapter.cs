@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using ADAC;
+using ZENNEREN;
 
 namespace ADACX
 {

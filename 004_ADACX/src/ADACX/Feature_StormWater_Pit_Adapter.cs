@@ -1,8 +1,5 @@
 using tns;
 using System;
-using TD.Standard;
-using TD.SandDock;
-using tdmr = TD.ManagedRuntime;
 using System.ComponentModel;
 
 namespace ADACX

@@ -1,7 +1,7 @@
 using System;
 using System.Linq.Expressions;
 using System.ComponentModel;
-using tns = ADACXTypes;
+using tns;
 using LiquidTechnologies.Runtime;
 using System.Windows.Forms;
 using ZENNEREN;

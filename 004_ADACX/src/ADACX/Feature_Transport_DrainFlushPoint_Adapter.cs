@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using LiquidTechnologies.Runtime.Net45;
-using Extensions;
 
 namespace ADACX
 {

@@ -2,9 +2,8 @@ using System;
 using ZENNEREN;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BrxMgd;
 using tns;
-using ADAC;
+using ZENNEREN;
 using System.Management;
 
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Reflection;
-using ADACX.ADACXSV;
 
 namespace ADACX
 {

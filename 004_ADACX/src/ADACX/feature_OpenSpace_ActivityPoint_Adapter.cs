@@ -25,7 +25,7 @@ namespace ADACX
         /// assigned here becomes the record all later edits land on.
         /// </summary>
         [System.ComponentModel.Browsable(false)]
-        public ADACX.tns.Feature_OpenSpace_ActivityPoint BaseClass
+        public tns.Feature_OpenSpace_ActivityPoint BaseClass
         {
             get
             {
@@ -56,8 +56,8 @@ namespace ADACX
         /// property name itself; the enum converter controls how the values are listed.
         /// </summary>
         [System.ComponentModel.Category("General")]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACEnumConverter))]
-        public ADACX.tns.Enumerations.Openspace_activity_item_use General_Use
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
+        public tns.Enumerations.Openspace_activity_item_use General_Use
         {
             [System.ComponentModel.DisplayName("Use")]
             get
@@ -85,8 +85,8 @@ namespace ADACX
             }
         }
         [System.ComponentModel.Category("General")]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACEnumConverter))]
-        public ADACX.tns.Enumerations.Openspace_activity_item_material General_Material
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
+        public tns.Enumerations.Openspace_activity_item_material General_Material
         {
             [System.ComponentModel.DisplayName("Material")]
             get
@@ -119,7 +119,7 @@ namespace ADACX
         /// </summary>
         [System.ComponentModel.Category("General")]
         [System.ComponentModel.Browsable(true)]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACBigIntConverter))]
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACBigIntConverter))]
         [System.ComponentModel.DisplayName("General")]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Units
         {
@@ -166,7 +166,7 @@ namespace ADACX
         /// Hidden from the grid; geometry is held on the record but not edited as a field here.
         /// </summary>
         [System.ComponentModel.Browsable(false)]
-        public ADACX.tns.Geometry_point_singlepoint Geometry
+        public tns.Geometry_point_singlepoint Geometry
         {
             get
             {
@@ -298,8 +298,8 @@ namespace ADACX
         /// the getter.
         /// </summary>
         [System.ComponentModel.Category("ComponentInfo")]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACEnumConverter))]
-        public ADACX.tns.Enumerations.Asset_status ComponentInfo_Status
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
+        public tns.Enumerations.Asset_status ComponentInfo_Status
         {
             [System.ComponentModel.DisplayName("Status")]
             get
@@ -312,8 +312,8 @@ namespace ADACX
             }
         }
         [System.ComponentModel.Category("ComponentInfo")]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACEnumConverter))]
-        public ADACX.tns.Enumerations.Data_quality ComponentInfo_DataQuality
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
+        public tns.Enumerations.Data_quality ComponentInfo_DataQuality
         {
             [System.ComponentModel.DisplayName("DataQuality")]
             get

@@ -20,7 +20,7 @@ namespace ADACX
         }
 
         [System.ComponentModel.Browsable(false)]
-        public ADACX.tns.Feature_OpenSpace_Artwork BaseClass
+        public tns.Feature_OpenSpace_Artwork BaseClass
         {
             get
             {
@@ -51,8 +51,8 @@ namespace ADACX
         /// its display name sits on the getter.
         /// </summary>
         [System.ComponentModel.Category("General")]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACEnumConverter))]
-        public ADACX.tns.Enumerations.Openspace_artwork_type General_Type
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
+        public tns.Enumerations.Openspace_artwork_type General_Type
         {
             [System.ComponentModel.DisplayName("Type")]
             get
@@ -65,8 +65,8 @@ namespace ADACX
             }
         }
         [System.ComponentModel.Category("General")]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACEnumConverter))]
-        public ADACX.tns.Enumerations.Openspace_artwork_material General_Material
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
+        public tns.Enumerations.Openspace_artwork_material General_Material
         {
             [System.ComponentModel.DisplayName("Material")]
             get
@@ -82,7 +82,7 @@ namespace ADACX
         /// Hidden from the grid; the point geometry is carried on the record but not edited here.
         /// </summary>
         [System.ComponentModel.Browsable(false)]
-        public ADACX.tns.Geometry_point_singlepoint Geometry
+        public tns.Geometry_point_singlepoint Geometry
         {
             get
             {
@@ -206,8 +206,8 @@ namespace ADACX
             }
         }
         [System.ComponentModel.Category("ComponentInfo")]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACEnumConverter))]
-        public ADACX.tns.Enumerations.Asset_status ComponentInfo_Status
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
+        public tns.Enumerations.Asset_status ComponentInfo_Status
         {
             [System.ComponentModel.DisplayName("Status")]
             get
@@ -220,8 +220,8 @@ namespace ADACX
             }
         }
         [System.ComponentModel.Category("ComponentInfo")]
-        [System.ComponentModel.TypeConverter(typeof(ADAC.ADACEnumConverter))]
-        public ADACX.tns.Enumerations.Data_quality ComponentInfo_DataQuality
+        [System.ComponentModel.TypeConverter(typeof(ADACX.ADACEnumConverter))]
+        public tns.Enumerations.Data_quality ComponentInfo_DataQuality
         {
             [System.ComponentModel.DisplayName("DataQuality")]
             get
