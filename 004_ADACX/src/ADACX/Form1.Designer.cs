@@ -18,6 +18,7 @@ namespace ADACX
             this.label1 = new System.Windows.Forms.Label();
             this.comboBox1 = new System.Windows.Forms.ComboBox();
             this.btnToggleTabs = new System.Windows.Forms.Button();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
             this.SuspendLayout();
             // 
             // label1
@@ -117,11 +118,18 @@ namespace ADACX
             this.btnToggleTabs.UseVisualStyleBackColor = true;
             this.btnToggleTabs.Click += new System.EventHandler(this.btnToggleTabs_Click);
             // 
+            // tabControl1
+            // 
+            this.tabControl1.Location = new System.Drawing.Point(7, 41);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.Size = new System.Drawing.Size(437, 514);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(451, 562);
+            this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.btnToggleTabs);
             this.Controls.Add(this.comboBox1);
             this.Controls.Add(this.label1);
@@ -136,5 +144,6 @@ namespace ADACX
         System.Windows.Forms.Label label1;
         System.Windows.Forms.ComboBox comboBox1;
         System.Windows.Forms.Button btnToggleTabs;
+        System.Windows.Forms.TabControl tabControl1;
     }
 }

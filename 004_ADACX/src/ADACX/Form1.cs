@@ -55,7 +55,7 @@ namespace ADACX
                         
                         if (resprop.PropertyType.IsEnum)
                         {
-                            container.Controls.Add(new XmlEnumBox(featureClass, resprop.GetValue(res, null), resprop.Name));
+                            container.Controls.Add(new XmlEnumBox(res, resprop.GetValue(res, null), resprop.Name));
                         }
                         else
                         {
@@ -171,6 +171,7 @@ namespace ADACX
             // "ADACX.Feature_Water_Pipe_Adapter". CreateInstance returns null when no such type
             // exists.
             object instance = System.Reflection.Assembly.GetExecutingAssembly().CreateInstance("ADACX.Feature_" + name + "_Adapter");
+            if (instance != null) BuildUI((object)((dynamic)instance).BaseClass, tabControl1);
         }
 
         /// <summary>
