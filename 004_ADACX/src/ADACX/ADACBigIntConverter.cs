@@ -17,9 +17,8 @@ namespace ADACX
 
         public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
         {
-            string text = value as string;
-            if (text != null)
-                return LiquidTechnologies.Runtime.Net45.BigInteger.Parse(text.Trim());
+            if (value is string)
+                return LiquidTechnologies.Runtime.Net45.BigInteger.Parse((string)value);
             return base.ConvertFrom(context, culture, value);
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net45;
+using DefaultValueAttribute = System.ComponentModel.DefaultValueAttribute;
 using tns;
 
 namespace ADACX

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using tns;
 using ZENNEREN;
 using LiquidTechnologies.Runtime.Net45;
+using DefaultValueAttribute = System.ComponentModel.DefaultValueAttribute;
 
 namespace ADACX
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using LiquidTechnologies.Runtime.Net45;
+using DefaultValueAttribute = System.ComponentModel.DefaultValueAttribute;
 
 namespace ADACX
 {

@@ -1,4 +1,5 @@
 using LiquidTechnologies.Runtime.Net45;
+using DefaultValueAttribute = System.ComponentModel.DefaultValueAttribute;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
