@@ -121,6 +121,8 @@ namespace ADACX
                     //this one should not exist but seems
                     ctrl = new XmlTextBox(_class, prop.Name);
                 }
+                else if (prop.PropertyType.GetProperty("ChoiceSelectedElement") != null)
+                    ctrl = new RalnezoChoiceForm(prop.GetValue(_class, null), prop.Name);
                 else if (prop.PropertyType.FullName.Contains("tns") & addSubClass)
                 {
                     // ContainsAClass is given the PropertyInfo, so it inspects PropertyInfo's own

@@ -119,7 +119,7 @@ namespace ADACX
             if( HasChoices(prop.PropertyType))
             {
                 object arr = (object)prop.GetValue(_class, null);
-                ctl = new RalnezoChoiceForm(_class, prop.Name);
+                ctl = new RalnezoChoiceForm(arr, prop.Name);
             }
             
             else if (prop.PropertyType.IsEnum)
