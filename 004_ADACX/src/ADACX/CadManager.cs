@@ -10,7 +10,7 @@ using Bricscad.ApplicationServices;
 using Bricscad.EditorInput;
 using Teigha.DatabaseServices;
 using Teigha.Geometry;
-using static ZENNEREN.FeatureIO;
+using static ADACX.FeatureIO;
 using Document = Bricscad.ApplicationServices.Document;
 using Application = Bricscad.ApplicationServices.Application;
 using Exception = Teigha.Runtime.Exception;
@@ -1031,7 +1031,7 @@ namespace ADACX
             if (xmlData == "") return;
             var buffer = StringToResultBuffer(xmlData, false);
 
-            EDDAdd(ref buffer, id, appNameKey);
+            using (var tr = HostApplicationServices.WorkingDatabase.TransactionManager.StartTransaction()) { EDDAdd(ref buffer, id, appNameKey); tr.Commit(); }
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace ADACX
                     // segment rolls back the whole feature.
                     tr.Commit();
                 }
-                catch (Exception e)
+                catch (System.Exception e)
                 {
                     tr.Abort();
                     MessageBox.Show("Failed to create feature, make sure you select ployline entities\n" +
@@ -179,7 +179,7 @@ namespace ADACX
 
                     }
                 }
-                catch (Exception e)
+                catch (System.Exception e)
                 {
                     MessageBox.Show(e.Message + "\n" + e.StackTrace, "ADACX Geometry Exception!");
                     ADAC_MainFrm.log(DateTime.Now + " ****EXCEPTION**** FileGoemetry-CadEntities : "
@@ -248,7 +248,7 @@ namespace ADACX
 
                 }
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 MessageBox.Show("You need to have a closed standard Polyline to create\n" +
                     "this geometry type.\n\n" + e.StackTrace, "ADACX Geometry Type Error!", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -56,7 +56,7 @@ namespace ADACX
                 // for an empty string.
                 return "";
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 string str = "Error - \n";
                 while (exception != null)
@@ -102,7 +102,7 @@ namespace ADACX
                 MessageBox.Show(str, "ADACX LT Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return "";
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 string str = "Error - \n";
                 while (exception != null)
@@ -175,7 +175,7 @@ namespace ADACX
                 }
                 MessageBox.Show(str, "ADACX LT Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            catch (Exception exception)
+            catch (System.Exception exception)
             {
                 string str = "Error - \n";
                 while (exception != null)

@@ -139,26 +139,25 @@ namespace ADACX
             {
                 foreach (CadFeature cadFeature in cadFeatures)
                 {
-                    // Any loaded object that is not a Feature_Base_Adapter becomes null here and
-                    // aborts the loop through the handler below. Features built before that point
-                    // are lost with it.
-                    Feature_Base_Adapter newFeature = CreateFeatureFromCAD(cadFeature) as Feature_Base_Adapter;
-                    if (newFeature == null)
+                    // The envelope holds the loaded feature and the id of its block. A feature
+                    // that does not load aborts the loop through the handler below, and the
+                    // features built before that point are lost with it.
+                    FeatureEnvelope newFeature = CreateFeatureFromCAD(cadFeature);
+                    if (newFeature.Feature == null)
                     {
                         throw new Exception("FeatureManager-CreateFeatureCollection: failed to create feature from cad");
                     }
-                    string[] descriptors = GetFeatureDescriptors(newFeature);
-                    // The type name must hold at least two '_' separated parts after the first.
-                    // For "A_B_C", index 1 gives type "B" and index 2 gives name "C". Fewer parts
-                    // throw IndexOutOfRangeException, which the SystemException handler below
-                    // shows in a message box.
-                    newFeature.FeatureType = descriptors[1];
-                    newFeature.FeatureName = descriptors[2];
-                    newFeature.CadId = cadFeature.Id.ToString();
-                    if (!ret.FeatureTypes.ContainsKey(newFeature.FeatureType))
+                    string[] descriptors = GetFeatureDescriptors(newFeature.Feature);
+                    // For "A_B_C", index 1 gives the type "B" that keys the collection and the
+                    // last part gives the name "C"; "Feature_Annotation" gives "Annotation" for
+                    // both.
+                    newFeature.CategoryMain = descriptors[1];
+                    newFeature.CategorySub = descriptors[descriptors.Length - 1];
+                    if (!ret.FeatureTypes.ContainsKey(newFeature.CategoryMain))
                     {
-                        ret.FeatureTypes.Add(newFeature.FeatureType, new FeatureTypeCollection(newFeature.FeatureType));
+                        ret.FeatureTypes.Add(newFeature.CategoryMain, new FeatureTypeCollection(newFeature.CategoryMain));
                     }
+                    ret.FeatureTypes[newFeature.CategoryMain].Add(newFeature);
                 }
             }
             catch (XmlException e)
@@ -172,7 +171,7 @@ namespace ADACX
             return ret;
         }
 
-        private string[] GetFeatureDescriptors(Feature_Base_Adapter f)
+        private string[] GetFeatureDescriptors(object f)
         {
             string typeDscriptor = f.GetType().Name;
             // split type name into its '_' separated parts
@@ -180,22 +179,22 @@ namespace ADACX
             return type;
         }
 
-        private object CreateFeatureFromCAD(CadFeature cf)
+        private FeatureEnvelope CreateFeatureFromCAD(CadFeature cf)
         {
-            object cadFeatureObj;
+            FeatureEnvelope cadFeatureObj = new FeatureEnvelope();
             try
             {
                 // The stored feature XML is loaded as a dynamic object. Its Geometry member is
                 // then replaced with geometry rebuilt from the drawing entity, so the drawing is
                 // the source of geometry rather than the stored XML.
                 dynamic xml = FeatureIO.LoadFromXMLString(cf.FeatureXML);
-                xml.CadId = cf.Id;
+                cadFeatureObj.Id = cf.Id;
                 // The runtime type name of the loaded geometry selects which geometry builder
                 // reads the entity.
                 string geomType = xml.Geometry.GetType().Name;
                 dynamic geom = FeatureGeometry.FileGeometryBlock(geomType, cf.Id);
                 xml.Geometry = geom;
-                cadFeatureObj = xml;
+                cadFeatureObj.Feature = xml;
                 return cadFeatureObj;
             }
             catch (XmlException e)
@@ -206,8 +205,8 @@ namespace ADACX
 
         public static CadFeature CreateCadFeature(dynamic featureObject, string xml, bool isNew = false, string name = "")
         {
-            //if featureObject has cadid property use that
-            CadFeature cf = featureObject.CadId == ObjectId.Null ? new CadFeature("", ObjectId.Null) : new CadFeature("", featureObject.CadId);
+            //a new feature has no id yet, otherwise use the id its envelope carries
+            CadFeature cf = isNew ? new CadFeature("", ObjectId.Null) : new CadFeature("", featureObject.Id);
             // A caller-supplied name is not assigned here; the name is derived from the type only
             // when none is passed.
             if (name == "")
@@ -361,11 +360,11 @@ namespace ADACX
             // missing id within the type returns null instead.
             FeatureTypeCollection ftc = _features.FeatureTypes[featureType];
             object ret = null;
-            foreach (Feature_Base_Adapter f in ftc)
+            foreach (FeatureEnvelope f in ftc)
             {
-                // Ids are matched by their string form, the same form stored in CadId when the
-                // collection was built.
-                if (f.CadId == cadId.ToString())
+                // Ids are matched with the block id the envelope was given when the collection
+                // was built.
+                if (f.Id == cadId)
                 {
                     ret = f;
                     break;
@@ -377,10 +376,11 @@ namespace ADACX
         {
             dynamic featureAdpt = featureAdapter;
             Dictionary<string,string> fields = GetCadFeatureFields(featureAdapter);
-            ObjectId cadId = featureAdpt.CadId;
-            string fXml = FeatureIO.FeatureToXML(featureAdpt);
-            // The entity's handle string is what identifies the entity to update. The field
-            // dictionary and the XML are written together.
+            ObjectId cadId = CadManager.ConvertToCadObjectId(featureAdpt.CadId);
+            string fXml = FeatureIO.ToXML(featureAdpt.BaseClass);
+            // The adapter's CadId holds the handle string of the feature's block, which
+            // identifies the entity to update. The field dictionary and the XML are written
+            // together.
             _cad.UpdateFeatureData(cadId.Handle.ToString(), fields, fXml);
         }
         internal object SelectFeature()
@@ -432,7 +432,7 @@ namespace ADACX
                     GeometryClasses.Geometry_point_singlepoint_Adapter geomPoint = new GeometryClasses.Geometry_point_singlepoint_Adapter(point);
                     //Need to process point object into XML from geometry class
                     featureObject.Geometry = geomPoint.XmlEntity;
-                    string fXml = FeatureIO.FeatureToXML(featureObject);
+                    string fXml = FeatureIO.ToXML(featureObject);
                     // An empty XML string means serialization produced nothing. No feature data is
                     // drawn in that case.
                     if (fXml != "")

@@ -103,7 +103,7 @@ namespace ADACX.GeometryClasses
 
             foreach(Geometry_path_complex gpc in geometry.Polygon.RingCol)
             {
-                ZENNEREN.XmlObjectCollection<Geometry_path_complex_Choice> GeomPathChoiceCol = gpc.Geometry_path_complex_ChoiceCol;
+                LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_path_complex_Choice> GeomPathChoiceCol = gpc.Geometry_path_complex_ChoiceCol;
                 
                 GH.PolylineSegmentCollection polyCol = new GH.PolylineSegmentCollection();
 

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime.Net45;
-using tns = ADACX.GeometryClasses;
+using tns;
 
 namespace ADACX.GeometryClasses
 {

@@ -101,7 +101,7 @@ namespace ADACX.GeometryClasses
       {
         // Vertices are copied into a new fragment before conversion, so the stored item is left
         // untouched.
-        ADACX.GeometryClasses.tns.Geometry_fragment_multisegment ps = new ADACX.GeometryClasses.tns.Geometry_fragment_multisegment();
+        tns.Geometry_fragment_multisegment ps = new tns.Geometry_fragment_multisegment();
         foreach (var item in choice.PolySegment.VertexCol)
         {
           ps.VertexCol.Add(item);
