@@ -1,10 +1,11 @@
 using System;
 using System.ComponentModel;
 using LiquidTechnologies.Runtime.Net45;
+using DefaultValueAttribute = System.ComponentModel.DefaultValueAttribute;
 using Teigha.DatabaseServices;
 using Brx = Teigha.Runtime;
 using Brg = Teigha.Geometry;
-using tns = ADAC.Schema.Infrastructure;
+using tns;
 
 namespace ADACX
 {
