@@ -47,9 +47,9 @@ namespace GeometryExtensions
         }
 
         /// <summary>
-        /// The arc in the XY plane through the start point, the middle of the arc and the end point;
-        /// null for a straight segment. The middle lies off the chord midpoint by the sagitta,
-        /// bulge * half chord, to the right of the chord for a counter-clockwise arc.
+        /// The arc in the XY plane, or null for a straight segment. Its centre lies on the chord's
+        /// perpendicular bisector, (bulge * bulge - 1) / (2 * bulge) half chords to the right of the
+        /// chord, so a half circle (bulge 1 or -1) has its centre at the chord's midpoint.
         /// </summary>
         public CircularArc2d ToCircularArc()
         {
@@ -57,10 +57,11 @@ namespace GeometryExtensions
                 return null;
             Point2d start = new Point2d(_startPoint.X, _startPoint.Y);
             Point2d end = new Point2d(_endPoint.X, _endPoint.Y);
-            double sagitta = _bulge / 2.0;
-            Point2d middle = new Point2d((start.X + end.X) / 2.0 + (end.Y - start.Y) * sagitta,
-                                         (start.Y + end.Y) / 2.0 - (end.X - start.X) * sagitta);
-            return new CircularArc2d(start, middle, end);
+            Vector2d halfChord = start.GetVectorTo(end) * 0.5;
+            double offset = (_bulge * _bulge - 1) / (2 * _bulge);
+            Point2d center = start + halfChord + new Vector2d(halfChord.Y, -halfChord.X) * offset;
+            return new CircularArc2d(center, center.GetDistanceTo(start), center.GetVectorTo(start).Angle,
+                                     center.GetVectorTo(end).Angle, Vector2d.XAxis, _bulge < 0);
         }
 
         /// <summary>

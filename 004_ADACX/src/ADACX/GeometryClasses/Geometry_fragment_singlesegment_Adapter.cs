@@ -83,8 +83,8 @@ namespace ADACX.GeometryClasses
         public static GH.PolylineSegment ToCadEntity(Geometry_fragment_singlesegment rs)
         {
             GH.PolylineSegment polySeg = new GH.PolylineSegment(
-                                    new Point3d(rs.VertexCol[0].X, rs.VertexCol[0].Y, rs.VertexCol[0].Z),
-                                    new Point3d(rs.VertexCol[1].X, rs.VertexCol[1].Y, rs.VertexCol[1].Z));
+                                    Geometry_position_3d_Adapter.ToCadEntity(rs.VertexCol[0]),
+                                    Geometry_position_3d_Adapter.ToCadEntity(rs.VertexCol[1]));
 
             return polySeg;
         }

@@ -70,9 +70,10 @@ namespace ADACX.GeometryClasses
 
     internal static PolylineSegment ToCadEntity(tns.Geometry_plane_curve_circular circ)
     {
-      Point3d center = new Point3d(circ.CentrePoint.X, circ.CentrePoint.Y, circ.CentrePoint.Z);
-      Point3d sp = new Point3d(circ.FromPoint.X, circ.FromPoint.Y, circ.FromPoint.Z);
-      Point3d ep = new Point3d(circ.ToPoint.X, circ.ToPoint.Y, circ.ToPoint.Z);
+      // The arc is worked out in the XY plane, as ToXmlEntity writes it, so Z is read as 0.
+      Point3d center = new Point3d(circ.CentrePoint.X, circ.CentrePoint.Y, 0);
+      Point3d sp = new Point3d(circ.FromPoint.X, circ.FromPoint.Y, 0);
+      Point3d ep = new Point3d(circ.ToPoint.X, circ.ToPoint.Y, 0);
 
       // GetAngleTo gives the unsigned angle from 0 to pi, so an arc sweeping more than a half
       // circle comes back as its smaller complement.

@@ -70,9 +70,9 @@ namespace ADACX.GeometryClasses
     /// </summary>
     internal static Teigha.DatabaseServices.Ellipse ToCadEntity(tns.Geometry_plane_curve_elliptical elip)
     {
-      Point3d center = new Point3d(elip.CentrePoint.X, elip.CentrePoint.Y, elip.CentrePoint.Z);
-      Point3d sp = new Point3d(elip.FromPoint.X, elip.FromPoint.Y, elip.FromPoint.Z);
-      Point3d ep = new Point3d(elip.ToPoint.X, elip.ToPoint.Y, elip.ToPoint.Z);
+      Point3d center = Geometry_position_3d_Adapter.ToCadEntity(elip.CentrePoint);
+      Point3d sp = Geometry_position_3d_Adapter.ToCadEntity(elip.FromPoint);
+      Point3d ep = Geometry_position_3d_Adapter.ToCadEntity(elip.ToPoint);
 
       // Angles are measured from the world X axis, not from the ellipse's own major axis.
       Vector3d majorAxisVector = Vector3d.XAxis;

@@ -68,7 +68,7 @@ namespace ADACX.GeometryClasses
     internal static Teigha.Geometry.Point3d ToCadEntity(tns.Geometry_point_singlepoint pnt)
     {
       // Throws if the record has no Point set.
-      return new Teigha.Geometry.Point3d((double)pnt.Point.X, (double)pnt.Point.Y, (double)pnt.Point.Z);
+      return Geometry_position_3d_Adapter.ToCadEntity(pnt.Point);
     }
 
     internal static tns.Geometry_point_singlepoint ToXmlEntity(Teigha.Geometry.Point3d pnt)

@@ -74,8 +74,8 @@ namespace ADACX.GeometryClasses
     /// <returns>Cad entity.</returns>
     internal static Teigha.Geometry.Point3d ToCadEntity(tns.Geometry_position_3d pnt)
     {
-      // Throws if the record is null.
-      return new Teigha.Geometry.Point3d((double)pnt.X, (double)pnt.Y, (double)pnt.Z);
+      // Throws if the record is null; an optional Z left out reads as 0.
+      return new Teigha.Geometry.Point3d((double)pnt.X, (double)pnt.Y, (pnt.IsValidZ ? (double)pnt.Z : 0));
     }
 
     /// <summary>
