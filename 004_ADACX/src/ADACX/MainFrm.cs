@@ -607,7 +607,13 @@ def command(cmd_name, cmd_flag):
 
         void btnSelect_Click(object sender, EventArgs e)
         {
-            ShowFeature(_featureManager.SelectFeature());
+            FeatureEnvelope feature = (FeatureEnvelope)_featureManager.SelectFeature();
+            if (feature == null) return;
+            // The grid edits the feature through its adapter, which keeps the handle of its block.
+            dynamic adapter = Assembly.GetExecutingAssembly().CreateInstance("ADACX.Feature_" + feature.FeatureName + "_Adapter");
+            adapter.BaseClass = (dynamic)feature.Feature;
+            adapter.CadId = feature.Id.Handle.ToString();
+            ShowFeature(adapter);
         }
 
         void btnUpdate_Click(object sender, EventArgs e)
@@ -691,7 +697,7 @@ def command(cmd_name, cmd_flag):
         void btnZoom_Click(object sender, EventArgs e)
         {
             if (_feature == null) return;
-            CadManager.ZoomObject(((dynamic)_feature).CadId, Settings.Default.ZoomFactor);
+            CadManager.ZoomObject(CadManager.ConvertToCadObjectId(((Feature_Base_Adapter)_feature).CadId), Settings.Default.ZoomFactor);
         }
 
         void btnEdit_Click(object sender, EventArgs e)
