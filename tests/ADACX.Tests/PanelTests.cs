@@ -1,0 +1,109 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Teigha.DatabaseServices;
+using Xunit;
+
+namespace ADACX.Tests
+{
+    /// <summary>
+    /// The main panel as the ADACX command opens it, and the jobs its controls start on the stand-in drawing.
+    /// </summary>
+    [Collection("CAD host")]
+    public class PanelTests
+    {
+        static ADAC_MainFrm OpenPanel()
+        {
+            LoadedPlugin.Messages.ToString();
+            AdacxEntry.SchemaName = "ZENNEREN";
+            HostApplicationServices.WorkingDatabase = new Database(true, false);
+            AdacxUtils.CreateLayersFromConfig(AdacxEntry.AppPath + Config.Configs["layers_config"] + "ADACX_Layers.cfg");
+            LoadedPlugin.Run("ADACX");
+            return Application.OpenForms.OfType<ADAC_MainFrm>().Single();
+        }
+
+        static void Click(Control panel, string button, params string[] answers)
+        {
+            Button control = panel.Controls.Find("pnlButtons", false)[0].Controls.OfType<Button>().Single(b => b.Text == button);
+            LoadedPlugin.Capture(string.Join("\n", answers), control.PerformClick);
+        }
+
+        static string StoredXml(ObjectId id)
+        {
+            return FeatureIO.ResultBufferToString(CadManager.GetXrecord(id.Database, id, "ADACX"), false);
+        }
+
+        [Fact]
+        public void AdacxShowsOneModelessPanelUntilItIsClosed()
+        {
+            ADAC_MainFrm panel = OpenPanel();
+            Assert.True(panel.Visible);
+            Assert.False(panel.Modal);
+            Assert.Equal("0 features in the drawing", panel.Controls.Find("lblStatus", false)[0].Text);
+            LoadedPlugin.Run("ADACX");
+            Assert.Same(panel, Application.OpenForms.OfType<ADAC_MainFrm>().Single());
+            panel.Close();
+            LoadedPlugin.Run("AX_CDLG");
+            ADAC_MainFrm second = Application.OpenForms.OfType<ADAC_MainFrm>().Single();
+            Assert.NotSame(panel, second);
+            second.Close();
+        }
+
+        [Fact]
+        public void ImportThenExportGivesBackTheFeatures()
+        {
+            ADAC_MainFrm panel = OpenPanel();
+            panel.ImportXml(SchemaTests.SamplePath());
+            Assert.Equal("3 features in the drawing", panel.Controls.Find("lblStatus", false)[0].Text);
+            string exported = Path.GetTempFileName();
+            panel.ExportXml(exported);
+            panel.Close();
+
+            tns.ADAC export = new tns.ADAC();
+            export.FromXmlFile(exported);
+            File.Delete(exported);
+            tns.ProjectData data = export.Project.ProjectData;
+            Assert.Equal("WH-1", data.WaterSupply.Hydrants.HydrantCol.Single().ObjectId);
+            Assert.Equal("SP-1", data.Sewerage.PipesNonPressure.PipeNonPressureCol.Single().ObjectId);
+            Assert.Equal("LOT-12", data.Cadastre.LandParcels.ObjectModelCadastre_LandParcels_GroupCol.Single().LotCol.Single().ObjectId);
+        }
+
+        [Fact]
+        public void ProjectAndUpdateStoreTheEditedValuesInTheDrawing()
+        {
+            ADAC_MainFrm panel = OpenPanel();
+            panel.ImportXml(SchemaTests.SamplePath());
+
+            // Project: the dialog's grid edits the project, and "Save Project Details" stores it.
+            Timer edit = new Timer { Interval = 50 };
+            edit.Tick += (s, e) =>
+            {
+                ProjectDetails details = Application.OpenForms.OfType<ProjectDetails>().FirstOrDefault();
+                if (details == null) return;
+                edit.Stop();
+                details.ADAC_Adapter.Project_Name = "Stage 2";
+                ((Button)details.Controls.Find("btnSaveProject", false)[0]).PerformClick();
+            };
+            edit.Start();
+            Click(panel, "Project");
+            edit.Dispose();
+            Assert.Contains("<Name>Stage 2</Name>", new CadManager().GetAdacXml());
+
+            // Update: the feature picked with Select is edited in the grid and written back to its block.
+            ObjectId hydrant;
+            using (Transaction tr = HostApplicationServices.WorkingDatabase.TransactionManager.StartTransaction())
+            {
+                BlockTableRecord ms = CadManager.GetModelSpace(tr, OpenMode.ForRead);
+                hydrant = ms.Cast<ObjectId>().Single(id => ((Entity)tr.GetObject(id, OpenMode.ForRead)).Layer == "Water_Hydrant");
+            }
+            Click(panel, "Select", hydrant.Handle.ToString());
+            PropertyGrid grid = (PropertyGrid)panel.Controls.Find("pgridFeature", false)[0];
+            Feature_Water_Hydrant_Adapter feature = Assert.IsType<Feature_Water_Hydrant_Adapter>(grid.SelectedObject);
+            feature.ComponentInfo_Notes = "Moved in stage 2";
+            Click(panel, "Update");
+            panel.Close();
+            Assert.Contains("<Notes>Moved in stage 2</Notes>", StoredXml(hydrant));
+        }
+    }
+}
