@@ -696,7 +696,8 @@ def command(cmd_name, cmd_flag):
 
         void btnZoom_Click(object sender, EventArgs e)
         {
-            if (_feature == null) return;
+            // A feature that is not in the drawing yet has no block to zoom to.
+            if (_feature == null || ((Feature_Base_Adapter)_feature).CadId == "") return;
             CadManager.ZoomObject(CadManager.ConvertToCadObjectId(((Feature_Base_Adapter)_feature).CadId), Settings.Default.ZoomFactor);
         }
 
