@@ -106,15 +106,3 @@ namespace Bricscad.DatabaseServices
     /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
     internal static class NamespaceMarker { }
 }
-
-namespace Bricscad.Geometry
-{
-    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
-    internal static class NamespaceMarker { }
-}
-
-namespace BrxMgd
-{
-    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
-    internal static class NamespaceMarker { }
-}

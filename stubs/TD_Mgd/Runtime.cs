@@ -125,21 +125,3 @@ namespace Teigha.Runtime
         public void Stop() { Console.WriteLine(); }
     }
 }
-
-namespace Teigha.GraphicsInterface
-{
-    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
-    internal static class NamespaceMarker { }
-}
-
-namespace Teigha.GraphicsSystem
-{
-    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
-    internal static class NamespaceMarker { }
-}
-
-namespace Teigha.PlottingServices
-{
-    /// <summary>Keeps a namespace that plug-in files import (they use no type of it).</summary>
-    internal static class NamespaceMarker { }
-}
