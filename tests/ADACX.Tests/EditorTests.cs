@@ -9,6 +9,9 @@ using Xunit;
 /// </summary>
 public class EditorTests
 {
+    // The editors read AdacxEntry.SchemaName, which the plug-in's Initialize sets.
+    public EditorTests() { _ = ADACX.Tests.LoadedPlugin.Messages; }
+
     static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
     static void ShowAndClose(Form form)

@@ -13,7 +13,13 @@ namespace ADACX.Tests
     /// </summary>
     public static class LoadedPlugin
     {
-        public static readonly string Messages = Capture("", () => Host.Program.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ADACX.dll")));
+        /// <summary>What Initialize wrote; reading it loads the plug-in first.</summary>
+        public static readonly string Messages;
+
+        static LoadedPlugin()
+        {
+            Messages = Capture("", () => Host.Program.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ADACX.dll")));
+        }
 
         public static string Run(string command, params string[] answers)
         {

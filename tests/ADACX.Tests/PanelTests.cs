@@ -15,7 +15,7 @@ namespace ADACX.Tests
     {
         static ADAC_MainFrm OpenPanel()
         {
-            LoadedPlugin.Messages.ToString();
+            _ = LoadedPlugin.Messages;
             AdacxEntry.SchemaName = "ZENNEREN";
             HostApplicationServices.WorkingDatabase = new Database(true, false);
             AdacxUtils.CreateLayersFromConfig(AdacxEntry.AppPath + Config.Configs["layers_config"] + "ADACX_Layers.cfg");
