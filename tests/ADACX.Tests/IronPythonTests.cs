@@ -44,5 +44,20 @@ namespace ADACX.Tests
                 File.Delete(plugin);
             }
         }
+
+        [Fact]
+        public void APluginWithASyntaxErrorIsReportedAsOne()
+        {
+            string plugin = Path.Combine(Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/')), "Plugins", "broken_plugin.py");
+            try
+            {
+                File.WriteAllText(plugin, "def broken(:\n");
+                Assert.Equal(new[] { "Syntax error in \"broken_plugin.py\"" }, LoadedPlugin.ClosingDialogs(() => LoadedPlugin.Run("IPY_LOAD")));
+            }
+            finally
+            {
+                File.Delete(plugin);
+            }
+        }
     }
 }

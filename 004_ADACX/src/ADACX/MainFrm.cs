@@ -216,7 +216,7 @@ def command(cmd_name, cmd_flag):
                 CompiledCode code = source.Compile();
                 source.Execute(_scope);
             }
-            catch (System.Data.SyntaxErrorException sex)
+            catch (Microsoft.Scripting.SyntaxErrorException sex)
             {
                 string title = "Syntax error in \"{0}\"";
                 ShowError(title, Path.GetFileName(path), sex);
