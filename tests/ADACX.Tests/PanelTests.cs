@@ -105,5 +105,44 @@ namespace ADACX.Tests
             panel.Close();
             Assert.Contains("<Notes>Moved in stage 2</Notes>", StoredXml(hydrant));
         }
+
+        [Fact]
+        public void AddToBlockTagsAPickedBlockAndZoomShowsTheSelectedFeature()
+        {
+            ADAC_MainFrm panel = OpenPanel();
+            Database db = HostApplicationServices.WorkingDatabase;
+            ObjectId tree;
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                BlockTable blocks = (BlockTable)tr.GetObject(db.BlockTableId, OpenMode.ForWrite);
+                BlockTableRecord symbol = new BlockTableRecord { Name = "SYMBOL" };
+                ObjectId symbolId = blocks.Add(symbol);
+                tr.AddNewlyCreatedDBObject(symbol, true);
+                Circle circle = new Circle { Center = new Teigha.Geometry.Point3d(0, 0, 0), Radius = 2 };
+                symbol.AppendEntity(circle);
+                tr.AddNewlyCreatedDBObject(circle, true);
+                BlockReference reference = new BlockReference(new Teigha.Geometry.Point3d(30, 40, 0), symbolId);
+                tree = CadManager.GetModelSpace(tr, OpenMode.ForWrite).AppendEntity(reference);
+                tr.AddNewlyCreatedDBObject(reference, true);
+                tr.Commit();
+            }
+            // The attributes as the user filled them in the grid: the sample's hydrant.
+            tns.ADAC sample = new tns.ADAC();
+            sample.FromXmlFile(SchemaTests.SamplePath());
+            ((ComboBox)panel.Controls.Find("cboFeatureType", false)[0]).SelectedItem = "Water_Hydrant";
+            PropertyGrid grid = (PropertyGrid)panel.Controls.Find("pgridFeature", false)[0];
+            ((Feature_Water_Hydrant_Adapter)grid.SelectedObject).BaseClass = sample.Project.ProjectData.WaterSupply.Hydrants.HydrantCol[0];
+            Click(panel, "Add to block", tree.Handle.ToString());
+            Assert.Equal("1 features in the drawing", panel.Controls.Find("lblStatus", false)[0].Text);
+            string stored = StoredXml(tree);
+            Assert.Contains("<ObjectId>WH-1</ObjectId>", stored);
+            Assert.Contains("<X>30</X>", stored);
+
+            Click(panel, "Select", tree.Handle.ToString());
+            Click(panel, "Zoom");
+            panel.Close();
+            Teigha.Geometry.Point2d centre = Bricscad.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor.GetCurrentView().CenterPoint;
+            Assert.Equal(new Teigha.Geometry.Point2d(30, 40), centre);
+        }
     }
 }
