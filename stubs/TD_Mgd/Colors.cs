@@ -5,9 +5,8 @@ namespace Teigha.Colors
 
     public sealed class Color
     {
-        Color(ColorMethod method, short colorIndex) { ColorMethod = method; ColorIndex = colorIndex; }
-        public ColorMethod ColorMethod { get; }
+        Color(short colorIndex) { ColorIndex = colorIndex; }
         public short ColorIndex { get; }
-        public static Color FromColorIndex(ColorMethod colorMethod, short colorIndex) => new Color(colorMethod, colorIndex);
+        public static Color FromColorIndex(ColorMethod colorMethod, short colorIndex) => new Color(colorIndex);
     }
 }

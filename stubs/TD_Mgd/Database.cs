@@ -25,10 +25,6 @@ namespace Teigha.DatabaseServices
         public Handle(long value) { Value = value; }
         public long Value { get; }
         public override string ToString() => Value.ToString("X");
-        public static bool operator ==(Handle a, Handle b) => a.Value == b.Value;
-        public static bool operator !=(Handle a, Handle b) => a.Value != b.Value;
-        public override bool Equals(object o) => o is Handle h && h.Value == Value;
-        public override int GetHashCode() => Value.GetHashCode();
     }
 
     /// <summary>The session id of a database-resident object.</summary>
@@ -79,10 +75,8 @@ namespace Teigha.DatabaseServices
     public struct TypedValue
     {
         public TypedValue(int typeCode, object value) { TypeCode = (short)typeCode; Value = value; }
-        public TypedValue(int typeCode) : this(typeCode, null) { }
         public short TypeCode { get; }
         public object Value { get; }
-        public override string ToString() => "(" + TypeCode + "," + Value + ")";
     }
 
     public class ResultBuffer : IEnumerable, IDisposable
@@ -145,12 +139,9 @@ namespace Teigha.DatabaseServices
         bool erased, writeEnabled = true;
 
         public ObjectId ObjectId => db == null ? ObjectId.Null : new ObjectId(this);
-        public ObjectId Id => ObjectId;
         public Handle Handle => new Handle(handle);
-        public Database Database => db;
         public ObjectId OwnerId => owner == null || owner.db == null ? ObjectId.Null : new ObjectId(owner);
         public bool IsErased => erased;
-        public bool IsWriteEnabled => writeEnabled;
         public bool IsDisposed { get; private set; }
 
         public void UpgradeOpen() => writeEnabled = true;
@@ -175,16 +166,9 @@ namespace Teigha.DatabaseServices
             db.AddObject(extensionDictionary);
         }
 
-        /// <summary>All XData, each application's group led by its 1001 name; null when there is none.</summary>
+        /// <summary>Sets XData, each application's group led by its 1001 name.</summary>
         public ResultBuffer XData
         {
-            get
-            {
-                if (xdata.Count == 0) return null;
-                var rb = new ResultBuffer();
-                foreach (var app in xdata) { rb.Add(new TypedValue(1001, app.Key)); foreach (TypedValue v in app.Value) rb.Add(v); }
-                return rb;
-            }
             set
             {
                 // each 1001 group replaces that application's XData; a group with no values removes it
@@ -251,20 +235,12 @@ namespace Teigha.DatabaseServices
         public override object Clone() { var c = (Xrecord)base.Clone(); c.data = new List<TypedValue>(data); return c; }
     }
 
-    public struct DBDictionaryEntry
-    {
-        public DBDictionaryEntry(string key, ObjectId value) { Key = key; Value = value; }
-        public string Key { get; }
-        public ObjectId Value { get; }
-    }
-
     /// <summary>Named entries (keys ignore case) owning database objects.</summary>
-    public class DBDictionary : DBObject, IEnumerable<DBDictionaryEntry>
+    public class DBDictionary : DBObject
     {
         readonly List<KeyValuePair<string, DBObject>> entries = new List<KeyValuePair<string, DBObject>>();
 
         int IndexOf(string key) => entries.FindIndex(e => e.Key.Equals(key, StringComparison.OrdinalIgnoreCase) && !e.Value.IsErased);
-        public int Count => entries.Count(e => !e.Value.IsErased);
         public bool Contains(string key) => IndexOf(key) >= 0;
         public bool Contains(ObjectId id) => entries.Any(e => ReferenceEquals(e.Value, id.obj) && !e.Value.IsErased);
         public ObjectId GetAt(string key)
@@ -288,20 +264,7 @@ namespace Teigha.DatabaseServices
             return new ObjectId(value);
         }
 
-        public ObjectId Remove(string key)
-        {
-            int i = IndexOf(key);
-            if (i < 0) throw new RtException(ErrorStatus.KeyNotFound);
-            DBObject o = entries[i].Value;
-            entries.RemoveAt(i);
-            o.owner = null;
-            return new ObjectId(o);
-        }
-
         internal override IEnumerable<DBObject> OwnedObjects() => base.OwnedObjects().Concat(entries.Select(e => e.Value));
-        public IEnumerator<DBDictionaryEntry> GetEnumerator() =>
-            entries.Where(e => !e.Value.IsErased).Select(e => new DBDictionaryEntry(e.Key, new ObjectId(e.Value))).ToList().GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public abstract class SymbolTableRecord : DBObject
@@ -430,7 +393,6 @@ namespace Teigha.DatabaseServices
     public struct Extents3d
     {
         bool set;
-        public Extents3d(Point3d min, Point3d max) { MinPoint = min; MaxPoint = max; set = true; }
         public Point3d MinPoint { get; private set; }
         public Point3d MaxPoint { get; private set; }
         public void AddPoint(Point3d p)
@@ -450,7 +412,6 @@ namespace Teigha.DatabaseServices
                 AddPoint(new Point3d((i & 1) == 0 ? a.X : b.X, (i & 2) == 0 ? a.Y : b.Y, (i & 4) == 0 ? a.Z : b.Z).TransformBy(m));
         }
         internal bool IsSet => set;
-        public override string ToString() => "(" + MinPoint + "," + MaxPoint + ")";
     }
 
     /// <summary>
@@ -464,8 +425,6 @@ namespace Teigha.DatabaseServices
         bool ended;
         internal Transaction(TransactionManager manager) { this.manager = manager; }
 
-        public TransactionManager TransactionManager => manager;
-
         internal static DBObject Open(ObjectId id, OpenMode mode, bool openErased)
         {
             if (id.obj == null) throw new RtException(ErrorStatus.NullObjectId);
@@ -476,7 +435,6 @@ namespace Teigha.DatabaseServices
 
         public DBObject GetObject(ObjectId id, OpenMode mode) => Open(id, mode, false);
         public DBObject GetObject(ObjectId id, OpenMode mode, bool openErased) => Open(id, mode, openErased);
-        public DBObject GetObject(ObjectId id, OpenMode mode, bool openErased, bool forceOpenOnLockedLayer) => Open(id, mode, openErased);
 
         public void AddNewlyCreatedDBObject(DBObject obj, bool add)
         {
@@ -515,7 +473,6 @@ namespace Teigha.DatabaseServices
         public Transaction TopTransaction => stack.Count == 0 ? null : stack[stack.Count - 1];
 
         public DBObject GetObject(ObjectId id, OpenMode mode) => Transaction.Open(id, mode, false);
-        public DBObject GetObject(ObjectId id, OpenMode mode, bool openErased) => Transaction.Open(id, mode, openErased);
         public void AddNewlyCreatedDBObject(DBObject obj, bool add) => TopTransaction?.AddNewlyCreatedDBObject(obj, add);
 
         internal void End(Transaction t, bool commit)

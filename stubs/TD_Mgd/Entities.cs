@@ -11,11 +11,11 @@ using RtException = Teigha.Runtime.Exception;
 
 namespace Teigha.DatabaseServices
 {
-    public enum LineWeight { ByBlock = -2, ByLayer = -1 }
-    public enum TextHorizontalMode { TextLeft = 0 }
-    public enum TextVerticalMode { TextBase = 0 }
-    public enum Poly2dType { SimplePoly = 0, FitCurvePoly = 1 }
-    public enum Poly3dType { SimplePoly = 0, QuadSplinePoly = 1, CubicSplinePoly = 2 }
+    public enum LineWeight { ByLayer = -1 }
+    public enum TextHorizontalMode { }
+    public enum TextVerticalMode { }
+    public enum Poly2dType { SimplePoly = 0 }
+    public enum Poly3dType { SimplePoly = 0 }
 
     /// <summary>Base of everything drawn: layer, visibility, extents, transforms.</summary>
     public abstract class Entity : DBObject
@@ -103,13 +103,10 @@ namespace Teigha.DatabaseServices
         public virtual double StartParam => 0;
         public abstract double EndParam { get; }
         public abstract Point3d GetPointAtParameter(double value);
-        internal virtual bool IsClosed => false;
-        public bool Closed => IsClosed;
     }
 
     public class Line : Curve
     {
-        public Line() { }
         public Line(Point3d pointer1, Point3d pointer2) { Start = pointer1; End = pointer2; }
         Point3d Start, End;
         public override Point3d StartPoint => Start;
@@ -130,7 +127,6 @@ namespace Teigha.DatabaseServices
         public override Point3d StartPoint => GetPointAtParameter(0);
         public override Point3d EndPoint => StartPoint;
         public override double EndParam => 2 * Math.PI;
-        internal override bool IsClosed => true;
         public override Point3d GetPointAtParameter(double value) => Center + OcsDirection(value, Normal) * Radius;
         internal override void AddExtents(ref Extents3d ext) =>
             AddCurveExtents(ref ext, Center, OcsDirection(0, Normal) * Radius, OcsDirection(Math.PI / 2, Normal) * Radius, 0, 2 * Math.PI);
@@ -145,8 +141,6 @@ namespace Teigha.DatabaseServices
     /// <summary>A circular arc running counter-clockwise about Normal from StartAngle to EndAngle.</summary>
     public class Arc : Curve
     {
-        public Arc() { }
-        public Arc(Point3d center, double radius, double startAngle, double endAngle) : this(center, Vector3d.ZAxis, radius, startAngle, endAngle) { }
         public Arc(Point3d center, Vector3d normal, double radius, double startAngle, double endAngle)
         {
             Center = center; Normal = normal.GetNormal(); Radius = radius; StartAngle = startAngle; EndAngle = endAngle;
@@ -180,7 +174,6 @@ namespace Teigha.DatabaseServices
     public class Ellipse : Curve
     {
         double startParam, endParam = 2 * Math.PI;
-        public Ellipse() { }
         /// <summary>Angles are measured from the major axis; equal angles give a full ellipse.</summary>
         public Ellipse(Point3d center, Vector3d unitNormal, Vector3d majorAxis, double radiusRatio, double startAngle, double endAngle)
         {
@@ -192,18 +185,14 @@ namespace Teigha.DatabaseServices
             while (endParam <= startParam) endParam += 2 * Math.PI;
         }
         double ParamOf(double angle) => Math.Atan2(Math.Sin(angle), RadiusRatio * Math.Cos(angle));
-        double AngleOf(double param) { double a = Math.Atan2(RadiusRatio * Math.Sin(param), Math.Cos(param)); return a < 0 ? a + 2 * Math.PI : a; }
 
         public Point3d Center { get; private set; }
         public Vector3d Normal { get; private set; } = Vector3d.ZAxis;
         public Vector3d MajorAxis { get; private set; } = Vector3d.XAxis;
         public double RadiusRatio { get; private set; } = 1;
         public Vector3d MinorAxis => Normal.CrossProduct(MajorAxis) * RadiusRatio;
-        public double StartAngle => AngleOf(startParam);
-        public double EndAngle => AngleOf(endParam);
         public override double StartParam => startParam;
         public override double EndParam => endParam;
-        internal override bool IsClosed => endParam - startParam >= 2 * Math.PI - 1e-12;
         public override Point3d StartPoint => GetPointAtParameter(startParam);
         public override Point3d EndPoint => GetPointAtParameter(endParam);
         public override Point3d GetPointAtParameter(double value) => Center + MajorAxis * Math.Cos(value) + MinorAxis * Math.Sin(value);
@@ -229,8 +218,7 @@ namespace Teigha.DatabaseServices
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public double Elevation { get; set; }
         bool closed;
-        public new bool Closed { get => closed; set => closed = value; }
-        internal override bool IsClosed => closed;
+        public bool Closed { get => closed; set => closed = value; }
         public int NumberOfVertices => vertices.Count;
         public bool HasBulges => vertices.Any(v => v.Bulge != 0);
 
@@ -343,9 +331,6 @@ namespace Teigha.DatabaseServices
 
     public class Vertex2d : Entity
     {
-        public Vertex2d() { }
-        public Vertex2d(Point3d position, double bulge, double startWidth, double endWidth, double tangent)
-        { Position = position; Bulge = bulge; StartWidth = startWidth; EndWidth = endWidth; }
         /// <summary>The vertex in the polyline's own plane.</summary>
         public Point3d Position { get; set; }
         public double Bulge { get; set; }
@@ -356,22 +341,14 @@ namespace Teigha.DatabaseServices
     }
 
     /// <summary>A 2-D polyline whose vertices are objects of their own.</summary>
-    public class Polyline2d : Curve, IEnumerable<ObjectId>
+    public class Polyline2d : Curve
     {
         internal List<Vertex2d> vertices = new List<Vertex2d>();
-        public Poly2dType PolyType { get; set; } = Poly2dType.SimplePoly;
+        public Poly2dType PolyType { get; } = Poly2dType.SimplePoly;
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public double Elevation { get; set; }
         bool closed;
-        public new bool Closed { get => closed; set => closed = value; }
-        internal override bool IsClosed => closed;
-
-        public ObjectId AppendVertex(Vertex2d vertex)
-        {
-            vertices.Add(vertex);
-            vertex.owner = this;
-            return db != null ? db.AddObject(vertex) : ObjectId.Null;
-        }
+        public bool Closed => closed;
 
         Polyline Flat()
         {
@@ -406,13 +383,10 @@ namespace Teigha.DatabaseServices
             c.vertices = vertices.Where(v => !v.IsErased).Select(v => { var n = (Vertex2d)v.Clone(); n.owner = c; return n; }).ToList();
             return c;
         }
-        public IEnumerator<ObjectId> GetEnumerator() => vertices.Where(v => !v.IsErased).Select(v => v.ObjectId).ToList().GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class PolylineVertex3d : Entity
     {
-        public PolylineVertex3d() { }
         public PolylineVertex3d(Point3d position) { Position = position; }
         public Point3d Position { get; set; }
         internal override void AddExtents(ref Extents3d ext) => ext.AddPoint(Position);
@@ -423,7 +397,6 @@ namespace Teigha.DatabaseServices
     public class Polyline3d : Curve, IEnumerable<ObjectId>
     {
         internal List<PolylineVertex3d> vertices = new List<PolylineVertex3d>();
-        public Polyline3d() { }
         public Polyline3d(Poly3dType type, Point3dCollection vertices, bool closed)
         {
             PolyType = type; this.closed = closed;
@@ -431,8 +404,7 @@ namespace Teigha.DatabaseServices
         }
         public Poly3dType PolyType { get; private set; } = Poly3dType.SimplePoly;
         bool closed;
-        public new bool Closed { get => closed; set => closed = value; }
-        internal override bool IsClosed => closed;
+        public bool Closed { get => closed; set => closed = value; }
 
         public ObjectId AppendVertex(PolylineVertex3d vertex)
         {
@@ -476,8 +448,6 @@ namespace Teigha.DatabaseServices
 
     public class DBPoint : Entity
     {
-        public DBPoint() { }
-        public DBPoint(Point3d position) { Position = position; }
         public Point3d Position { get; set; }
         internal override void AddExtents(ref Extents3d ext) => ext.AddPoint(Position);
         public override void TransformBy(Matrix3d m) => Position = m.Apply(Position);
@@ -523,7 +493,7 @@ namespace Teigha.DatabaseServices
     public class AttributeDefinition : DBText
     {
         public string Tag { get; set; } = "";
-        public bool Invisible { get; set; }
+        public bool Invisible { get; }
     }
 
     public class AttributeReference : DBText
@@ -555,7 +525,7 @@ namespace Teigha.DatabaseServices
         public double Width { get; set; }
         public double Rotation { get; set; }
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
-        public ObjectId TextStyleId { get; set; }
+        public ObjectId TextStyleId { get; }
         /// <summary>Height of the text box: as set, else the lines' height.</summary>
         public double Height { get => height >= 0 ? height : Text.Split('\n').Length * TextHeight; set => height = value; }
 
@@ -620,9 +590,6 @@ namespace Teigha.DatabaseServices
     public class Face : Entity
     {
         Point3d[] corners = new Point3d[4];
-        public Face() { }
-        public Face(Point3d pt0, Point3d pt1, Point3d pt2, Point3d pt3, bool edge1Visible, bool edge2Visible, bool edge3Visible, bool edge4Visible)
-        { corners = new[] { pt0, pt1, pt2, pt3 }; }
         public Point3d GetVertexAt(short index) => corners[index];
         internal override void AddExtents(ref Extents3d ext) { foreach (Point3d p in corners) ext.AddPoint(p); }
         public override void TransformBy(Matrix3d m) { corners = corners.Select(p => m.Apply(p)).ToArray(); }
@@ -631,8 +598,6 @@ namespace Teigha.DatabaseServices
     public class Solid : Entity
     {
         Point3d[] corners = new Point3d[4];
-        public Solid() { }
-        public Solid(Point3d pointer1, Point3d pointer2, Point3d pointer3, Point3d pointer4) { corners = new[] { pointer1, pointer2, pointer3, pointer4 }; }
         public Point3d GetPointAt(short index) => corners[index];
         internal override void AddExtents(ref Extents3d ext) { foreach (Point3d p in corners) ext.AddPoint(p); }
         public override void TransformBy(Matrix3d m) { corners = corners.Select(p => m.Apply(p)).ToArray(); }
@@ -644,7 +609,6 @@ namespace Teigha.DatabaseServices
         internal List<AttributeReference> items = new List<AttributeReference>();
         internal AttributeCollection(BlockReference owner) { this.owner = owner; }
         public int Count => items.Count(a => !a.IsErased);
-        public ObjectId this[int index] => items.Where(a => !a.IsErased).ElementAt(index).ObjectId;
         public ObjectId AppendAttribute(AttributeReference attribute)
         {
             items.Add(attribute);

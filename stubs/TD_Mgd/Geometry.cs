@@ -11,7 +11,7 @@ namespace Teigha.Geometry
         public Tolerance(double equalVector, double equalPoint) { EqualVector = equalVector; EqualPoint = equalPoint; }
         public double EqualVector { get; }
         public double EqualPoint { get; }
-        public static Tolerance Global { get; set; } = new Tolerance(1e-12, 1e-10);
+        public static Tolerance Global { get; } = new Tolerance(1e-12, 1e-10);
     }
 
     public struct Vector2d
@@ -22,17 +22,10 @@ namespace Teigha.Geometry
         public static Vector2d XAxis => new Vector2d(1, 0);
         public double Length => Math.Sqrt(X * X + Y * Y);
         public double Angle { get { double a = Math.Atan2(Y, X); return a < 0 ? a + 2 * Math.PI : a; } }
-        public double DotProduct(Vector2d v) => X * v.X + Y * v.Y;
-        public double GetAngleTo(Vector2d v) => Math.Abs(SignedAngleTo(v));
-        internal double SignedAngleTo(Vector2d v) => Math.Atan2(X * v.Y - Y * v.X, DotProduct(v));
         public Vector2d RotateBy(double angle) => new Vector2d(X * Math.Cos(angle) - Y * Math.Sin(angle), X * Math.Sin(angle) + Y * Math.Cos(angle));
-        public static Vector2d operator +(Vector2d a, Vector2d b) => new Vector2d(a.X + b.X, a.Y + b.Y);
-        public static Vector2d operator -(Vector2d a, Vector2d b) => new Vector2d(a.X - b.X, a.Y - b.Y);
-        public static Vector2d operator -(Vector2d a) => new Vector2d(-a.X, -a.Y);
         public static Vector2d operator *(Vector2d a, double s) => new Vector2d(a.X * s, a.Y * s);
         public static Vector2d operator *(double s, Vector2d a) => a * s;
         public static Vector2d operator /(Vector2d a, double s) => new Vector2d(a.X / s, a.Y / s);
-        public override string ToString() => "(" + X + "," + Y + ")";
     }
 
     public struct Point2d
@@ -43,10 +36,7 @@ namespace Teigha.Geometry
         public static Point2d Origin => new Point2d(0, 0);
         public Vector2d GetVectorTo(Point2d p) => new Vector2d(p.X - X, p.Y - Y);
         public double GetDistanceTo(Point2d p) => GetVectorTo(p).Length;
-        public Point2d Add(Vector2d v) => this + v;
-        public Vector2d GetAsVector() => new Vector2d(X, Y);
         public Point2d RotateBy(double angle, Point2d center) => center + (this - center).RotateBy(angle);
-        public bool IsEqualTo(Point2d p) => GetDistanceTo(p) <= Tolerance.Global.EqualPoint;
         public static Point2d operator +(Point2d p, Vector2d v) => new Point2d(p.X + v.X, p.Y + v.Y);
         public static Point2d operator -(Point2d p, Vector2d v) => new Point2d(p.X - v.X, p.Y - v.Y);
         public static Vector2d operator -(Point2d a, Point2d b) => new Vector2d(a.X - b.X, a.Y - b.Y);
@@ -71,28 +61,11 @@ namespace Teigha.Geometry
         public double DotProduct(Vector3d v) => X * v.X + Y * v.Y + Z * v.Z;
         public Vector3d CrossProduct(Vector3d v) => new Vector3d(Y * v.Z - Z * v.Y, Z * v.X - X * v.Z, X * v.Y - Y * v.X);
         public double GetAngleTo(Vector3d v) => Math.Atan2(CrossProduct(v).Length, DotProduct(v));
-        /// <summary>Angle from this vector to v turning counter-clockwise about refAxis, 0 to 2 pi.</summary>
-        public double GetAngleTo(Vector3d v, Vector3d refAxis)
-        {
-            double a = GetAngleTo(v);
-            return CrossProduct(v).DotProduct(refAxis) < 0 ? 2 * Math.PI - a : a;
-        }
         public bool IsZeroLength() => Length <= Tolerance.Global.EqualVector;
         public bool IsPerpendicularTo(Vector3d v) => Math.Abs(GetNormal().DotProduct(v.GetNormal())) <= 1e-9;
-        public bool IsEqualTo(Vector3d v) => (this - v).Length <= Tolerance.Global.EqualVector;
-        public Vector3d TransformBy(Matrix3d m) => m.Apply(this);
-        public Vector2d Convert2d(Plane plane) { Vector3d v = plane.ToLocal(this); return new Vector2d(v.X, v.Y); }
-        public static Vector3d operator +(Vector3d a, Vector3d b) => new Vector3d(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
-        public static Vector3d operator -(Vector3d a, Vector3d b) => new Vector3d(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
         public static Vector3d operator -(Vector3d a) => new Vector3d(-a.X, -a.Y, -a.Z);
         public static Vector3d operator *(Vector3d a, double s) => new Vector3d(a.X * s, a.Y * s, a.Z * s);
         public static Vector3d operator *(double s, Vector3d a) => a * s;
-        public static Vector3d operator /(Vector3d a, double s) => new Vector3d(a.X / s, a.Y / s, a.Z / s);
-        public static bool operator ==(Vector3d a, Vector3d b) => a.X == b.X && a.Y == b.Y && a.Z == b.Z;
-        public static bool operator !=(Vector3d a, Vector3d b) => !(a == b);
-        public override bool Equals(object o) => o is Vector3d v && v == this;
-        public override int GetHashCode() => X.GetHashCode() ^ (Y.GetHashCode() * 31) ^ (Z.GetHashCode() * 17);
-        public override string ToString() => "(" + X + "," + Y + "," + Z + ")";
     }
 
     public struct Point3d
@@ -106,10 +79,7 @@ namespace Teigha.Geometry
         public Vector3d GetVectorTo(Point3d p) => new Vector3d(p.X - X, p.Y - Y, p.Z - Z);
         public double DistanceTo(Point3d p) => GetVectorTo(p).Length;
         public Vector3d GetAsVector() => new Vector3d(X, Y, Z);
-        public Point3d Add(Vector3d v) => this + v;
         public Point3d TransformBy(Matrix3d m) => m.Apply(this);
-        /// <summary>The point's coordinates in the plane's own 2-D system (projected onto the plane).</summary>
-        public Point2d Convert2d(Plane plane) => plane.ParameterOf(this);
         public bool IsEqualTo(Point3d p) => DistanceTo(p) <= Tolerance.Global.EqualPoint;
         public static Point3d operator +(Point3d p, Vector3d v) => new Point3d(p.X + v.X, p.Y + v.Y, p.Z + v.Z);
         public static Point3d operator -(Point3d p, Vector3d v) => new Point3d(p.X - v.X, p.Y - v.Y, p.Z - v.Z);
@@ -126,7 +96,7 @@ namespace Teigha.Geometry
         readonly List<Point3d> items = new List<Point3d>();
         public Point3dCollection() { }
         public int Count => items.Count;
-        public Point3d this[int i] { get => items[i]; set => items[i] = value; }
+        public Point3d this[int i] => items[i];
         public int Add(Point3d p) { items.Add(p); return items.Count - 1; }
         public void Clear() => items.Clear();
         public IEnumerator<Point3d> GetEnumerator() => items.GetEnumerator();
@@ -137,11 +107,9 @@ namespace Teigha.Geometry
     {
         public CoordinateSystem3d(Point3d origin, Vector3d xAxis, Vector3d yAxis)
         {
-            Origin = origin; Xaxis = xAxis; Yaxis = yAxis; Zaxis = xAxis.CrossProduct(yAxis);
+            Origin = origin; Zaxis = xAxis.CrossProduct(yAxis);
         }
         public Point3d Origin { get; }
-        public Vector3d Xaxis { get; }
-        public Vector3d Yaxis { get; }
         public Vector3d Zaxis { get; }
     }
 
@@ -153,12 +121,9 @@ namespace Teigha.Geometry
         Matrix3d(double[] entries) { e = entries; }
 
         double[] E => e ?? new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 };
-        public double this[int row, int column] => E[row * 4 + column];
         public static Matrix3d Identity => new Matrix3d(null);
 
         public static Matrix3d Displacement(Vector3d v) => new Matrix3d(new double[] { 1, 0, 0, v.X, 0, 1, 0, v.Y, 0, 0, 1, v.Z, 0, 0, 0, 1 });
-        public static Matrix3d Scaling(double s, Point3d center) =>
-            new Matrix3d(new double[] { s, 0, 0, center.X * (1 - s), 0, s, 0, center.Y * (1 - s), 0, 0, s, center.Z * (1 - s), 0, 0, 0, 1 });
 
         /// <summary>Counter-clockwise rotation by angle about the axis through center (right-hand rule).</summary>
         public static Matrix3d Rotation(double angle, Vector3d axis, Point3d center)
@@ -263,13 +228,11 @@ namespace Teigha.Geometry
             return new Vector3d(m[0] * v.X + m[1] * v.Y + m[2] * v.Z, m[4] * v.X + m[5] * v.Y + m[6] * v.Z, m[8] * v.X + m[9] * v.Y + m[10] * v.Z);
         }
 
-        public override string ToString() => "(" + string.Join(",", E) + ")";
     }
 
     /// <summary>An infinite plane through a point with a normal; its 2-D system follows the arbitrary axis rule.</summary>
     public class Plane
     {
-        public Plane() : this(Point3d.Origin, Vector3d.ZAxis) { }
         public Plane(Point3d origin, Vector3d normal)
         {
             PointOnPlane = origin;
@@ -294,42 +257,16 @@ namespace Teigha.Geometry
         /// <summary>Angles measured from refVec; with isClockWise the arc runs clockwise from start to end.</summary>
         public CircularArc2d(Point2d center, double radius, double startAngle, double endAngle, Vector2d refVec, bool isClockWise)
         {
-            Center = center; Radius = radius; IsClockWise = isClockWise;
+            Center = center; IsClockWise = isClockWise;
             double refAngle = refVec.Angle;
             double s = startAngle + refAngle, e = endAngle + refAngle;
             StartPoint = center + new Vector2d(Math.Cos(s), Math.Sin(s)) * radius;
             EndPoint = center + new Vector2d(Math.Cos(e), Math.Sin(e)) * radius;
-            double sweep = isClockWise ? startAngle - endAngle : endAngle - startAngle;
-            while (sweep < 0) sweep += 2 * Math.PI;
-            while (sweep > 2 * Math.PI) sweep -= 2 * Math.PI;
-            Sweep = sweep;
-        }
-
-        /// <summary>The arc from startPoint through point to endPoint.</summary>
-        public CircularArc2d(Point2d startPoint, Point2d point, Point2d endPoint)
-        {
-            double ax = startPoint.X, ay = startPoint.Y, bx = point.X, by = point.Y, cx = endPoint.X, cy = endPoint.Y;
-            double d = 2 * (ax * (by - cy) + bx * (cy - ay) + cx * (ay - by));
-            if (Math.Abs(d) < 1e-300) throw new ArgumentException("The three points are collinear.");
-            double a2 = ax * ax + ay * ay, b2 = bx * bx + by * by, c2 = cx * cx + cy * cy;
-            Center = new Point2d((a2 * (by - cy) + b2 * (cy - ay) + c2 * (ay - by)) / d, (a2 * (cx - bx) + b2 * (ax - cx) + c2 * (bx - ax)) / d);
-            Radius = Center.GetDistanceTo(startPoint);
-            StartPoint = startPoint; EndPoint = endPoint;
-            // clockwise when the middle point lies to the right of start -> end
-            double cross = (bx - ax) * (cy - ay) - (by - ay) * (cx - ax);
-            IsClockWise = cross < 0;
-            double sa = (startPoint - Center).Angle, ea = (endPoint - Center).Angle;
-            double sweep = IsClockWise ? sa - ea : ea - sa;
-            while (sweep < 0) sweep += 2 * Math.PI;
-            Sweep = sweep;
         }
 
         public Point2d Center { get; }
-        public double Radius { get; }
         public Point2d StartPoint { get; }
         public Point2d EndPoint { get; }
         public bool IsClockWise { get; }
-        /// <summary>Angle swept from start to end, 0 to 2 pi.</summary>
-        internal double Sweep { get; }
     }
 }

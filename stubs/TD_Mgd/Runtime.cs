@@ -21,14 +21,6 @@ namespace Teigha.Runtime
         public string GlobalName { get; }
     }
 
-    /// <summary>Names the class whose command methods the host loads.</summary>
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    public sealed class CommandClassAttribute : Attribute
-    {
-        public CommandClassAttribute(Type type) { Type = type; }
-        public Type Type { get; }
-    }
-
     public enum ErrorStatus
     {
         InvalidInput,
@@ -54,58 +46,56 @@ namespace Teigha.Runtime
         public ErrorStatus ErrorStatus { get; }
     }
 
-    /// <summary>Runtime class of a database object: its class name and its DXF name.</summary>
+    /// <summary>Runtime class of a database object: its DXF name.</summary>
     public class RXClass
     {
         static readonly Dictionary<string, RXClass> byType = new Dictionary<string, RXClass>();
 
-        RXClass(string name, string dxfName) { Name = name; DxfName = dxfName; }
-        public string Name { get; }
+        RXClass(string dxfName) { DxfName = dxfName; }
         public string DxfName { get; }
 
-        /// <summary>The class of a database type, named as drawing files name it (e.g. AcDbLine, LINE).</summary>
+        /// <summary>The class of a database type, named as drawing files name it (e.g. LINE).</summary>
         public static RXClass GetClass(Type type)
         {
             lock (byType)
             {
                 if (byType.TryGetValue(type.FullName, out RXClass c)) return c;
-                string[] names = Names(type.Name);
-                c = new RXClass(names[0], names[1]);
+                c = new RXClass(DxfNameOf(type.Name));
                 byType[type.FullName] = c;
                 return c;
             }
         }
 
-        static string[] Names(string typeName)
+        static string DxfNameOf(string typeName)
         {
             switch (typeName)
             {
-                case "Line": return new[] { "AcDbLine", "LINE" };
-                case "Arc": return new[] { "AcDbArc", "ARC" };
-                case "Circle": return new[] { "AcDbCircle", "CIRCLE" };
-                case "Ellipse": return new[] { "AcDbEllipse", "ELLIPSE" };
-                case "Polyline": return new[] { "AcDbPolyline", "LWPOLYLINE" };
-                case "Polyline2d": return new[] { "AcDb2dPolyline", "POLYLINE" };
-                case "Polyline3d": return new[] { "AcDb3dPolyline", "POLYLINE" };
-                case "Vertex2d": return new[] { "AcDb2dVertex", "VERTEX" };
-                case "PolylineVertex3d": return new[] { "AcDb3dPolylineVertex", "VERTEX" };
-                case "DBText": return new[] { "AcDbText", "TEXT" };
-                case "MText": return new[] { "AcDbMText", "MTEXT" };
-                case "Leader": return new[] { "AcDbLeader", "LEADER" };
-                case "DBPoint": return new[] { "AcDbPoint", "POINT" };
-                case "BlockReference": return new[] { "AcDbBlockReference", "INSERT" };
-                case "AttributeDefinition": return new[] { "AcDbAttributeDefinition", "ATTDEF" };
-                case "AttributeReference": return new[] { "AcDbAttribute", "ATTRIB" };
-                case "Face": return new[] { "AcDbFace", "3DFACE" };
-                case "Solid": return new[] { "AcDbTrace", "SOLID" };
-                case "Xrecord": return new[] { "AcDbXrecord", "XRECORD" };
-                case "DBDictionary": return new[] { "AcDbDictionary", "DICTIONARY" };
-                case "BlockTableRecord": return new[] { "AcDbBlockTableRecord", "BLOCK_RECORD" };
-                case "LayerTableRecord": return new[] { "AcDbLayerTableRecord", "LAYER" };
-                case "TextStyleTableRecord": return new[] { "AcDbTextStyleTableRecord", "STYLE" };
-                case "RegAppTableRecord": return new[] { "AcDbRegAppTableRecord", "APPID" };
-                case "DimStyleTableRecord": return new[] { "AcDbDimStyleTableRecord", "DIMSTYLE" };
-                default: return new[] { "AcDb" + typeName, typeName.EndsWith("Table") ? "TABLE" : typeName.ToUpperInvariant() };
+                case "Line": return "LINE";
+                case "Arc": return "ARC";
+                case "Circle": return "CIRCLE";
+                case "Ellipse": return "ELLIPSE";
+                case "Polyline": return "LWPOLYLINE";
+                case "Polyline2d": return "POLYLINE";
+                case "Polyline3d": return "POLYLINE";
+                case "Vertex2d": return "VERTEX";
+                case "PolylineVertex3d": return "VERTEX";
+                case "DBText": return "TEXT";
+                case "MText": return "MTEXT";
+                case "Leader": return "LEADER";
+                case "DBPoint": return "POINT";
+                case "BlockReference": return "INSERT";
+                case "AttributeDefinition": return "ATTDEF";
+                case "AttributeReference": return "ATTRIB";
+                case "Face": return "3DFACE";
+                case "Solid": return "SOLID";
+                case "Xrecord": return "XRECORD";
+                case "DBDictionary": return "DICTIONARY";
+                case "BlockTableRecord": return "BLOCK_RECORD";
+                case "LayerTableRecord": return "LAYER";
+                case "TextStyleTableRecord": return "STYLE";
+                case "RegAppTableRecord": return "APPID";
+                case "DimStyleTableRecord": return "DIMSTYLE";
+                default: return typeName.EndsWith("Table") ? "TABLE" : typeName.ToUpperInvariant();
             }
         }
     }
