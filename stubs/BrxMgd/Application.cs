@@ -41,13 +41,6 @@ namespace Bricscad.ApplicationServices
             return value;
         }
 
-        public static void SetSystemVariable(string name, object value)
-        {
-            if (!variables.TryGetValue(name, out object old) || value == null || old.GetType() != value.GetType())
-                throw new RtException(ErrorStatus.InvalidInput, "Cannot set system variable " + name);
-            variables[name] = value;
-        }
-
         /// <summary>Shows the form without blocking (it lives on the host's message loop).</summary>
         public static void ShowModelessDialog(IWin32Window owner, Form formToShow, bool persist)
         {
@@ -55,11 +48,7 @@ namespace Bricscad.ApplicationServices
         }
     }
 
-    public class DocumentCollectionEventArgs : EventArgs
-    {
-        public DocumentCollectionEventArgs(Document document) { Document = document; }
-        public Document Document { get; }
-    }
+    public class DocumentCollectionEventArgs : EventArgs { }
 
     public delegate void DocumentCollectionEventHandler(object sender, DocumentCollectionEventArgs e);
 
@@ -96,8 +85,8 @@ namespace Bricscad.Windows
     /// <summary>The host's main window.</summary>
     public class Window
     {
-        public IntPtr Handle { get; set; }
-        public System.Drawing.Point Location { get; set; }
+        public IntPtr Handle { get; }
+        public System.Drawing.Point Location { get; }
     }
 }
 

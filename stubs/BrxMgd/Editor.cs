@@ -1,11 +1,10 @@
 // Stand-in for the CAD host's command-line editor (Bricscad.EditorInput): messages go to standard
 // output; each prompt writes its message and reads the answer as one line of standard input.
 // Answers: point "x,y" or "x,y,z"; angle in degrees; entity "<hex handle>" optionally followed by a
-// space and "x,y,z" (the picked point); selection: hex handles separated by spaces or commas; string:
-// the text. An empty answer, "cancel" (any case) or the end of input cancels the prompt. Answers read
+// space and "x,y,z" (the picked point); selection: hex handles separated by spaces or commas. An
+// empty answer, "cancel" (any case) or the end of input cancels the prompt. Answers read
 // from redirected input are echoed, so the output reads like the typed session.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -16,37 +15,36 @@ using Teigha.Geometry;
 
 namespace Bricscad.EditorInput
 {
-    public enum PromptStatus { None = 5000, Modeless = 5027, Other = 5028, OK = 5100, Keyword = -5005, Cancel = -5002, Error = -5001 }
+    public enum PromptStatus { OK = 5100, Cancel = -5002, Error = -5001 }
 
     public class PromptResult
     {
-        internal PromptResult(PromptStatus status, string text) { Status = status; StringResult = text; }
+        internal PromptResult(PromptStatus status) { Status = status; }
         public PromptStatus Status { get; }
-        public string StringResult { get; }
     }
 
     public class PromptPointResult : PromptResult
     {
-        internal PromptPointResult(PromptStatus status, Point3d value) : base(status, null) { Value = value; }
+        internal PromptPointResult(PromptStatus status, Point3d value) : base(status) { Value = value; }
         public Point3d Value { get; }
     }
 
     public class PromptDoubleResult : PromptResult
     {
-        internal PromptDoubleResult(PromptStatus status, double value) : base(status, null) { Value = value; }
+        internal PromptDoubleResult(PromptStatus status, double value) : base(status) { Value = value; }
         public double Value { get; }
     }
 
     public class PromptEntityResult : PromptResult
     {
-        internal PromptEntityResult(PromptStatus status, ObjectId id, Point3d picked) : base(status, null) { ObjectId = id; PickedPoint = picked; }
+        internal PromptEntityResult(PromptStatus status, ObjectId id, Point3d picked) : base(status) { ObjectId = id; PickedPoint = picked; }
         public ObjectId ObjectId { get; }
         public Point3d PickedPoint { get; }
     }
 
     public class PromptSelectionResult : PromptResult
     {
-        internal PromptSelectionResult(PromptStatus status, SelectionSet value) : base(status, null) { Value = value; }
+        internal PromptSelectionResult(PromptStatus status, SelectionSet value) : base(status) { Value = value; }
         public SelectionSet Value { get; }
     }
 
@@ -110,20 +108,11 @@ namespace Bricscad.EditorInput
         }
     }
 
-    public class SelectedObject
-    {
-        internal SelectedObject(ObjectId id) { ObjectId = id; }
-        public ObjectId ObjectId { get; }
-    }
-
-    public class SelectionSet : IEnumerable
+    public class SelectionSet
     {
         readonly List<ObjectId> ids;
         internal SelectionSet(List<ObjectId> ids) { this.ids = ids; }
-        public int Count => ids.Count;
-        public SelectedObject this[int index] => new SelectedObject(ids[index]);
         public ObjectId[] GetObjectIds() => ids.ToArray();
-        public IEnumerator GetEnumerator() => ids.Select(i => new SelectedObject(i)).GetEnumerator();
     }
 
     public class Editor
@@ -132,8 +121,7 @@ namespace Bricscad.EditorInput
         ViewTableRecord view = new ViewTableRecord();
         internal Editor(Document document) { this.document = document; }
 
-        public Document Document => document;
-        public Matrix3d CurrentUserCoordinateSystem { get; set; } = Matrix3d.Identity;
+        public Matrix3d CurrentUserCoordinateSystem { get; } = Matrix3d.Identity;
 
         /// <summary>Writes the message; with parameters it is a format string.</summary>
         public void WriteMessage(string message, params object[] parameter) =>
@@ -189,12 +177,6 @@ namespace Bricscad.EditorInput
                 if (double.TryParse(line, NumberStyles.Float, CultureInfo.InvariantCulture, out double degrees))
                     return new PromptDoubleResult(PromptStatus.OK, degrees * Math.PI / 180);
             return new PromptDoubleResult(PromptStatus.Cancel, 0);
-        }
-
-        public PromptResult GetString(string message)
-        {
-            string line = Ask(message);
-            return new PromptResult(line == null ? PromptStatus.Cancel : PromptStatus.OK, line ?? "");
         }
 
         public PromptEntityResult GetEntity(string message) => GetEntity(new PromptEntityOptions(message));
