@@ -12,7 +12,7 @@ namespace LiquidTechnologies.Runtime.Net45
     public enum EOLType { LF, CRLF, Windows = CRLF }
 
     /// <summary>Schema flavour of a serialization context.</summary>
-    public enum SchemaType { None, XSD }
+    public enum SchemaType { None }
 
     /// <summary>Settings of one serialization: namespace prefixes declared on the root and output options.</summary>
     public class XmlSerializationContext

@@ -58,7 +58,7 @@ namespace LiquidTechnologies.Runtime.Net45
 
         protected string _elementName = "";
 
-        internal string ElementName { get { return _elementName; } set { _elementName = value; } }
+        internal string ElementName { set { _elementName = value; } }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
