@@ -50,6 +50,14 @@ public class ConfigTests
         Assert.Equal(PositionOnLine.below, rows[4].PositionOnLine);
     }
 
+    // AX_LABEL and test read the label fields of any feature type the panel can draw.
+    [Fact]
+    public void EachFeatureTypeOfThePanelHasItsLabelFields()
+    {
+        using (Form1 types = new Form1())
+            Assert.All(types.comboBox1.Items.Cast<string>(), type => Assert.NotEmpty(FeatureConfig.GetConfig(Path.Combine(SchemaPath, type + ".lbl.cfg"))));
+    }
+
     [Theory]
     [InlineData("FeatureConfig", "OpenSpace_ActivityArea.lbl.cfg")]
     [InlineData("LabelStyleConfig", "LabelStyles.cfg")]
