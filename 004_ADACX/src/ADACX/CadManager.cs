@@ -1031,7 +1031,11 @@ namespace ADACX
             if (xmlData == "") return;
             var buffer = StringToResultBuffer(xmlData, false);
 
-            using (var tr = HostApplicationServices.WorkingDatabase.TransactionManager.StartTransaction()) { EDDAdd(ref buffer, id, appNameKey); tr.Commit(); }
+            using (var tr = HostApplicationServices.WorkingDatabase.TransactionManager.StartTransaction())
+            {
+                EDDAdd(ref buffer, id, appNameKey);
+                tr.Commit();
+            }
         }
 
         /// <summary>

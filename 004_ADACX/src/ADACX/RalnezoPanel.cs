@@ -122,7 +122,9 @@ namespace ADACX
                     ctrl = new XmlTextBox(_class, prop.Name);
                 }
                 else if (prop.PropertyType.GetProperty("ChoiceSelectedElement") != null)
+                {
                     ctrl = new RalnezoChoiceForm(prop.GetValue(_class, null), prop.Name);
+                }
                 else if (prop.PropertyType.FullName.Contains("tns") & addSubClass)
                 {
                     // ContainsAClass is given the PropertyInfo, so it inspects PropertyInfo's own
