@@ -55,6 +55,7 @@ namespace Host
             Console.Write("\nCommand: ");
             reader.Start();
             timer.Start();
+            Application.ThreadException += (s, e) => Report(e.Exception.Message); // a control's event on the message loop
             Application.Run();
         }
 
@@ -101,13 +102,15 @@ namespace Host
             }
             catch (TargetInvocationException e)
             {
-                Console.Write("\nError: " + e.InnerException.Message);
+                Report(e.InnerException.Message);
             }
             catch (System.Exception e)
             {
-                Console.Write("\nError: " + e.Message);
+                Report(e.Message);
             }
         }
+
+        static void Report(string message) => Console.Write("\nError: " + message);
 
         public static void Terminate()
         {

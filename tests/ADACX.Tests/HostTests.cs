@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Teigha.Runtime;
 using Xunit;
 
 namespace ADACX.Tests
@@ -94,6 +96,24 @@ namespace ADACX.Tests
                 Assert.Equal(new[] { "a" }, Config.Configs.Keys);
             }
             new Config(shipped);
+        }
+
+        [Fact]
+        public void AControlsErrorOnTheMessageLoopIsReportedAndTheHostRunsTheNextCommand()
+        {
+            Bricscad.Internal.Utils.AddCommand("tests", "CLICK_THROWS", "CLICK_THROWS", CommandFlags.Modal, () =>
+            {
+                Button button = new Button();
+                button.Click += (s, e) => throw new InvalidOperationException("clicked");
+                new Form { Controls = { button } }.Show();
+                // A mouse click posted to the message loop, as Mono's X11 driver posts a real one.
+                Type xplatui = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI"), msg = xplatui.Assembly.GetType("System.Windows.Forms.Msg");
+                foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                    xplatui.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                        .Invoke(null, new object[] { button.Handle, Enum.ToObject(msg, message), (IntPtr)1, (IntPtr)0x50005 });
+            });
+            string output = LoadedPlugin.Capture("click_throws\nnope\n", Host.Program.Main);
+            Assert.Matches("\nError: clicked(.|\n)*Unknown command \"NOPE\"", output);
         }
     }
 }
