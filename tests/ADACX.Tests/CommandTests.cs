@@ -107,6 +107,15 @@ namespace ADACX.Tests
         }
 
         [Fact]
+        public void NnnCountsToNineWhileTheProgressMeterFillsUp()
+        {
+            string output = LoadedPlugin.Run("nnn");
+
+            Func<int, string> meter = tenths => "[" + new string('#', 2 * tenths).PadRight(20) + "] " + 10 * tenths + "%";
+            Assert.Equal("\n" + meter(0) + string.Concat(Enumerable.Range(0, 10).Select(i => "\r" + meter(i + 1) + "\n" + i)) + Environment.NewLine, output);
+        }
+
+        [Fact]
         public void AxFixDataRewritesAFeatureStoredAsUtf16AsUtf8()
         {
             string xml = StoredUtf8(hydrant).TrimEnd('\0');

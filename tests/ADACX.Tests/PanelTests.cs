@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -31,7 +32,7 @@ namespace ADACX.Tests
 
         static string StoredXml(ObjectId id)
         {
-            return FeatureIO.ResultBufferToString(CadManager.GetXrecord(id.Database, id, "ADACX"), false);
+            return FeatureIO.ResultBufferToString(CadManager.GetXrecord(id.Database, id, "ADACX"), false).TrimEnd('\0');
         }
 
         [Fact]
@@ -51,22 +52,71 @@ namespace ADACX.Tests
         }
 
         [Fact]
-        public void ImportThenExportGivesBackTheFeatures()
+        public void ImportStoresTheProjectAndDrawsEachFeatureAsAnAdacxBlock()
         {
             ADAC_MainFrm panel = OpenPanel();
-            panel.ImportXml(SchemaTests.SamplePath());
+            Assert.Empty(LoadedPlugin.ClosingDialogs(() => panel.ImportXml(SchemaTests.SamplePath())));
             Assert.Equal("3 features in the drawing", panel.Controls.Find("lblStatus", false)[0].Text);
-            string exported = Path.GetTempFileName();
-            panel.ExportXml(exported);
             panel.Close();
 
-            tns.ADAC export = new tns.ADAC();
-            export.FromXmlFile(exported);
-            File.Delete(exported);
-            tns.ProjectData data = export.Project.ProjectData;
-            Assert.Equal("WH-1", data.WaterSupply.Hydrants.HydrantCol.Single().ObjectId);
-            Assert.Equal("SP-1", data.Sewerage.PipesNonPressure.PipeNonPressureCol.Single().ObjectId);
-            Assert.Equal("LOT-12", data.Cadastre.LandParcels.ObjectModelCadastre_LandParcels_GroupCol.Single().LotCol.Single().ObjectId);
+            tns.ADAC sample = new tns.ADAC();
+            sample.FromXmlFile(SchemaTests.SamplePath());
+            List<FeatureEnvelope> features = FeatureTools.FlattenFeatureCollection(FeatureTools.CreateFeatureCollectionFromXml(sample));
+            Assert.Contains("Sample Estate Stage 1", new CadManager().GetAdacXml());
+            Database db = HostApplicationServices.WorkingDatabase;
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                List<BlockReference> blocks = CoreTests.Blocks(db, tr);
+                Assert.Equal(new[] { "Cadastre_Lot", "Sewerage_Pipe_NonPressure", "Water_Hydrant" }, blocks.Select(b => b.Layer).OrderBy(n => n));
+                foreach (BlockReference block in blocks)
+                {
+                    Assert.Equal(FeatureIO.ToXML(features.Single(f => f.FeatureName == block.Layer).Feature), StoredXml(block.ObjectId));
+                    TypedValue[] xdata = block.GetXDataForApplication("ADACX").AsArray();
+                    Assert.Equal(1001, xdata[0].TypeCode);
+                    Assert.Equal("ADACX", xdata[0].Value);
+                }
+                Assert.Equal(new Teigha.Geometry.Point3d(300020, 6250015, 0), blocks.Single(b => b.Layer == "Water_Hydrant").Position);
+            }
+        }
+
+        [Fact]
+        public void ExportWritesTheDrawingsFeaturesBack()
+        {
+            ADAC_MainFrm panel = OpenPanel();
+            string file = Path.GetTempFileName();
+            Assert.Empty(LoadedPlugin.ClosingDialogs(() =>
+            {
+                panel.ImportXml(SchemaTests.SamplePath());
+                panel.ExportXml(file);
+            }));
+            panel.Close();
+
+            tns.ADAC adac = new tns.ADAC();
+            adac.FromXmlFile(file);
+            File.Delete(file);
+            tns.ProjectData data = adac.Project.ProjectData;
+            Assert.Equal("Sample Estate Stage 1", adac.Project.Name);
+
+            tns.Feature_Water_Hydrant hydrant = data.WaterSupply.Hydrants.HydrantCol.Single();
+            Assert.Equal("WH-1", hydrant.ObjectId);
+            Assert.Equal("Fire hydrant", hydrant.ComponentInfo.Notes);
+            Assert.Equal(300020, hydrant.Geometry.Point.X);
+            Assert.Equal(6250015, hydrant.Geometry.Point.Y);
+
+            tns.Feature_Sewerage_Pipe_NonPressure pipe = data.Sewerage.PipesNonPressure.PipeNonPressureCol.Single();
+            Assert.Equal("SP-1", pipe.ObjectId);
+            Assert.Equal(150, pipe.Diameter_mm);
+            var path = pipe.Geometry.Polyline.Path.Geometry_path_complex_ChoiceCol;
+            Assert.Equal(new[] { "PolySegment", "CurveCircular" }, path.Select(c => c.ChoiceSelectedElement));
+            Assert.Equal(new[] { 300010.0, 300040.0 }, path[0].PolySegment.VertexCol.Select(v => (double)v.X));
+            tns.Geometry_plane_curve_circular arc = path[1].CurveCircular;
+            Assert.Equal(new[] { 300040.0, 6250010, 300060, 6250030, 300040, 6250030 },
+                new[] { arc.FromPoint.X, arc.FromPoint.Y, arc.ToPoint.X, arc.ToPoint.Y, arc.CentrePoint.X, arc.CentrePoint.Y }.Select(v => Math.Round((double)v, 6)));
+            Assert.False(arc.Clockwise);
+
+            tns.Feature_Cadastre_Lot lot = data.Cadastre.LandParcels.ObjectModelCadastre_LandParcels_GroupCol.Single().LotCol.Single();
+            Assert.Equal("LOT-12", lot.ObjectId);
+            Assert.Equal(new[] { 300100.0, 300120, 300120, 300100, 300100 }, lot.Geometry.Polygon.RingCol[0].PolySegment.VertexCol.Select(v => (double)v.X));
         }
 
         [Fact]
