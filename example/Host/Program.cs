@@ -110,7 +110,10 @@ namespace Host
             }
         }
 
-        static void Report(string message) => Console.Write("\nError: " + message);
+        static void Report(string message)
+        {
+            Console.Write("\nError: " + message);
+        }
 
         public static void Terminate()
         {
