@@ -389,9 +389,9 @@ namespace tns
             Registration.iRegistrationIndicator = 0;
             _isNil = false;
             m_Name = "";
-            // The approval date starts with the xsdTime date type, and the setter keeps that type
+            // The approval date starts with the DateTime date type, and the setter keeps that type
             // for every value assigned later.
-            m_DateApproved = new XmlDateTime(XmlDateTime.DateType.xsdTime);
+            m_DateApproved = new XmlDateTime(XmlDateTime.DateType.DateTime);
         }
     		
 	    public override object Clone() 

@@ -187,8 +187,7 @@ namespace LiquidTechnologies.Runtime.Net45
         public enum DateType
         {
             Date, DATE = Date, DateType_Date = Date, Date_ = Date, date = Date,
-            // xsdTime stands on one date-and-time element only (its attribute converts a dateTime): a timestamp.
-            DateTime, DATE_TIME = DateTime, xsdTime = DateTime,
+            DateTime, DATE_TIME = DateTime,
             Time,
         }
 
