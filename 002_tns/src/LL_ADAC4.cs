@@ -901,6 +901,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For Polygon Element
     /// </summary>
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "Polygon", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Polygon : ZENNEREN.XmlCommonBase {
         
