@@ -331,6 +331,7 @@ namespace tns {
 	/// This maps a seating element made of a seat type and a count of places, which may be marked
 	/// nil.
 	/// </summary>
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Seating", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Seating : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.INillable
 	{
