@@ -81,7 +81,7 @@ namespace tns
 		/// The choice items have no wrapper element of their own; each one writes whichever element
 		/// it has selected directly into this sequence.
 		/// </summary>
-		[ElementInfoSeqClsColAttribute( "geometry_path_complex_Choice", "", XmlObjectBase.XmlElementType.AnyElement)]
+		[ElementInfoSeqClsColAttribute( "geometry_path_complex_Choice", "", XmlObjectBase.XmlElementType.PseudoElement)]
 		/// <summary>
 		/// Represents a collection of Geometry_path_complex_Choice objects
 		/// </summary>
