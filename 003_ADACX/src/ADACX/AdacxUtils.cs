@@ -55,8 +55,9 @@ namespace ADACX
                             }
                             ltr.Color = Teigha.Colors.Color.FromColorIndex(ColorMethod.ByAci, colorIndex);
                             // The table is opened for write only when a layer is actually added;
-                            // UpgradeOpen is safe to repeat on an object already open for write.
-                            lt.UpgradeOpen();
+                            // UpgradeOpen is called only while the table is still open for read.
+                            if (!lt.IsWriteEnabled)
+                                lt.UpgradeOpen();
                             lt.Add(ltr);
                             trans.AddNewlyCreatedDBObject(ltr, true);
                         }
