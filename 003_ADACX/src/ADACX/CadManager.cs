@@ -140,6 +140,7 @@ namespace ADACX
                 if (block != null)
                 {
                     block.ExplodeToOwnerSpace();
+                    block.Erase();
                 }
                 tr.Commit();
             }
@@ -457,7 +458,10 @@ namespace ADACX
                             // If it's a specialty polyline3d - such as a cubic spline, it doesn't
                             // cast well to an enumerator collection of objectids - so straninghten it
                             if (poly3d.PolyType != Poly3dType.SimplePoly)
+                            {
+                                poly3d.UpgradeOpen();
                                 poly3d.Straighten();
+                            }
 
                             // Each enumerated id is a vertex, so the array length is the vertex
                             // count used by the same thresholds as above.
@@ -483,7 +487,7 @@ namespace ADACX
                                 if (dr == DialogResult.Yes)
                                 {
                                     // Ug pgrade the object to write
-                                    poly3d.UpgradeOpen();
+                                    if (!poly3d.IsWriteEnabled) poly3d.UpgradeOpen();
                                     poly3d.Closed = true;
                                     areAllAcceptable = true;
                                     continue;
@@ -1060,7 +1064,7 @@ namespace ADACX
                 if (ent != null && ent.ExtensionDictionary.IsValid)
                 {
                     var extDict = (DBDictionary)txn.GetObject(ent.ExtensionDictionary, OpenMode.ForRead, false);
-                    var xRec = (Xrecord)txn.GetObject(extDict.GetAt(key), OpenMode.ForRead, false);
+                    var xRec = extDict.Contains(key) ? (Xrecord)txn.GetObject(extDict.GetAt(key), OpenMode.ForRead, false) : null;
                     retRb = xRec != null ? xRec.Data : null;
                     // The commit happens only on the found path. On any other path, Dispose
                     // aborts, which is harmless for reads.
