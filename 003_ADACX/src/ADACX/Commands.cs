@@ -304,7 +304,10 @@ namespace ADACX
                         // SelectSingleNode returns null. Its contents are replaced with the inner
                         // XML of the geometry built from the block.
                         dd.SelectSingleNode("//AA:Geometry", nsmgr).InnerXml = xdoc2.DocumentElement.InnerXml;
-                        FeatureIO.StringToResultBuffer(data);
+                        Entity ent = (Entity)trans.GetObject(blockId, OpenMode.ForRead);
+                        DBDictionary eDict = (DBDictionary)trans.GetObject(ent.ExtensionDictionary, OpenMode.ForRead);
+                        Xrecord xrec = (Xrecord)trans.GetObject(eDict.GetAt("ADACX"), OpenMode.ForWrite);
+                        xrec.Data = FeatureIO.StringToResultBuffer(dd.OuterXml);
                     }
                 }
                 trans.Commit();
