@@ -210,10 +210,9 @@ namespace ADACX
             string val = "";
             XmlSchemaSet xs = new XmlSchemaSet();
             XmlSchema schema = new XmlSchema();
-            // The schema added here is empty apart from its SourceUri, so validation runs against
-            // whatever that set holds after Add.
+            // The schema file named by SourceUri is loaded into the set and used for validation.
             schema.SourceUri = "ADACFlattenSchema.xsd";
-            xs.Add(schema);
+            xs.Add(null, schema.SourceUri);
             XmlReaderSettings settings = new XmlReaderSettings();
          
             settings.ValidationType = ValidationType.Schema;
