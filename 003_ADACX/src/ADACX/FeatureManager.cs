@@ -180,12 +180,13 @@ namespace ADACX
                     feature.FeatureName = nameParts[2];
                     feature.CadId = cadFeature.Id.ToString();
 
-                    // Only the type key is registered here; the feature itself is not added to the
-                    // FeatureTypeCollection by this loop.
+                    // The type key is registered if missing, then the feature is added to its
+                    // FeatureTypeCollection.
                     if (!features.FeatureTypes.ContainsKey(feature.FeatureType))
                     {
                         features.FeatureTypes.Add(feature.FeatureType, new FeatureTypeCollection(feature.FeatureType));
                     }
+                    features.FeatureTypes[feature.FeatureType].Add(feature);
                 }
             }
             catch (XmlException xmlException)
@@ -252,13 +253,13 @@ namespace ADACX
             cadFeature.Geometry = featureObject.Geometry;
 
             float defaultRotation = 0f;
+            cadFeature.Rotation = defaultRotation;
             // Bearing is read first and Rotation second, so when a feature has both, Rotation is
             // the value assigned.
             if (HasProperty(featureObject, "Bearing"))
                 cadFeature.Rotation = featureObject.Bearing;
             if (HasProperty(featureObject, "Rotation"))
                 cadFeature.Rotation = featureObject.Rotation;
-            cadFeature.Rotation = defaultRotation;
             return cadFeature;
         }
 
