@@ -68,7 +68,7 @@ namespace ADACX
                             {
                                 if (component.PropertyType.IsEnum)
                                 {
-                                    generalPanel.Controls.Add(new XmlEnumBox(featureClass, component.GetValue(componentClass, null), component.Name));
+                                    generalPanel.Controls.Add(new XmlEnumBox(componentClass, component.GetValue(componentClass, null), component.Name));
                                 }
                                 else
                                 {
