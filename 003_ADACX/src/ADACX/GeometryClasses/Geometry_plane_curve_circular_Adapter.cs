@@ -58,9 +58,11 @@ namespace ADACX.GeometryClasses
             Teigha.Geometry.Point3d center = new Teigha.Geometry.Point3d(circ.CentrePoint.X, circ.CentrePoint.Y, circ.CentrePoint.Z);
             Teigha.Geometry.Point3d from = new Teigha.Geometry.Point3d(circ.FromPoint.X, circ.FromPoint.Y, circ.FromPoint.Z);
             Teigha.Geometry.Point3d to= new Teigha.Geometry.Point3d(circ.ToPoint.X, circ.ToPoint.Y, circ.ToPoint.Z);
-            // GetAngleTo returns 0..pi, so an arc sweeping more than a half circle comes back as
-            // its smaller complement.
-            var angle = System.Math.Tan((center.GetVectorTo(from).GetAngleTo(center.GetVectorTo(to))) / 4.0);
+            // GetAngleTo with a reference vector returns the counterclockwise sweep in 0..2pi;
+            // a clockwise arc sweeps the remainder of the full circle.
+            var sweep = center.GetVectorTo(from).GetAngleTo(center.GetVectorTo(to), Vector3d.ZAxis);
+            if (circ.Clockwise && sweep > 0.0) { sweep = 2.0 * System.Math.PI - sweep; }
+            var angle = System.Math.Tan(sweep / 4.0);
             if (circ.Clockwise) { angle = -angle; }
             return new GeometryExtensions.PolylineSegment(from, to, angle);
         }
