@@ -69,6 +69,8 @@ namespace ADACX
                 {
                     checkBox1.Checked = false;
                     cmbBox.Enabled = false;
+                    cmbBox.Items.Add("Yes");
+                    cmbBox.Items.Add("No");
                 }
             }
             else
