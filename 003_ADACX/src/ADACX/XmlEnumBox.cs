@@ -54,9 +54,8 @@ namespace ADACX
             // lets SelectedItem find it.
             _val = _converter.ConvertToString(prop.GetValue(_parentClass, null));
             Type type = _enum.GetType();
-            // ReflectedType is the enclosing type of a nested enum and null for a top-level one.
-            // When this test fails, _enums stays null.
-            if (type.ReflectedType.Name.Contains("Enum"))
+            // The list is built for every enum type, whether nested or declared at top level.
+            if (type.IsEnum)
             {
                 Array values = Enum.GetValues(type);
                 _enums = new List<string>();
@@ -121,7 +120,7 @@ namespace ADACX
         {
             get
             {
-                return cmbBox.SelectedItem.ToString();
+                return cmbBox.SelectedItem == null ? "" : cmbBox.SelectedItem.ToString();
             }
 
             set
