@@ -438,6 +438,7 @@ namespace Teigha.DatabaseServices
 
         public void AddNewlyCreatedDBObject(DBObject obj, bool add)
         {
+            if (add && obj.db == null) throw new RtException(ErrorStatus.NotInDatabase);
             if (add) created.Add(obj); else created.Remove(obj);
         }
 

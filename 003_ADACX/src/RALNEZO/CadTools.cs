@@ -260,12 +260,14 @@ namespace RALNEZO
 				using (BlockTableRecord btr = new BlockTableRecord()) {
 					btr.Name = blockName;
 					btr.Origin = new Point3d(0, 0, 0);
-					for (int i = 0; i < blockEntityIds.Length; i++) {
-						Entity entity = trans.GetObject( blockEntityIds[i], OpenMode.ForRead ) as Entity;
-						btr.AppendEntity( entity );
-					}
 					bt.Add(btr);
 					trans.AddNewlyCreatedDBObject(btr, true);
+					for (int i = 0; i < blockEntityIds.Length; i++) {
+						Entity entity = trans.GetObject( blockEntityIds[i], OpenMode.ForRead ) as Entity;
+						Entity copy = entity.Clone() as Entity;
+						btr.AppendEntity( copy );
+						trans.AddNewlyCreatedDBObject( copy, true );
+					}
 				}
 
 				trans.Commit();
@@ -290,8 +292,8 @@ namespace RALNEZO
 					{
 						if (blk.Name.Contains(pattern))
 						{
-							// Extracting the first set of numbers in the name
-							Match m = Regex.Match(blk.Name, @"\d+");
+							// Extracting the last set of numbers in the name
+							Match m = Regex.Match(blk.Name, @"\d+", RegexOptions.RightToLeft);
 							if (m.Success)
 								y = Convert.ToInt32(m.Value);
 
@@ -377,6 +379,8 @@ namespace RALNEZO
 				BlockTable bt = (BlockTable)trans.GetObject(db.BlockTableId, OpenMode.ForRead);
 				BlockTableRecord btr = (BlockTableRecord)trans.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
 				BlockReference br = new BlockReference(insertPoint, bt[blockName]);
+				objId = btr.AppendEntity(br);
+				trans.AddNewlyCreatedDBObject(br, true);
 				// Attribute references must be made for each definition so the new reference shows
 				// editable attributes at the right place.
 				BlockTableRecord btrAtt = (BlockTableRecord)trans.GetObject(br.BlockTableRecord, OpenMode.ForWrite);
@@ -393,8 +397,6 @@ namespace RALNEZO
 						}
 					}
 				}
-				objId = btr.AppendEntity(br);
-				trans.AddNewlyCreatedDBObject(br, true);
 				trans.Commit();
 			}
 			return objId;
