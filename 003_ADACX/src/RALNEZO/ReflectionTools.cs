@@ -48,7 +48,7 @@ namespace RALNEZO
             {
                 // Exclude nested classes
                 if (!is_restricted_type(pi.PropertyType.Name) && !is_restricted_type(pi.Name) && !pi.PropertyType.FullName.Contains("tns"))
-                    featNVs.Add(pi.Name, pi.GetValue(feature, null).ToString());
+                    featNVs.Add(pi.Name, Convert.ToString(pi.GetValue(feature, null)));
                 // Enumerations sit in tns but still count as simple values; a name restricted
                 // above is still added here, and if it was added already, Add throws on the
                 // duplicate key.
