@@ -24,6 +24,7 @@ namespace ZALTETIA
         /// </summary>
         private object _obj; // The object it refers to
         private object _currentObj;
+        private object _choiceObj; // The branch instance loaded from the data
         private string _currentType = "";
 
 
@@ -57,7 +58,8 @@ namespace ZALTETIA
                     cmbChoice.SelectedItem = cmbChoice.Items[0];
                 }
             }
-            AddControls();
+            if (_obj != null)
+                AddControls();
         }
 
         void CreateChoicesList()
@@ -220,8 +222,16 @@ namespace ZALTETIA
 
             else
             {
-                System.Reflection.PropertyInfo mProp = _obj.GetType().GetProperty(_choice);
-                _currentObj = mProp.GetValue(_obj, null);
+                if (_choiceObj == null)
+                {
+                    System.Reflection.PropertyInfo mProp = _obj.GetType().GetProperty(_choice);
+                    _choiceObj = mProp.GetValue(_obj, null);
+                }
+                foreach (var kvp in _typeDict)
+                {
+                    _obj.GetType().GetProperty(kvp.Key).SetValue(_obj, null, null);
+                }
+                _currentObj = _choiceObj;
             }
 
             AddControls();
