@@ -95,8 +95,10 @@ namespace ADACX
                     }
                     else if (pi.PropertyType.Name != "String" && pi.PropertyType.Name != "string")
                     {
-                        if (attsDict[attName] == "")
-                            attsDict[attName] = "0";
+                        // An empty attribute leaves the property at its default (0, false or an unset date).
+                        if (attsDict[attName] != "")
+                            pi.SetValue(adapterObject, Convert.ChangeType(attsDict[attName],
+                       pi.PropertyType), null);
                     }
                     else
                     {
