@@ -142,6 +142,7 @@ namespace Teigha.DatabaseServices
         public Handle Handle => new Handle(handle);
         public ObjectId OwnerId => owner == null || owner.db == null ? ObjectId.Null : new ObjectId(owner);
         public bool IsErased => erased;
+        public bool IsWriteEnabled => writeEnabled;
         public bool IsDisposed { get; private set; }
 
         public void UpgradeOpen() => writeEnabled = true;

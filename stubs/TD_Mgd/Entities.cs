@@ -348,7 +348,7 @@ namespace Teigha.DatabaseServices
         public Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public double Elevation { get; set; }
         bool closed;
-        public bool Closed => closed;
+        public bool Closed { get => closed; set => closed = value; }
 
         Polyline Flat()
         {

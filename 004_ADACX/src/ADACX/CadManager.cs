@@ -421,9 +421,8 @@ namespace ADACX
                     if (ent is Polyline2d)
                     {
                         ent = (Polyline2d) ent;
-                        // Converts into the scratch polyline, which is not in the database.
-                        // Setting Closed on it below therefore does not change the Polyline2d in
-                        // the drawing.
+                        // Converts into the scratch polyline, which is not in the database, for
+                        // the checks only. Closing below acts on the Polyline2d in the drawing.
                         pline.ConvertFrom(ent, false);
 
                         if (pline.NumberOfVertices > 2)
@@ -450,8 +449,9 @@ namespace ADACX
                                 MessageBoxIcon.Information);
                             if (r == DialogResult.Yes)
                             {
-                                pline.UpgradeOpen();
-                                pline.Closed = true;
+                                var pl2d = (Polyline2d) ent;
+                                pl2d.UpgradeOpen();
+                                pl2d.Closed = true;
                                 isAcceptable = true;
                             }
                             else
@@ -463,8 +463,12 @@ namespace ADACX
                     else if (ent is Polyline3d)
                     {
                         var pl3d = (Polyline3d) ent;
-                        // Straighten is called on an object opened ForRead inside this check.
-                        if (pl3d.PolyType != Poly3dType.SimplePoly) pl3d.Straighten();
+                        // Straighten needs the object upgraded to write mode inside this check.
+                        if (pl3d.PolyType != Poly3dType.SimplePoly)
+                        {
+                            pl3d.UpgradeOpen();
+                            pl3d.Straighten();
+                        }
 
                         // Counts the vertex sub-entities by enumerating the 3D polyline.
                         var numEnts = pl3d.Cast<ObjectId>().ToArray().Length;
@@ -489,7 +493,7 @@ namespace ADACX
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                             if (r == DialogResult.Yes)
                             {
-                                pl3d.UpgradeOpen();
+                                if (!pl3d.IsWriteEnabled) pl3d.UpgradeOpen();
                                 pl3d.Closed = true;
                                 isAcceptable = true;
                             }
@@ -1116,9 +1120,11 @@ namespace ADACX
                 if (extObj != null && extObj.ExtensionDictionary.IsValid)
                 {
                     var dict = (DBDictionary) t.GetObject(extObj.ExtensionDictionary, OpenMode.ForRead, false);
-                    // GetAt throws when the key is absent. An entity that has a dictionary but no
-                    // such key raises here rather than returning null.
-                    var xrec = (Xrecord) t.GetObject(dict.GetAt(key), OpenMode.ForRead, false);
+                    // GetAt throws when the key is absent, so the key is checked first. An entity
+                    // that has a dictionary but no such key gives null.
+                    var xrec = dict.Contains(key)
+                        ? (Xrecord) t.GetObject(dict.GetAt(key), OpenMode.ForRead, false)
+                        : null;
                     resBuff = xrec != null ? xrec.Data : null;
                     // Committed only when a dictionary was found. Otherwise the read-only
                     // transaction is disposed, which aborts it harmlessly.
