@@ -238,10 +238,14 @@ namespace ADACX
                 {
                     Polyline3d p3 = (Polyline3d)ent;
                     // Spline-fit or curve-fit 3D polylines are straightened first so that only
-                    // their vertices become segments. This changes the entity itself, so it needs
-                    // a write-capable open; the caller opens it ForRead.
+                    // their vertices become segments. This changes the entity itself, so it is
+                    // upgraded to a write-capable open first.
                     if (p3.PolyType != Poly3dType.SimplePoly)
                     {
+                        if (!p3.IsWriteEnabled)
+                        {
+                            p3.UpgradeOpen();
+                        }
                         p3.Straighten();
                     }
                     ps = new PolylineSegmentCollection(p3);
