@@ -219,13 +219,12 @@ namespace ADACX
             string res = "";
             XmlSchemaSet st = new XmlSchemaSet();
 
-            // The schema added here is an empty XmlSchema with only a SourceUri set; the file is
-            // not loaded from it.
+            // The schema is loaded from the file named by SourceUri.
             XmlSchema xx = new XmlSchema();
 
             xx.SourceUri = "ADACFlattenSchema.xsd";
 
-            st.Add(xx);
+            st.Add(null, xx.SourceUri);
             XmlReaderSettings settings = new XmlReaderSettings();
 
             settings.ValidationType = ValidationType.Schema;
