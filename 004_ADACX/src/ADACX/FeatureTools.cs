@@ -652,7 +652,7 @@ namespace ADACX
                                 objdb = objdb as Polyline2d;
                                 // ConvertFrom copies the heavy 2D polyline into the scratch
                                 // lightweight polyline, so vertex and bulge checks can use the
-                                // Polyline API. Closing later acts on that copy.
+                                // Polyline API. Closing later acts on the real entity.
                                 p.ConvertFrom(objdb, false);
 
                                 //make sure polyline has more than 2 vertices if multiple segemnts not allowed
@@ -678,8 +678,8 @@ namespace ADACX
                                     DialogResult dr = MessageBox.Show("One or more of the selected POLYLINE objects is not closed\n but is required to be closed by the feature you are trying to create.\n\n Do you want to close this polyline now? \nNOTE: closing the polyline may change the geometry of selected entities.", "ADACX - Open POLYLINE found!", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                                     if (dr == DialogResult.Yes)
                                     {
-                                        p.UpgradeOpen();
-                                        p.Closed = true;
+                                        objdb.UpgradeOpen();
+                                        ((Polyline2d)objdb).Closed = true;
                                         plAccept = true;
                                     }
                                     else
@@ -690,10 +690,10 @@ namespace ADACX
                             {
                                 Polyline3d p3d = (Polyline3d)objdb;
                                 // A fitted or splined 3D polyline is straightened before its
-                                // vertices are counted, which changes the entity while it is open
-                                // for read.
+                                // vertices are counted, so the entity is first opened for write.
                                 if (p3d.PolyType != Poly3dType.SimplePoly)
                                 {
+                                    p3d.UpgradeOpen();
                                     p3d.Straighten();
                                 }
                                 // This enumerates the polyline's vertex ids, so the length is the
@@ -719,7 +719,8 @@ namespace ADACX
                                     DialogResult dr = MessageBox.Show("One or more of the selected POLYLINE objects is not closed\n but is required to be closed by the feature you are trying to create.\n\n Do you want to close this polyline now? \nNOTE: closing the polyline may change the geometry of selected entities.", "ADACX - Open POLYLINE found!", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                                     if (dr == DialogResult.Yes)
                                     {
-                                        p3d.UpgradeOpen();
+                                        if (!p3d.IsWriteEnabled)
+                                            p3d.UpgradeOpen();
                                         p3d.Closed = true;
                                         plAccept = true;
                                     }
