@@ -120,7 +120,7 @@ namespace ADACX
         [CategoryAttribute("General")]
         [BrowsableAttribute(true)]
         [TypeConverter (typeof(ADACBigIntConverter))] 
-        [DisplayName("General")]
+        [DisplayName("BodySize_mm")]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_BodySize_mm
         {
             get 
@@ -135,7 +135,7 @@ namespace ADACX
         [CategoryAttribute("General")]
         [BrowsableAttribute(true)]
         [TypeConverter (typeof(ADACBigIntConverter))] 
-        [DisplayName("General")]
+        [DisplayName("BranchSize_mm")]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_BranchSize_mm
         {
             get 
