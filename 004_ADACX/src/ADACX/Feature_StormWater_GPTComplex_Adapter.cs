@@ -122,7 +122,7 @@ namespace ADACX
         /// ADACBigIntConverter lets the grid edit the data binder's BigInteger type, which the grid
         /// cannot convert to and from text by itself.
         /// </summary>
-        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "General" )]
+        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "US_PipeDiameter_mm" )]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_US_PipeDiameter_mm
         {
             get
@@ -135,7 +135,7 @@ namespace ADACX
             }
         }
 
-        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "General" )]
+        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "DS_PipeDiameter_mm" )]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_DS_PipeDiameter_mm
         {
             get
@@ -311,7 +311,7 @@ namespace ADACX
             }
         }
 
-        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "General" )]
+        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "MaintenanceCycle_mnths" )]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_MaintenanceCycle_mnths
         {
             get
