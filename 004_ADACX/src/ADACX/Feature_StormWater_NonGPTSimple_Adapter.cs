@@ -198,13 +198,13 @@ namespace ADACX
         }
 
         /// <summary>
-        /// The DisplayName is "General", shared with width and maintenance cycle, so these three
-        /// rows carry the same label and are told apart only by their order in the grid.
+        /// The DisplayName is "Length_mm", so this row is told apart from width and maintenance
+        /// cycle by its label.
         /// ADACBigIntConverter handles the text for the runtime BigInteger type.
         /// </summary>
         [global::System.ComponentModel.Category("General")]
         [global::System.ComponentModel.Browsable(true)]
-        [global::System.ComponentModel.DisplayName("General")]
+        [global::System.ComponentModel.DisplayName("Length_mm")]
         [global::System.ComponentModel.TypeConverter(typeof(ADACBigIntConverter))]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Length_mm
         {
@@ -219,12 +219,12 @@ namespace ADACX
         }
 
         /// <summary>
-        /// This row also shows as "General". Its value is in millimetres, as the member name
+        /// This row shows as "Width_mm". Its value is in millimetres, as the member name
         /// states.
         /// </summary>
         [global::System.ComponentModel.Category("General")]
         [global::System.ComponentModel.Browsable(true)]
-        [global::System.ComponentModel.DisplayName("General")]
+        [global::System.ComponentModel.DisplayName("Width_mm")]
         [global::System.ComponentModel.TypeConverter(typeof(ADACBigIntConverter))]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Width_mm
         {
@@ -239,11 +239,11 @@ namespace ADACX
         }
 
         /// <summary>
-        /// This row also shows as "General". Its value is in months, as the member name states.
+        /// This row shows as "MaintenanceCycle_mnths". Its value is in months, as the member name states.
         /// </summary>
         [global::System.ComponentModel.Category("General")]
         [global::System.ComponentModel.Browsable(true)]
-        [global::System.ComponentModel.DisplayName("General")]
+        [global::System.ComponentModel.DisplayName("MaintenanceCycle_mnths")]
         [global::System.ComponentModel.TypeConverter(typeof(ADACBigIntConverter))]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_MaintenanceCycle_mnths
         {
