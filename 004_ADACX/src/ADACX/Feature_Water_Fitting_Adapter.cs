@@ -93,7 +93,7 @@ namespace ADACX
         [System.ComponentModel.Category("General")]
         [System.ComponentModel.Browsable(true)]
         [System.ComponentModel.TypeConverter(typeof(ADACBigIntConverter))]
-        [System.ComponentModel.DisplayName("General")]
+        [System.ComponentModel.DisplayName("BodySize_mm")]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_BodySize_mm
         {
             get { return m_Feature_Water_Fitting.BodySize_mm;}
@@ -108,7 +108,7 @@ namespace ADACX
         [System.ComponentModel.Category("General")]
         [System.ComponentModel.Browsable(true)]
         [System.ComponentModel.TypeConverter(typeof(ADACBigIntConverter))]
-        [System.ComponentModel.DisplayName("General")]
+        [System.ComponentModel.DisplayName("BranchSize_mm")]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_BranchSize_mm
         {
             get { return m_Feature_Water_Fitting.BranchSize_mm; }
