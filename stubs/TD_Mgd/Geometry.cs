@@ -61,6 +61,12 @@ namespace Teigha.Geometry
         public double DotProduct(Vector3d v) => X * v.X + Y * v.Y + Z * v.Z;
         public Vector3d CrossProduct(Vector3d v) => new Vector3d(Y * v.Z - Z * v.Y, Z * v.X - X * v.Z, X * v.Y - Y * v.X);
         public double GetAngleTo(Vector3d v) => Math.Atan2(CrossProduct(v).Length, DotProduct(v));
+        /// <summary>The angle to v counterclockwise about referenceVector, 0 to 2 pi.</summary>
+        public double GetAngleTo(Vector3d v, Vector3d referenceVector)
+        {
+            double a = GetAngleTo(v);
+            return CrossProduct(v).DotProduct(referenceVector) < 0 ? 2 * Math.PI - a : a;
+        }
         public bool IsZeroLength() => Length <= Tolerance.Global.EqualVector;
         public bool IsPerpendicularTo(Vector3d v) => Math.Abs(GetNormal().DotProduct(v.GetNormal())) <= 1e-9;
         public static Vector3d operator -(Vector3d a) => new Vector3d(-a.X, -a.Y, -a.Z);

@@ -75,9 +75,11 @@ namespace ADACX.GeometryClasses
       Point3d sp = new Point3d(circ.FromPoint.X, circ.FromPoint.Y, 0);
       Point3d ep = new Point3d(circ.ToPoint.X, circ.ToPoint.Y, 0);
 
-      // GetAngleTo gives the unsigned angle from 0 to pi, so an arc sweeping more than a half
-      // circle comes back as its smaller complement.
-      double deg = center.GetVectorTo(sp).GetAngleTo(center.GetVectorTo(ep));
+      // GetAngleTo with the Z axis as reference gives the counterclockwise angle from 0 to 2 pi,
+      // so a clockwise arc sweeps the remainder of the full circle.
+      double deg = center.GetVectorTo(sp).GetAngleTo(center.GetVectorTo(ep), Vector3d.ZAxis);
+      if (circ.Clockwise)
+        deg = 2 * System.Math.PI - deg;
       // Bulge is the tangent of a quarter of the included angle: a half circle, pi, gives
       // tan(pi/4) = 1, and a quarter circle gives about 0.414.
       double bulge = (double)System.Math.Tan(deg / 4);
