@@ -10,6 +10,7 @@ namespace ADACX
     {
         object _obj;
         object _currentObj;
+        object _choiceObj; // data held by the originally selected alternative
         string _choice = "";// the currently selected value
         string _typeName = "";// to check the object type when constructing the interface
         string _currentType = ""; // used to set the object
@@ -35,16 +36,17 @@ namespace ADACX
                 // Setting SelectedItem raises cmbChoice_SelectedIndexChanged, which sets
                 // _currentObj before AddControls runs below.
                 cmbChoice.Items.AddRange(_typeDict.Keys.ToArray<string>());
-                if (_choice != "")
+                if (!string.IsNullOrEmpty(_choice))
                 {
                     cmbChoice.SelectedItem = _choice;
                 }
                 else
                     cmbChoice.SelectedItem = cmbChoice.Items[0];
             }
-            // When _obj is null nothing was selected and _currentObj is unset, so this call fails
-            // on cmbChoice.SelectedItem.
-            AddControls();
+            // When _obj is null nothing was selected and _currentObj is unset, so no controls
+            // are added.
+            if (_obj != null)
+                AddControls();
         }
 
         /// <summary>
@@ -214,6 +216,13 @@ namespace ADACX
             {
                 PropertyInfo pi = _obj.GetType().GetProperty(_choice);
                 _currentObj = pi.GetValue(_obj, null);
+                if (_currentObj == null)
+                {
+                    // clear the other alternatives and bring back the data held earlier
+                    SetTypeObject(sel);
+                    _currentObj = _choiceObj ?? _currentObj;
+                }
+                _choiceObj = _currentObj;
             }
 
             AddControls();
