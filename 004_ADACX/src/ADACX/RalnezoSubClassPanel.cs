@@ -155,6 +155,8 @@ namespace ADACX
                     }
                     return;
                 }
+                else if (prop.GetValue(_class, null) == null)
+                    return;
                 else
                     ctl = new RalnezoSubClassPanel(prop.GetValue(_class, null), prop.Name);
 
