@@ -101,7 +101,7 @@ namespace ADACX
                 Type propType = propInfo.PropertyType;
                 if (propType.IsGenericType && propType.GetGenericTypeDefinition().Equals(typeof(Nullable<>)))
                 {
-                    if (txtBox.Text == null)
+                    if (txtBox.Text == "" || txtBox.Text == "-")
                     {
                         // Make null
                         propInfo.SetValue(_class, null, null);
@@ -173,7 +173,7 @@ namespace ADACX
                     {
                         // Numbers are parsed with the current culture, so the decimal separator
                         // follows the user's locale.
-                        propInfo.SetValue(_class, Convert.ChangeType(txtBox.Text, propType), null);
+                        propInfo.SetValue(_class, propType.IsEnum ? Enum.Parse(propType, txtBox.Text) : Convert.ChangeType(txtBox.Text, propType), null);
                     }
                     catch
                     {
@@ -229,8 +229,8 @@ namespace ADACX
                 }
             }
 
-            // An empty value is shown as "-" so the row never looks blank.
-            return propTypeName== "" ? "-":propTypeName;            
+            // An empty non-string value is shown as "-" so the row never looks blank.
+            return propTypeName== "" && propType != typeof(string) ? "-":propTypeName;            
         }
         void SetIsNillable()
         {
