@@ -9,7 +9,7 @@ namespace ADACXSD {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.adac.com.au")]
     public class geometry_path_complex {
         
-        private geometry_position_3d[][] polySegmentField;
+        private geometry_position_3d[] polySegmentField;
         
         private geometry_plane_curve_circular[] curveCircularField;
         
@@ -17,7 +17,7 @@ namespace ADACXSD {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("Vertex", typeof(geometry_position_3d), IsNullable=false)]
-        public geometry_position_3d[][] PolySegment {
+        public geometry_position_3d[] PolySegment {
             get {
                 return this.polySegmentField;
             }
