@@ -61,7 +61,7 @@ namespace RALNEZO
                 if (!is_restricted_type(p.PropertyType.Name)
                     && !is_restricted_type(p.Name)
                     && !p.PropertyType.FullName.Contains("tns"))
-                    dictionary.Add(p.Name, p.GetValue(feature, null).ToString());
+                    dictionary.Add(p.Name, Convert.ToString(p.GetValue(feature, null)));
 
                 // Enumeration types under "tns.Enumerations" are added here because the check
                 // above always excludes them for containing "tns". The two conditions never both
