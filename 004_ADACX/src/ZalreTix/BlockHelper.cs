@@ -20,8 +20,9 @@ namespace ZalreTix
         }
 
         /// <summary>
-        /// containerBlockId must be the id of a block table, or the cast throws. Entries that are
-        /// not block references are skipped, and an empty blockName matches every name.
+        /// containerBlockId must be the id of a block table, or the cast throws. Entities of its
+        /// records that are not block references are skipped, and an empty blockName matches every
+        /// name.
         /// </summary>
         public static ObjectIdCollection GetLayoutNestedBlockRefIdsByBlockName(string blockName, ObjectId containerBlockId)
         {
@@ -31,7 +32,10 @@ namespace ZalreTix
             using (Transaction tr = db.TransactionManager.StartTransaction())
             {
                 BlockTable blockTable = (BlockTable)tr.GetObject(containerBlockId, OpenMode.ForRead);
-                foreach (ObjectId id in blockTable)
+                foreach (ObjectId btrId in blockTable)
+                {
+                BlockTableRecord container = (BlockTableRecord)tr.GetObject(btrId, OpenMode.ForRead);
+                foreach (ObjectId id in container)
                 {
                     BlockReference br = tr.GetObject(id, OpenMode.ForRead) as BlockReference;
 
@@ -42,6 +46,7 @@ namespace ZalreTix
                             result.Add(id);
                         }
                     }
+                }
                 }
                 return result;
             }
@@ -109,11 +114,15 @@ namespace ZalreTix
 
                 BlockReference br = new BlockReference(insertPoint, bt[blockName]);
 
+                // layoutBtrId is reused: from here it holds the new reference's id, which the
+                // method returns.
+                layoutBtrId = btr.AppendEntity(br);
+                tr.AddNewlyCreatedDBObject(br, true);
+
                 BlockTableRecord btr2 = (BlockTableRecord)tr.GetObject(br.BlockTableRecord, OpenMode.ForWrite);
                 // A definition without attribute definitions gets one invisible definition per
                 // dictionary entry, stacked 4 units apart in Y from the insert point (three
-                // entries: 0, 4, 8). This reference itself gets no attribute references, and later
-                // inserts of the same block take the else branch.
+                // entries: 0, 4, 8). Attribute references are then added to this reference below.
                 if (btr2.HasAttributeDefinitions == false && attributesDictionary != null)
                 {
                     int offset = 0;
@@ -130,11 +139,10 @@ namespace ZalreTix
                         tr.AddNewlyCreatedDBObject(acAttDef, true);
                     }
                 }
-                else
                 {
                     // Adds one attribute reference per attribute definition, with the definition's
-                    // default text placed by the reference's transform. Dictionary values are not
-                    // applied here.
+                    // default text placed by the reference's transform. A dictionary value whose
+                    // key matches the tag replaces that text.
                     foreach (ObjectId arId in btr2)
                     {
                         DBObject obj = tr.GetObject(arId, OpenMode.ForRead) as DBObject;
@@ -143,16 +151,15 @@ namespace ZalreTix
                         {
                             AttributeReference attRef = new AttributeReference();
                             attRef.SetAttributeFromBlock(attDef, br.BlockTransform);
+                            foreach (KeyValuePair<string, string> entry in attributesDictionary ?? new Dictionary<string, string>())
+                                if (string.Equals(entry.Key, attDef.Tag, StringComparison.OrdinalIgnoreCase))
+                                    attRef.TextString = entry.Value;
                             br.AttributeCollection.AppendAttribute(attRef);
                             tr.AddNewlyCreatedDBObject(attRef, true);
                         }
                     }
                 }
 
-                // layoutBtrId is reused: from here it holds the new reference's id, which the
-                // method returns.
-                layoutBtrId = btr.AppendEntity(br);
-                tr.AddNewlyCreatedDBObject(br, true);
                 tr.Commit();
             }
 
@@ -383,7 +390,7 @@ namespace ZalreTix
                     for (int i = 0; i < blockEntityIds.Length; i++)
                     {
                         Entity ent = tr.GetObject(blockEntityIds[i], OpenMode.ForRead) as Entity;
-                        btr.AppendEntity(ent);
+                        btr.AppendEntity((Entity)ent.Clone());
                     }
                     bt.Add(btr);
                     tr.AddNewlyCreatedDBObject(btr, true);
@@ -393,9 +400,9 @@ namespace ZalreTix
         }
 
         /// <summary>
-        /// Returns one more than the largest number found in matching names, taking only the first
-        /// run of digits in each. "Unit3" and "A12B7" give 3 and 12, so 13 is returned. With no
-        /// match, or no digits, the result is 1.
+        /// Returns one more than the largest number found in matching names, taking the last run
+        /// of digits in each. "Unit3" and "A12B7" give 3 and 7, so 8 is returned. With no match,
+        /// or no digits, the result is 1.
         /// </summary>
         public static int CountBlockDefsByNamePattern(string pattern = "")
         {
@@ -415,7 +422,7 @@ namespace ZalreTix
                         if (btr.Name.Contains(pattern)) // pattern == "" returns all blocks. Otherwise returns blocks containing the pattern.
                         {
                             string input = btr.Name;
-                            System.Text.RegularExpressions.Match match = System.Text.RegularExpressions.Regex.Match(input, @"\d+");
+                            System.Text.RegularExpressions.Match match = System.Text.RegularExpressions.Regex.Match(input, @"\d+", System.Text.RegularExpressions.RegexOptions.RightToLeft);
                             if (match.Success)
                                 v = Convert.ToInt32(match.Value);
                             if (v > latestV)
