@@ -89,9 +89,9 @@ namespace ADACX
                     }
                     else if (property.PropertyType.Name != "String" && property.PropertyType.Name != "string")
                     {
-                        // Only the dictionary entry is changed here; the property itself is not
-                        // set.
-                        if (dict[s] == "") dict[s] = "0";
+                        // An empty attribute leaves the property at its default (0, false or an
+                        // unset date).
+                        if (dict[s] != "") property.SetValue(adapterObject, Convert.ChangeType(dict[s], property.PropertyType), null);
 
                     }
                     else
@@ -180,9 +180,8 @@ namespace ADACX
                 string s = property.Name.ToUpper();
                 if (dict.ContainsKey(s))
                 {
-                    // The cast throws for any property that matches a tag but does not hold a
-                    // string.
-                    dict[s] = (string)property.GetValue(propertyGridObject, null);
+                    // The property value is turned into its text form, whatever its type.
+                    dict[s] = Convert.ToString(property.GetValue(propertyGridObject, null));
                 }
             }
         }
