@@ -43,7 +43,8 @@ namespace ADACX
 		{
 			try
 			{
-				var ed = AcadApp.DocumentManager.MdiActiveDocument.Editor;
+				var doc = AcadApp.DocumentManager.MdiActiveDocument;
+				var ed = doc != null ? doc.Editor : null;
 
 				// The install root is the parent of the folder holding this assembly; support,
 				// schema and block folders all hang off it, so the assembly must sit one level
@@ -58,15 +59,15 @@ namespace ADACX
 
                 SchemaConfigPath = _appPath + @"\Schemas\" + SchemaName + @"\";
 
-				ed.WriteMessage("\n Loading ADACX-V4 application...");
+				if (ed != null) ed.WriteMessage("\n Loading ADACX-V4 application...");
 
-				ed.WriteMessage("\n Loading configuration files...");
+				if (ed != null) ed.WriteMessage("\n Loading configuration files...");
 				// Config is read after the paths are set, so a failure here leaves AppPath and
 				// SchemaConfigPath set but Config null.
 				_config = new Config(_configPath);
 				_blockPath = String.Join("\\", pathparts, 0, l - 1) + "\\FeatureBlocks\\";
 
-				ed.WriteMessage("\n ADACX-V4 loaded successfully!");
+				if (ed != null) ed.WriteMessage("\n ADACX-V4 loaded successfully!");
 			}
 			catch (Autodesk.AutoCAD.Runtime.Exception ex)
 			{
