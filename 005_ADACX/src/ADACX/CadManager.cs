@@ -124,9 +124,10 @@ namespace ADACX
             using (Transaction tr = _db.TransactionManager.StartTransaction()) { 
                 var block = (tr.GetObject(blockId, OpenMode.ForWrite)) as BlockReference;
                 if (block != null) {
-                    // Exploded pieces are added to the block's owner space. The reference itself
-                    // remains, because ExplodeToOwnerSpace does not erase it.
+                    // Exploded pieces are added to the block's owner space. ExplodeToOwnerSpace
+                    // does not erase the reference, so it is erased here.
                     block.ExplodeToOwnerSpace();
+                    block.Erase();
                 }
                 tr.Commit();
             }
@@ -412,9 +413,9 @@ namespace ADACX
 
                                 if (result == System.Windows.Forms.DialogResult.Yes)
                                 {
-                                    // Closing here acts on the temporary copy made by ConvertFrom.
-                                    pline.UpgradeOpen();
-                                    pline.Closed = true;
+                                    // Closing here acts on the selected entity, not the temporary copy made by ConvertFrom.
+                                    ent.UpgradeOpen();
+                                    ((Polyline2d)ent).Closed = true;
                                     isAcceptable = true;
                                 }
                                 else
@@ -429,9 +430,10 @@ namespace ADACX
 
                             // Fitted or splined 3D polylines are straightened first so their
                             // vertices can be counted as straight segments. This needs write
-                            // access to an entity opened for read.
+                            // access, so the entity is upgraded first.
                             if (pline3d.PolyType != Poly3dType.SimplePoly)
                             {
+                                pline3d.UpgradeOpen();
                                 pline3d.Straighten();
                             }
 
@@ -465,7 +467,7 @@ namespace ADACX
                                     // Any later rejection returns early, which disposes the
                                     // transaction without commit and rolls back closes already
                                     // accepted for earlier entities.
-                                    pline3d.UpgradeOpen();
+                                    if (!pline3d.IsWriteEnabled) pline3d.UpgradeOpen();
                                     pline3d.Closed = true;
                                     isAcceptable = true;
                                 }
@@ -918,7 +920,7 @@ namespace ADACX
         /// <summary>
         /// Returns the XRecord data stored under key in the entity's extension dictionary, or null
         /// when the object is not an entity or has no dictionary. Erased objects are opened too. A
-        /// dictionary without the key makes GetAt throw.
+        /// dictionary without the key also gives null.
         /// </summary>
         public static ResultBuffer GetXrecord(Database db, ObjectId id, string key)
         {
@@ -934,7 +936,7 @@ namespace ADACX
                         DBDictionary dbCurrent;
                         dbCurrent = (DBDictionary)tr.GetObject(ent.ExtensionDictionary, OpenMode.ForRead, false);
                         Xrecord dbx;
-                        dbx = (Xrecord)tr.GetObject(dbCurrent.GetAt(key), OpenMode.ForRead, false);
+                        dbx = dbCurrent.Contains(key) ? (Xrecord)tr.GetObject(dbCurrent.GetAt(key), OpenMode.ForRead, false) : null;
                         rb = (dbx != null) ? dbx.Data : null;
                         // Commit happens only when data was read; in the other paths the read-only
                         // transaction is simply aborted, which discards nothing.
