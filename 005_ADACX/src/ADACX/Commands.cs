@@ -246,7 +246,10 @@ namespace ADACX
                         // element and attributes.
                         doc.SelectSingleNode("//AA:Geometry", nsmgr).InnerXml = ((XmlDocument)(tmp)).DocumentElement.InnerXml;
 
-                        FeatureIO.StringToResultBuffer(tbr, false);
+                        Entity e = tr.GetObject(id, OpenMode.ForRead, true) as Entity;
+                        DBDictionary extDict = (DBDictionary)tr.GetObject(e.ExtensionDictionary, OpenMode.ForRead, false);
+                        Xrecord xrec = (Xrecord)tr.GetObject(extDict.GetAt("ADACX"), OpenMode.ForWrite, false);
+                        xrec.Data = FeatureIO.StringToResultBuffer(doc.OuterXml, false);
                     }
                 }
 
