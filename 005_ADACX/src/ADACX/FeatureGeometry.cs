@@ -248,6 +248,7 @@ namespace ADACX
                     // follow the vertices and not the fitted curve.
                     if (p2d.PolyType != Poly3dType.SimplePoly)
                     {
+                        if (!p2d.IsWriteEnabled) p2d.UpgradeOpen();
                         p2d.Straighten(); // fit curve to polyline
                     }
 
@@ -482,7 +483,7 @@ namespace ADACX
             System.Xml.Schema.XmlSchema s = new System.Xml.Schema.XmlSchema();
             s.SourceUri = "ADACFlattenSchema.xsd";
 
-            schemaSet.Add(s);
+            schemaSet.Add(null, s.SourceUri);
 
             System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
             settings.ValidationType = System.Xml.ValidationType.Schema;
