@@ -842,8 +842,8 @@ namespace ADACX
 
                                 if (drslt == DialogResult.Yes)
                                 {
-                                    pline.UpgradeOpen();
-                                    pline.Closed = true;
+                                    curve.UpgradeOpen();
+                                    ((Polyline2d)curve).Closed = true;
                                     isOk = true;
                                 }
                                 else
@@ -861,6 +861,7 @@ namespace ADACX
                             if (p3d.PolyType != Poly3dType.SimplePoly)
                             {
                                 // if not already a simple poly, which is basic lines, no curves - convert it, virtual vertixes - to deal with
+                                p3d.UpgradeOpen();
                                 p3d.Straighten();
                             }
 
@@ -887,7 +888,7 @@ namespace ADACX
 
                                 if (drslt == DialogResult.Yes)
                                 {
-                                    p3d.UpgradeOpen();
+                                    if (!p3d.IsWriteEnabled) p3d.UpgradeOpen();
                                     p3d.Closed = true;
                                     isOk = true;
                                 }
