@@ -114,6 +114,7 @@ namespace ADACX.GeometryClasses
                 return _typesList;
             }
 
+            _typesList = new List<string>();
             _typesList.Add("AcDbLine");
             _typesList.Add("AcDbArc");
             _typesList.Add("AcDbEllipse");
