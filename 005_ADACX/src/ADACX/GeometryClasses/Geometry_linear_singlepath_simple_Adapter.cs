@@ -107,6 +107,7 @@ namespace ADACX.GeometryClasses
                 return _typesList;
             }
 
+            _typesList = new List<string>();
             _typesList.Add("AcDbPolyline");
             _typesList.Add("AcDb3dPolyline");
             _typesList.Add("AcDb2dPolyline");
