@@ -62,9 +62,11 @@ namespace ADACX.GeometryClasses
             Point3d pnt1 = new Point3d(circ.FromPoint.X, circ.FromPoint.Y, circ.FromPoint.Z);
             Point3d pnt2 = new Point3d(circ.ToPoint.X, circ.ToPoint.Y, circ.ToPoint.Z);
 
-            // Bulge is tan(sweep/4); for a 90 degree sweep, tan(22.5°) ≈ 0.414. GetAngleTo returns
-            // 0 to π, so the sweep is the unsigned angle between the radii, at most a half circle.
-            double flag = Math.Tan((center.GetVectorTo(pnt1)).GetAngleTo(center.GetVectorTo(pnt2)) / 4.0);
+            // Bulge is tan(sweep/4); for a 90 degree sweep, tan(22.5°) ≈ 0.414. GetAngleTo with a
+            // reference vector returns the counterclockwise angle, 0 to 2π, so sweeps beyond a half circle are kept.
+            double sweep = (center.GetVectorTo(pnt1)).GetAngleTo(center.GetVectorTo(pnt2), Vector3d.ZAxis);
+            if (circ.Clockwise) sweep = 2.0 * Math.PI - sweep;
+            double flag = Math.Tan(sweep / 4.0);
             // A negative bulge makes the segment run clockwise.
             if (circ.Clockwise) flag = -flag;
             return new PolylineSegment(pnt1, pnt2, flag);
