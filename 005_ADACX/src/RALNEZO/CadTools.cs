@@ -279,9 +279,8 @@ namespace RALNEZO
 					{
 						Entity x = t.GetObject(blockEntityIds[i], OpenMode.ForRead) as Entity;
 						// Entities already owned by another block table record cannot simply be
-						// appended; the passed ids must refer to entities that are not yet in the
-						// database.
-						btr.AppendEntity(x);
+						// appended, so a copy of each one is appended instead.
+						btr.AppendEntity((Entity)x.Clone());
 					}
 					bt.Add(btr);    //add entities to buffer
 					t.AddNewlyCreatedDBObject(btr, true);   //add buffer to model
@@ -307,7 +306,7 @@ namespace RALNEZO
 					if (btr != null && btr.Name.Contains(pattern))
 					{
 						//ignore possible "Post_1" and "87_Post_1" and "Post_1_1" few possibilities
-						Match m = Regex.Match(btr.Name, @"\d+");
+						Match m = Regex.Match(btr.Name, @"\d+", RegexOptions.RightToLeft);
 						// When a name has no digits, val keeps the value from the previous match,
 						// so such a name repeats the earlier number instead of counting as zero.
 						if (m.Success)
@@ -393,6 +392,10 @@ namespace RALNEZO
 				// blockTableRec[blockName] throws if the import above failed and the name is still
 				// undefined.
 				BlockReference blkRef = new BlockReference(insertPoint, blockTableRec[blockName]);
+				// Add the block to the top level
+				blockRefId = modelSpace.AppendEntity(blkRef);
+				// Let the transaction know that we've added it
+				t.AddNewlyCreatedDBObject(blkRef, true);
 				BlockTableRecord blkDef = (BlockTableRecord)t.GetObject(blkRef.BlockTableRecord, OpenMode.ForWrite);
 				//get attrib definitions if any
 				if (blkDef.HasAttributeDefinitions)
@@ -410,10 +413,6 @@ namespace RALNEZO
 						}
 					}
 				}
-				// Add the block to the top level
-				blockRefId = modelSpace.AppendEntity(blkRef);
-				// Let the transaction know that we've added it
-				t.AddNewlyCreatedDBObject(blkRef, true);
 
 				// Commit the changes
 				t.Commit();
