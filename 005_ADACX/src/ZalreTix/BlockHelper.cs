@@ -44,7 +44,7 @@ namespace ZalreTix
             
             using (Transaction tr = HostApplicationServices.WorkingDatabase.TransactionManager.StartTransaction())
             {
-                BlockTable layout = tr.GetObject(containerBlockId,OpenMode.ForRead) as BlockTable;
+                BlockTableRecord layout = tr.GetObject(containerBlockId,OpenMode.ForRead) as BlockTableRecord;
                 foreach (ObjectId id in layout)
                 {
                     if (tr.GetObject(id, OpenMode.ForRead) is BlockReference blockRef && blockRef.Name.Contains(blockName))
@@ -130,12 +130,13 @@ namespace ZalreTix
                 // The reference is built in a second transaction so the definition imported and
                 // committed above is visible here.
                 BlockReference br = new BlockReference(insertPoint, bt[blockName]);
-
+                blockRecId = layoutBtr.AppendEntity(br);
+                tr.AddNewlyCreatedDBObject(br, true);
 
                 BlockTableRecord catModelBtr = tr.GetObject(br.BlockTableRecord, OpenMode.ForWrite) as BlockTableRecord;
                 // Definitions are added only to a block that has none. Each is invisible and
                 // stacked 4 units above the previous one, starting at the insert point: Y, Y+4,
-                // Y+8. Attribute references are built only in the else branch.
+                // Y+8. Attribute references are then built from every definition in the block.
                 if ( !catModelBtr.HasAttributeDefinitions && attributesDictionary != null)
                 {
                     int y = 0;
@@ -152,7 +153,6 @@ namespace ZalreTix
                         tr.AddNewlyCreatedDBObject(attDef, true);
                     }
                 }
-                else
                 {
                     foreach (var id in catModelBtr)
                     {
@@ -164,16 +164,14 @@ namespace ZalreTix
                             // Applies this reference's transform so each attribute follows its
                             // insert point, rotation and scale.
                             attRef.SetAttributeFromBlock(attDef, br.BlockTransform);
-
+                            foreach (KeyValuePair<string, string> catAtts in attributesDictionary ?? new Dictionary<string, string>())
+                                if (string.Equals(catAtts.Key, attDef.Tag, StringComparison.OrdinalIgnoreCase))
+                                    attRef.TextString = catAtts.Value;
                             br.AttributeCollection.AppendAttribute(attRef);
                             tr.AddNewlyCreatedDBObject(attRef, true);
                         }
                     }
                 }
-
-                blockRecId = layoutBtr.AppendEntity(br);
-
-                tr.AddNewlyCreatedDBObject(br, true);
 
                 tr.Commit();
             }
@@ -405,7 +403,7 @@ namespace ZalreTix
                     btr.Origin = new Point3d(0,0,0);
                     for (int i = 0; i < blockEntityIds.Length; i++)
                     {
-                        Entity entity = tr.GetObject(blockEntityIds[i], OpenMode.ForRead) as Entity;
+                        Entity entity = tr.GetObject(blockEntityIds[i], OpenMode.ForRead).Clone() as Entity;
                         btr.AppendEntity(entity);
                     }   
                     bt.Add(btr);
@@ -439,10 +437,10 @@ namespace ZalreTix
                         // definition, including the layout blocks.
                         if (btr.Name.Contains(pattern))
                         {
-                            // Takes the first run of digits: "ED_PLATFORM12" gives 12, "AB2_X10"
-                            // gives 2. Convert.ToInt32 throws OverflowException for a run beyond
+                            // Takes the last run of digits: "ED_PLATFORM12" gives 12, "AB2_X10"
+                            // gives 10. Convert.ToInt32 throws OverflowException for a run beyond
                             // int.MaxValue.
-                            Match m = Regex.Match(btr.Name, @"\d+");
+                            Match m = Regex.Match(btr.Name, @"\d+", RegexOptions.RightToLeft);
                             if (m.Success)
                             {
                                 // count is not reset per name, so a name without digits reuses the
