@@ -119,12 +119,12 @@ namespace ADACX
 			set { m_Feature_StormWater_GPTSimple.Function1 = value; }
 		}
 		/// <summary>
-		/// The three size and cycle properties all carry DisplayName "General", so they appear
-		/// under the same label in the grid and only the member name tells them apart.
+		/// The three size and cycle properties each carry their own DisplayName, so each appears
+		/// under a distinct label in the grid.
 		/// </summary>
 		[Category("General")]
 		[Browsable(true)]
-		[DisplayName("General")]
+		[DisplayName("Length_mm")]
 		[TypeConverter(typeof(ADACBigIntConverter))]
 		public LiquidTechnologies.Runtime.Net45.BigInteger General_Length_mm
 		{
@@ -133,7 +133,7 @@ namespace ADACX
 		}
 		[Category("General")]
 		[Browsable(true)]
-		[DisplayName("General")]
+		[DisplayName("Width_mm")]
 		[TypeConverter(typeof(ADACBigIntConverter))]
 		public LiquidTechnologies.Runtime.Net45.BigInteger General_Width_mm
 		{
@@ -142,7 +142,7 @@ namespace ADACX
 		}
 		[Category("General")]
 		[Browsable(true)]
-		[DisplayName("General")]
+		[DisplayName("MaintenanceCycle_mnths")]
 		[TypeConverter(typeof(ADACBigIntConverter))]
 		public LiquidTechnologies.Runtime.Net45.BigInteger General_MaintenanceCycle_mnths
 		{
