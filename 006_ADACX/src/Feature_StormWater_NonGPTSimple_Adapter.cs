@@ -138,12 +138,12 @@ namespace ADACX
 			set { m_Feature_StormWater_NonGPTSimple.Function3 = value; }
 		}
 		/// <summary>
-		/// The three numeric properties share the label "General", so the grid shows them under one
-		/// name.
+		/// The three numeric properties each carry their own label, so the grid shows them under
+		/// separate names.
 		/// </summary>
 		[Category("General")]
 		[Browsable(true)]
-		[DisplayName("General")]
+		[DisplayName("Length_mm")]
 		[TypeConverter(typeof(ADACBigIntConverter))]
 		public LiquidTechnologies.Runtime.Net45.BigInteger General_Length_mm
 		{
@@ -152,7 +152,7 @@ namespace ADACX
 		}
 		[Category("General")]
 		[Browsable(true)]
-		[DisplayName("General")]
+		[DisplayName("Width_mm")]
 		[TypeConverter(typeof(ADACBigIntConverter))]
 		public LiquidTechnologies.Runtime.Net45.BigInteger General_Width_mm
 		{
@@ -161,7 +161,7 @@ namespace ADACX
 		}
 		[Category("General")]
 		[Browsable(true)]
-		[DisplayName("General")]
+		[DisplayName("MaintenanceCycle_mnths")]
 		[TypeConverter(typeof(ADACBigIntConverter))]
 		public LiquidTechnologies.Runtime.Net45.BigInteger General_MaintenanceCycle_mnths
 		{
