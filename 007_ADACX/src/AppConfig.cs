@@ -76,9 +76,9 @@ namespace ADACX
 
                     while ((line = sr.ReadLine()) != null)
                     {
-                        // Values are split on every comma with no quoting, so a folder path
+                        // Values are split on the first three commas with no quoting, so a folder path
                         // containing a comma shifts later fields.
-                        string[] config = line.Split(",".ToCharArray());
+                        string[] config = line.Split(",".ToCharArray(), 4);
 
                         fields.Add(new AppConfig() { FieldName = config[0], FieldLabel = config[1], FolderPath = config[2], HelpText = config[3] });
                     }
