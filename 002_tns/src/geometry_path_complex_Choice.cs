@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// ZENNEREN.XmlCommonBase All classes generated are derived from the ZENNEREN.XmlCommonBase class.
 	/// </summary>
-	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.AnyElement, "geometry_path_complex_Choice", "http://www.adac.com.au", false /* Generate IsDefined() Methods */, false /* Don't generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
+	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.PseudoElement, "geometry_path_complex_Choice", "http://www.adac.com.au", false /* Generate IsDefined() Methods */, false /* Don't generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
 	public class Geometry_path_complex_Choice : ZENNEREN.XmlCommonBase
 	{
 		/// <summary>

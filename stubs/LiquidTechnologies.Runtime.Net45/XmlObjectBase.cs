@@ -42,7 +42,7 @@ namespace LiquidTechnologies.Runtime.Net45
             NORMAL = Element, DEFAULT = Element, None = Element, Type_Unspecified = Element, EleGlobal = Element, EleLocal = Element,
             XmlElementType_DefinedLocaly = Element, NotNillable = Element, Class = Element, ClassDef = Element, Cls = Element,
             Complex = Element, COMPLEX = Element, ComplexElement = Element, Compound = Element,
-            Pseudo, PseudoElement = Pseudo, Group = Pseudo, Grp = Pseudo, NotAnElement = Pseudo, AnyElement = Pseudo,
+            Pseudo, PseudoElement = Pseudo, Group = Pseudo, Grp = Pseudo, NotAnElement = Pseudo,
         }
 
         /// <summary>Leaves the banner comment out of the XML written.</summary>
