@@ -124,17 +124,22 @@ namespace ADACX.Tests
             tns.TimeValue_Nillable time = new tns.TimeValue_Nillable("TimeValue");
             time.Valname = "start";
             time.PrimitiveValue = start;
+            tns.Engineer_Nillable engineer = new tns.Engineer_Nillable("Engineer");
+            engineer.DateApproved.SetDate(new System.DateTime(2024, 2, 28));
 
             tns.ADAC read = new tns.ADAC();
             read.FromXml(adac.ToXml());
             tns.TimeValue_Nillable timeRead = new tns.TimeValue_Nillable();
             timeRead.FromXml(time.ToXml());
+            tns.Engineer_Nillable engineerRead = new tns.Engineer_Nillable();
+            engineerRead.FromXml(engineer.ToXml());
 
             Assert.Equal(new System.DateTime(2023, 12, 31, 23, 59, 58), read.Project.ExportDateTime.AsDateTime);
             Assert.Equal(new System.DateTime(2024, 2, 29), read.Project.DrawingRevision.AsDateTime);
             Assert.Equal("123456789012345678901234567890", Hydrant(read).Diameter_mm.ToString());
             Assert.Equal(new System.TimeSpan(7, 45, 30), timeRead.PrimitiveValue.AsDateTime.TimeOfDay);
             Assert.Equal("start", timeRead.Valname);
+            Assert.Equal(new System.DateTime(2024, 2, 28), engineerRead.DateApproved.AsDateTime);
         }
     }
 }
