@@ -57,7 +57,7 @@ using System.Xml.Schema;
                             ltr.Color = Teigha.Colors.Color.FromColorIndex(Teigha.Colors.ColorMethod.ByAci, colorIndex);
 
                             // Add the new layer to the layer table
-                            lyrTbl.UpgradeOpen();
+                            if (!lyrTbl.IsWriteEnabled) lyrTbl.UpgradeOpen();
                             ObjectId ltrId = lyrTbl.Add(ltr);
                             tr.AddNewlyCreatedDBObject(ltr, true);
                         }
