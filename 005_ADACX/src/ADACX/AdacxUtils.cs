@@ -63,7 +63,7 @@ namespace ADACX
 								// Now that both the table and the table record exist, the table record can
 								// be appended to the layer table and the transaction can be added to the
 								// Transaction Manager so both can be flagged for addition to the file.
-								acLyrTbl.UpgradeOpen();
+								if (!acLyrTbl.IsWriteEnabled) acLyrTbl.UpgradeOpen();
 								acLyrTbl.Add(acLyrTblRec);
 								acTrans.AddNewlyCreatedDBObject(acLyrTblRec, true);
 							}
