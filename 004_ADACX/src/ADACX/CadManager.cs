@@ -152,15 +152,19 @@ namespace ADACX
 
 
         /// <summary>
-        /// ExplodeToOwnerSpace adds the exploded entities to the block's owner space. A non-block
-        /// id is silently ignored.
+        /// ExplodeToOwnerSpace adds the exploded entities to the block's owner space; it does not
+        /// erase the reference, so that is erased here. A non-block id is silently ignored.
         /// </summary>
         private void ExplodeBlock(ObjectId blockId)
         {
             using (var tr = _db.TransactionManager.StartTransaction())
             {
                 var block = tr.GetObject(blockId, OpenMode.ForWrite) as BlockReference;
-                if (block != null) block.ExplodeToOwnerSpace();
+                if (block != null)
+                {
+                    block.ExplodeToOwnerSpace();
+                    block.Erase();
+                }
 
                 tr.Commit();
             }
