@@ -331,6 +331,8 @@ namespace Teigha.DatabaseServices
 
     public class Vertex2d : Entity
     {
+        public Vertex2d(Point3d position, double bulge, double startWidth, double endWidth, double tangent)
+        { Position = position; Bulge = bulge; StartWidth = startWidth; EndWidth = endWidth; }
         /// <summary>The vertex in the polyline's own plane.</summary>
         public Point3d Position { get; set; }
         public double Bulge { get; set; }
@@ -349,6 +351,13 @@ namespace Teigha.DatabaseServices
         public double Elevation { get; set; }
         bool closed;
         public bool Closed { get => closed; set => closed = value; }
+
+        public ObjectId AppendVertex(Vertex2d vertex)
+        {
+            vertices.Add(vertex);
+            vertex.owner = this;
+            return db != null ? db.AddObject(vertex) : ObjectId.Null;
+        }
 
         Polyline Flat()
         {
