@@ -194,5 +194,37 @@ namespace ADACX.Tests
             Teigha.Geometry.Point2d centre = Bricscad.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor.GetCurrentView().CenterPoint;
             Assert.Equal(new Teigha.Geometry.Point2d(30, 40), centre);
         }
+
+        [Fact]
+        public void SelectExplodesATaggedBlockWithoutFeatureDataIntoItsPieces()
+        {
+            ADAC_MainFrm panel = OpenPanel();
+            Database db = HostApplicationServices.WorkingDatabase;
+            ObjectId tagged;
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                BlockTable blocks = (BlockTable)tr.GetObject(db.BlockTableId, OpenMode.ForWrite);
+                BlockTableRecord symbol = new BlockTableRecord { Name = "SYMBOL" };
+                ObjectId symbolId = blocks.Add(symbol);
+                tr.AddNewlyCreatedDBObject(symbol, true);
+                Circle circle = new Circle { Center = new Teigha.Geometry.Point3d(0, 0, 0), Radius = 2 };
+                symbol.AppendEntity(circle);
+                tr.AddNewlyCreatedDBObject(circle, true);
+                BlockReference reference = new BlockReference(new Teigha.Geometry.Point3d(30, 40, 0), symbolId);
+                tagged = CadManager.GetModelSpace(tr, OpenMode.ForWrite).AppendEntity(reference);
+                tr.AddNewlyCreatedDBObject(reference, true);
+                // An extension dictionary without the "ADACX" Xrecord.
+                reference.CreateExtensionDictionary();
+                tr.Commit();
+            }
+            CadHelper.AddAdacXData("ADACX", tagged);
+            Click(panel, "Select", tagged.Handle.ToString());
+            panel.Close();
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                BlockTableRecord ms = CadManager.GetModelSpace(tr, OpenMode.ForRead);
+                Assert.Equal(new[] { typeof(Circle) }, ms.Cast<ObjectId>().Select(id => tr.GetObject(id, OpenMode.ForRead).GetType()));
+            }
+        }
     }
 }
