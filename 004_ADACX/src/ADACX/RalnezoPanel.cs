@@ -141,7 +141,7 @@ namespace ADACX
                             flowLayoutPanel1.Controls.Add(new RalnezoSubClassPanel(ps, ps.GetType().Name));
                         }
                     }
-                    else
+                    else if (prop.GetValue(_class, null) != null)
                         ctrl = new RalnezoSubClassPanel(prop.GetValue(_class, null), prop.Name); // or another recursive call
                 }
                 else
