@@ -125,7 +125,7 @@ namespace ZALTETIA
                     }
 
                 }
-                else
+                else if (prop.GetValue(_class, null) != null)
                 {
                     c = new RalnezoSubClassPanel(prop.GetValue(_class, null), prop.Name);
                 }
