@@ -49,7 +49,7 @@ namespace ZALTETIA
 
                 cmbChoice.Items.AddRange(_typeDict.Keys.ToArray());
 
-                if (_choice != "")
+                if (!string.IsNullOrEmpty(_choice))
                     cmbChoice.SelectedItem = _choice;
                 else
                 {
