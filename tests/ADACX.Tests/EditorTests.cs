@@ -65,4 +65,27 @@ public class EditorTests
             Assert.Equal(new DateTime(2020, 5, 6), pit.BaseClass.ComponentInfo.ConstructionDate.AsDateTime.Date);
         }
     }
+
+    [Fact]
+    public void RalnezoPanelLeavesAnEmptyTextEmpty()
+    {
+        var pit = new Feature_StormWater_Pit_Adapter();
+        using (new RalnezoPanel(pit.BaseClass, "Pit"))
+            Assert.Equal("", pit.BaseClass.PitNumber);
+    }
+
+    [Fact]
+    public void RalnezoChoiceFormGivesBackTheLoadedChoiceWhenChosenAgain()
+    {
+        var pit = new Feature_StormWater_Pit_Adapter();
+        var rectangular = new tns.Rectangular_struct_mm();
+        pit.BaseClass.ChamberSize.Rectangular = rectangular;
+        using (var form = new RalnezoChoiceForm(pit.BaseClass.ChamberSize, "ChamberSize"))
+        {
+            ComboBox choice = Find<ComboBox>(form, "cmbChoice");
+            choice.SelectedItem = "Circular";
+            choice.SelectedItem = "Rectangular";
+            Assert.Same(rectangular, pit.BaseClass.ChamberSize.Rectangular);
+        }
+    }
 }
