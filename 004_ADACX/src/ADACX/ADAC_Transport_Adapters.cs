@@ -552,7 +552,7 @@ namespace ADACX
       [System.ComponentModel.Category("General")]
       [System.ComponentModel.Browsable(true)]
       [System.ComponentModel.TypeConverterAttribute(typeof(ADACBigIntConverter))]
-      [System.ComponentModel.DisplayName("General")]
+      [System.ComponentModel.DisplayName("Depth_mm")]
       public LiquidTechnologies.Runtime.Net45.BigInteger General_Depth_mm
       {
          get
