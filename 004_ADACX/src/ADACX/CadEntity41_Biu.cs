@@ -65,7 +65,7 @@ namespace ADACX
     /// </summary>
     [Category("General")]
     [Browsable(true)]
-    [DisplayName("General")]
+    [DisplayName("Places")]
     [TypeConverter(typeof(ADACBigIntConverter))]
     public LiquidTechnologies.Runtime.Net45.BigInteger General_Places
     {
