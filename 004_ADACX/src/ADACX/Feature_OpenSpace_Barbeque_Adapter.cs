@@ -57,7 +57,7 @@ namespace ADACX
         /// </summary>
         [Category("General")]
         [Browsable(true)]
-        [DisplayName("General")]
+        [DisplayName("Plates")]
         [TypeConverter(typeof(ADACX.ADACBigIntConverter))]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Plates
         {
