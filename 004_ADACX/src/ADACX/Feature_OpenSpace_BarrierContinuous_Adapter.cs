@@ -111,7 +111,7 @@ namespace ADACX
         /// </summary>
         [Category("General")]
         [Browsable(true)]
-        [DisplayName("General")]
+        [DisplayName("UprightNumber")]
         [TypeConverter(typeof(ADACX.ADACBigIntConverter))]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_UprightNumber
         {
