@@ -73,7 +73,7 @@ namespace ADACX
         /// </summary>
         [CategoryAttribute("General"), Browsable(true),
                 TypeConverterAttribute(typeof(ADACBigIntConverter)),
-         DisplayName("General")]
+         DisplayName("Diameter_mm")]
     public BigInteger General_Diameter_mm
         {
             get { return m_Feature_OpenSpace_ElectricalConduit.Diameter_mm; }
