@@ -141,7 +141,7 @@ namespace ADACX
         [Category("Seating")]
         [Browsable(true)]
 		[TypeConverter(typeof(ADACBigIntConverter))]
-        [DisplayName("Seating")]
+        [DisplayName("Places")]
         public BigInteger Seating_Places
         {
             get { return m_Feature_OpenSpace_Table.Seating.Places; }
