@@ -122,7 +122,7 @@ namespace ADACX
         [CategoryAttribute("General")]
         [BrowsableAttribute(true)]
         [TypeConverter (typeof(ADACBigIntConverter))] 
-        [DisplayName("General")]
+        [DisplayName("Diameter_mm")]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Diameter_mm
         {
             get 
