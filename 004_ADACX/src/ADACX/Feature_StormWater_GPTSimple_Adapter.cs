@@ -151,7 +151,7 @@ namespace ADACX
         /// Length and width are whole millimetres held as the binder's BigInteger.
         /// ADACBigIntConverter makes them editable in the grid.
         /// </summary>
-        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "General" )]
+        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "Length_mm" )]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Length_mm
         {
             get
@@ -164,7 +164,7 @@ namespace ADACX
             }
         }
 
-        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "General" )]
+        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "Width_mm" )]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Width_mm
         {
             get
@@ -181,7 +181,7 @@ namespace ADACX
         /// The maintenance cycle is a whole number of months, and no lower or upper bound is
         /// enforced here.
         /// </summary>
-        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "General" )]
+        [Category( "General" ), Browsable( true ), TypeConverterAttribute(typeof(ADACBigIntConverter)), DisplayName( "MaintenanceCycle_mnths" )]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_MaintenanceCycle_mnths
         {
             get
