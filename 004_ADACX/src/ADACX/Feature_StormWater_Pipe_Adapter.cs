@@ -120,12 +120,12 @@ namespace ADACX
         }
 
         /// <summary>
-        /// The DisplayName "General" is used instead of the member name, so this row's label does
-        /// not say Cells. ADACBigIntConverter handles the text for the runtime BigInteger type.
+        /// The DisplayName "Cells" is the member name without its category, so this row's label
+        /// says Cells. ADACBigIntConverter handles the text for the runtime BigInteger type.
         /// </summary>
         [global::System.ComponentModel.Category("General")]
         [global::System.ComponentModel.Browsable(true)]
-        [global::System.ComponentModel.DisplayName("General")]
+        [global::System.ComponentModel.DisplayName("Cells")]
         [global::System.ComponentModel.TypeConverter(typeof(ADACBigIntConverter))]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Cells
         {
