@@ -309,14 +309,14 @@ namespace ADACX {
 		}
 
 		/// <summary>
-		/// Shown in the grid as "General" rather than by its field name. The stored type is the
+		/// Shown in the grid by its field name. The stored type is the
 		/// Liquid Technologies BigInteger, which the grid cannot edit unaided, so
 		/// ADACBigIntConverter handles the conversion.
 		/// </summary>
 		[Category("General")]
 		[Browsable(true)]
 		[TypeConverter(typeof(ADACBigIntConverter))]
-		[DisplayName("General")]
+		[DisplayName("MaintenanceCycle_mnths")]
 		public LiquidTechnologies.Runtime.Net45.BigInteger General_MaintenanceCycle_mnths {
 			get {
 				return this.m_Feature_StormWater_WSUD_ComplexArea.MaintenanceCycle_mnths;
