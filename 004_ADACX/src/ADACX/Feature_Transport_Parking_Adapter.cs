@@ -59,7 +59,7 @@ namespace ADACX
         [Category("General")]
         [Browsable(true)]
         [TypeConverter(typeof(ADACBigIntConverter))]
-        [DisplayName("General")]
+        [DisplayName("NoOfCarparks")]
         public BigInteger General_NoOfCarparks
         {
             get { return m_Feature_Transport_Parking.NoOfCarparks; }
@@ -101,7 +101,7 @@ namespace ADACX
         [Category("SubGrade")]
         [Browsable(true)]
         [TypeConverter(typeof(ADACBigIntConverter))]
-        [DisplayName("SubGrade")]
+        [DisplayName("CBR")]
         public BigInteger SubGrade_CBR
         {
             get { return m_Feature_Transport_Parking.SubGrade.CBR; }
@@ -235,7 +235,7 @@ namespace ADACX
         [Category("Surface")]
         [Browsable(true)]
         [TypeConverter(typeof(ADACBigIntConverter))]
-        [DisplayName("Surface")]
+        [DisplayName("SurfaceThickness_mm")]
         public BigInteger Surface_SurfaceThickness_mm
         {
             get { return m_Feature_Transport_Parking.Surface.SurfaceThickness_mm; }
