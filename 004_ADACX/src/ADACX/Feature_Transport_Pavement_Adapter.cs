@@ -87,11 +87,11 @@ namespace ADACX
 		#region SubGrade
 
 		/// <summary>
-		/// The grid label is "SubGrade", not "CBR". The converter shown is the one that turns text
+		/// The grid label is "CBR". The converter shown is the one that turns text
 		/// typed in the grid into a BigInteger and back.
 		/// </summary>
 		[Category("SubGrade")]
-		[Browsable(true), DisplayName("SubGrade"), TypeConverter(typeof(ADACBigIntConverter))]
+		[Browsable(true), DisplayName("CBR"), TypeConverter(typeof(ADACBigIntConverter))]
 		public LiquidTechnologies.Runtime.Net45.BigInteger SubGrade_CBR
 		{
 			// This reaches through SubGrade, so SubGrade must already exist on the wrapped object
@@ -217,11 +217,11 @@ namespace ADACX
 		}
 
 		/// <summary>
-		/// The label reads "Surface", the same as the category name, not the thickness field's
+		/// The label reads "SurfaceThickness_mm", the thickness field's name, not the category
 		/// name.
 		/// </summary>
 		[Category("Surface")]
-		[Browsable(true), DisplayName("Surface"), TypeConverter(typeof(ADACBigIntConverter))]
+		[Browsable(true), DisplayName("SurfaceThickness_mm"), TypeConverter(typeof(ADACBigIntConverter))]
 		public LiquidTechnologies.Runtime.Net45.BigInteger Surface_SurfaceThickness_mm
 		{
 			get { return m_Feature_Transport_Pavement.Surface.SurfaceThickness_mm; }
