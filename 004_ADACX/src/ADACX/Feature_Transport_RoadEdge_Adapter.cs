@@ -97,7 +97,7 @@ namespace ADACX
 		[System.ComponentModel.Category("General")]
 		[System.ComponentModel.Browsable(true),
 		System.ComponentModel.TypeConverter(typeof(ADACBigIntConverter)),
-		System.ComponentModel.DisplayName("General")]
+		System.ComponentModel.DisplayName("PavementExtension_mm")]
 		public LiquidTechnologies.Runtime.Net45.BigInteger General_PavementExtension_mm
 		{
 			// The ADACBigIntConverter attribute supplies the text-to-number conversion for this
