@@ -94,7 +94,7 @@ namespace ADACX
         [Category("General")]
 		[Browsable(true)]
         [TypeConverter(typeof(ADACBigIntConverter))]
-		[DisplayName("General")]
+		[DisplayName("Diameter_mm")]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Diameter_mm
 		{
 			get
