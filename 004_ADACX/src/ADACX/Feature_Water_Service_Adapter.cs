@@ -65,7 +65,7 @@ public string General_ObjectId
 /// </summary>
 [Category("General")]
 [Browsable(true),
-DisplayName("General"),
+DisplayName("Diameter"),
 TypeConverter(typeof(ADACBigIntConverter))]
 public LiquidTechnologies.Runtime.Net45.BigInteger General_Diameter
 {
