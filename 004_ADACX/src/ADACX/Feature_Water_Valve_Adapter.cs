@@ -73,7 +73,7 @@ namespace ADACX
         [System.ComponentModel.Category("General")]
         [System.ComponentModel.Browsable(true)]
         [System.ComponentModel.TypeConverter(typeof(ADACBigIntConverter))]
-        [System.ComponentModel.DisplayName("General")]
+        [System.ComponentModel.DisplayName("Diameter_mm")]
         public BigInteger General_Diameter_mm{
             get { return m_Feature_Water_Valve.Diameter_mm; }
             set { m_Feature_Water_Valve.Diameter_mm = value; }
