@@ -114,13 +114,13 @@ namespace ADACX
             }
         }
         /// <summary>
-        /// The grid shows this under the display name "General", not "Units". Values pass through
+        /// The grid shows this under the display name "Units". Values pass through
         /// the BigInteger converter in both directions.
         /// </summary>
         [System.ComponentModel.Category("General")]
         [System.ComponentModel.Browsable(true)]
         [System.ComponentModel.TypeConverter(typeof(ADACX.ADACBigIntConverter))]
-        [System.ComponentModel.DisplayName("General")]
+        [System.ComponentModel.DisplayName("Units")]
         public LiquidTechnologies.Runtime.Net45.BigInteger General_Units
         {
             get
