@@ -78,10 +78,10 @@ public class Feature_Water_Pipe_Adapter : Feature_Base_Adapter
 	}
 
 	/// <summary>
-	/// The display name here is "General", not the field name; the BigInteger needs
+	/// The display name here is the field name; the BigInteger needs
 	/// ADACBigIntConverter because the grid has no built-in editor for that type.
 	/// </summary>
-	[Category("General"),Browsable(true),DisplayName("General"),TypeConverter(typeof(ADACBigIntConverter))]
+	[Category("General"),Browsable(true),DisplayName("Diameter_mm"),TypeConverter(typeof(ADACBigIntConverter))]
 	public LiquidTechnologies.Runtime.Net45.BigInteger General_Diameter_mm
 	{
 		get{ return m_Feature_Water_Pipe.Diameter_mm;}
