@@ -156,6 +156,25 @@ namespace ADACX.Tests
             Assert.Contains("<Notes>Moved in stage 2</Notes>", StoredXml(hydrant));
         }
 
+        /// <summary>Mono's grid drops a category that holds a row shown under the category's own name.</summary>
+        [Fact]
+        public void GridShowsEveryCategoryOfEachFeatureType()
+        {
+            ADAC_MainFrm panel = OpenPanel();
+            ComboBox types = (ComboBox)panel.Controls.Find("cboFeatureType", false)[0];
+            PropertyGrid grid = (PropertyGrid)panel.Controls.Find("pgridFeature", false)[0];
+            foreach (object type in types.Items)
+            {
+                types.SelectedItem = type;
+                if (grid.SelectedObject == null) continue; // Water_IrrigationFitting and Water_Meter have no adapter
+                GridItem root = grid.SelectedGridItem;
+                while (root.Parent != null) root = root.Parent;
+                var categories = System.ComponentModel.TypeDescriptor.GetProperties(grid.SelectedObject).Cast<System.ComponentModel.PropertyDescriptor>().Where(p => p.IsBrowsable).Select(p => p.Category);
+                Assert.Equal(type + ": " + string.Join(",", categories.Distinct().OrderBy(c => c)), type + ": " + string.Join(",", root.GridItems.Cast<GridItem>().Select(g => g.Label).OrderBy(c => c)));
+            }
+            panel.Close();
+        }
+
         [Fact]
         public void AddToBlockTagsAPickedBlockAndZoomShowsTheSelectedFeature()
         {
