@@ -170,7 +170,7 @@ namespace ADACX
 
         /// <summary>
         /// Matches the grid object's properties to attribute tags by upper-cased name. Each
-        /// matching property must hold a string, or the cast throws. Values go only into the local
+        /// matching property's value is turned into its text. Values go only into the local
         /// dictionary and are not written to the block.
         /// </summary>
         internal void MapObjectToBlock(object propertyGridObject)
@@ -190,7 +190,7 @@ namespace ADACX
 
                 if (attsDict.ContainsKey(attName))
                 {
-                    attsDict[attName] = (string)pi.GetValue(propertyGridObject, null);
+                    attsDict[attName] = Convert.ToString(pi.GetValue(propertyGridObject, null));
                 }
             }
         }
