@@ -60,7 +60,7 @@ namespace ADACX
         /// Diameter is a BigInteger, which the grid cannot edit as text on its own.
         /// ADACBigIntConverter handles the conversion between the typed text and the value.
         /// </summary>
-        [Category("General"), Browsable(true), TypeConverter(typeof(ADACBigIntConverter)), DisplayName("General")]
+        [Category("General"), Browsable(true), TypeConverter(typeof(ADACBigIntConverter)), DisplayName("Diameter_mm")]
 		public BigInteger General_Diameter_mm
 		{
 			get { return m_Feature_OpenSpace_ElectricalConduit.Diameter_mm; }
