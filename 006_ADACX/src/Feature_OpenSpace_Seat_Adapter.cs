@@ -61,7 +61,7 @@ namespace ADACX
 		[Category("General")]
 		[Browsable(true)]
 		[TypeConverter(typeof(ADACBigIntConverter))]
-        [DisplayName("General")]
+        [DisplayName("Places")]
        public LiquidTechnologies.Runtime.Net45.BigInteger General_Places
         {
             // BigInteger comes from the XML runtime; ADACBigIntConverter lets the grid show and
