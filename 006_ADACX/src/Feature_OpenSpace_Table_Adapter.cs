@@ -208,11 +208,11 @@ namespace ADACX
         ///RussianString: NumberOfSeats<para></para>
         ///SpanishString: NumberOfSeats<para></para>
         ///</summary>
-        [Category("Seating"), Browsable(true), TypeConverter(typeof(ADACBigIntConverter)), DisplayName("Seating")]
+        [Category("Seating"), Browsable(true), TypeConverter(typeof(ADACBigIntConverter)), DisplayName("Places")]
         public LiquidTechnologies.Runtime.Net45.BigInteger Seating_Places
         {
             // The seat count uses the runtime's BigInteger, edited through ADACBigIntConverter,
-            // and the grid labels it "Seating". The adapter does not reject zero or negative
+            // and the grid labels it "Places". The adapter does not reject zero or negative
             // counts.
             get { return this.m_Feature_OpenSpace_Table.Seating.Places; }
             set { this.m_Feature_OpenSpace_Table.Seating.Places = value; }
