@@ -50,7 +50,7 @@ namespace ADACX
             {
                 //get doc handles.
                 Document doc = Bricscad.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
-                Editor ed = doc.Editor;
+                Editor ed = doc != null ? doc.Editor : null;
 
                 //set Assembly's root path
                 _binPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
@@ -73,9 +73,9 @@ namespace ADACX
                 //set schema path
                 SchemaConfigPath = _appPath + "\\Schemas\\" + SchemaName + "\\";
 
-                ed.WriteMessage("\n Loading ADACX-V4 application...");
+                if (ed != null) ed.WriteMessage("\n Loading ADACX-V4 application...");
 
-                ed.WriteMessage("\n Loading configuration files...");
+                if (ed != null) ed.WriteMessage("\n Loading configuration files...");
                 // Config is only set if this constructor returns. If it throws a Teigha exception,
                 // the message box below is the only report and Config stays null.
                 _config = new Config(_configPath);
@@ -83,7 +83,7 @@ namespace ADACX
                 //set block path
                 _blockPath = String.Join("\\", array, 0, intlength - 1) + "\\FeatureBlocks\\";
 
-                ed.WriteMessage("\n ADACX-V4 loaded successfully!");
+                if (ed != null) ed.WriteMessage("\n ADACX-V4 loaded successfully!");
             }
             catch (Teigha.Runtime.Exception e)
             {
