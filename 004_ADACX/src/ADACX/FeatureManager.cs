@@ -216,6 +216,7 @@ namespace ADACX
             cf.FeatureXML = xml;
             cf.Geometry = featureObject.Geometry;
             float f = 0;
+            cf.Rotation = f;
             if (HasProperty(featureObject, "Bearing"))
             {
                 cf.Rotation = (double)featureObject.Bearing;
@@ -224,7 +225,6 @@ namespace ADACX
             {
                 cf.Rotation = (double)featureObject.Rotation;
             }
-            cf.Rotation = f;
             return cf;
         }
 
