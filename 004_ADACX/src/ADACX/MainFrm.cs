@@ -406,6 +406,7 @@ def command(cmd_name, cmd_flag):
                     if (id.ObjectClass.DxfName == "INSERT" && CadManager.IsADACBlock(tr, id, "ADACX")) {
                         //read block
                         TD.DatabaseServices.ResultBuffer rbfResult = CadManager.GetXrecord(db, id, "ADACX");
+                        if (rbfResult == null) continue;
                         string data = FeatureIO.ResultBufferToString(rbfResult, false);
                         data = FeatureIO.ResultBufferToStringFix(rbfResult, false);
                         rbfResult = FeatureIO.StringToResultBuffer(data, false);
@@ -449,6 +450,7 @@ def command(cmd_name, cmd_flag):
                     if (id.ObjectClass.DxfName == "INSERT" && CadManager.IsADACBlock(tr, id, "ADACX"))
                     {
                         TD.DatabaseServices.ResultBuffer rbfResult = CadManager.GetXrecord(db, id, "ADACX");
+                        if (rbfResult == null) continue;
                         string data = FeatureIO.ResultBufferToString(rbfResult, false);
                         System.Xml.XmlDocument xDoc = new System.Xml.XmlDocument();
                         xDoc.LoadXml(data);
