@@ -226,6 +226,7 @@ namespace ADACX
                         CadManager.IsADACBlock(trans, blockId, "ADACX") == true)
                     {
                         ResultBuffer rb = CadManager.GetXrecord(db, blockId, "ADACX");
+                        if (rb == null) continue;
                         string data = FeatureIO.ResultBufferToString(rb);
                         // The record is passed through ResultBufferToStringFix and rebuilt into a
                         // buffer that replaces the stored data.
@@ -278,6 +279,7 @@ namespace ADACX
                         CadManager.IsADACBlock(trans, blockId, "ADACX") == true)
                     {
                         string data = FeatureIO.ResultBufferToString(CadManager.GetXrecord(db, blockId, "ADACX"));
+                        if (data == "") continue;
                         System.Xml.XmlDocument dd = new System.Xml.XmlDocument();
                         // LoadXml throws on a record that is not well-formed XML, which abandons
                         // the whole transaction.
