@@ -174,6 +174,7 @@ namespace ADACX
                     if (id.ObjectClass.DxfName == "INSERT" && CadManager.IsADACBlock(tr, id, "ADACX"))
                     {
                         ResultBuffer rb = CadManager.GetXrecord(database, id, "ADACX");
+                        if (rb == null) continue;
 
                         // get result buffer
                         string datatoinspect = FeatureIO.ResultBufferToString(rb, false);
@@ -185,9 +186,8 @@ namespace ADACX
                         Entity e = tr.GetObject(id, OpenMode.ForRead, true) as Entity;
                         if (e != null)
                         {
-                            // Assumes each ADACX block has an extension dictionary holding an
-                            // "ADACX" entry; if not, the cast or lookup throws and the transaction
-                            // is not committed.
+                            // A block without an "ADACX" entry was skipped above, so the
+                            // dictionary holds one.
                             DBDictionary extDict = (DBDictionary)tr.GetObject(e.ExtensionDictionary, OpenMode.ForRead, false);
                             Xrecord xrec = (Xrecord)tr.GetObject(extDict.GetAt("ADACX"), OpenMode.ForWrite, false);
 
@@ -225,6 +225,7 @@ namespace ADACX
                     if (id.ObjectClass.DxfName == "INSERT" && CadManager.IsADACBlock(tr, id, "ADACX"))
                     {
                         String tbr = FeatureIO.ResultBufferToString(CadManager.GetXrecord(database, id, "ADACX"), false);
+                        if (tbr == "") continue;
                         System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                         // Stored data must be well-formed XML, or LoadXml throws and the whole
                         // command ends without committing.
