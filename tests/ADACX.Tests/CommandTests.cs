@@ -128,8 +128,19 @@ namespace ADACX.Tests
                     .Select(i => new TypedValue((int)DxfCode.BinaryChunk, utf16.Skip(i * 127).Take(127).ToArray())).ToArray());
                 tr.Commit();
             }
+            // A tagged block whose dictionary holds no ADACX record comes after it and is skipped.
+            ObjectId untagged;
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                var reference = new BlockReference(Point3d.Origin, ((BlockReference)tr.GetObject(hydrant, OpenMode.ForRead)).BlockTableRecord);
+                untagged = ModelSpace(db, tr, OpenMode.ForWrite).AppendEntity(reference);
+                tr.AddNewlyCreatedDBObject(reference, true);
+                reference.CreateExtensionDictionary();
+                tr.Commit();
+            }
+            CadHelper.AddAdacXData("ADACX", untagged);
 
-            LoadedPlugin.Run("AX_FIX_DATA");
+            Assert.DoesNotContain("Error", LoadedPlugin.Run("AX_FIX_DATA"));
 
             Assert.Equal(xml, StoredUtf8(hydrant).TrimEnd('\0'));
             Assert.Equal("WH-1", ((tns.Feature_Water_Hydrant)FeatureTools.CreateFeatureEnvFromCadId(hydrant).Feature).ObjectId);
