@@ -895,7 +895,7 @@ namespace tns
    /// <summary>
    /// ActivityAreas is a sequence container holding only a list of open-space activity areas.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "ActivityAreas", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ActivityAreas", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
    [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
    public class ActivityAreas : XmlCommonBase
    {
@@ -944,7 +944,7 @@ namespace tns
        
        protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
        
-        [ElementInfoSeqClsColAttribute("ActivityArea", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
+        [ElementInfoSeqClsColAttribute("ActivityArea", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
        public XmlObjectCollection<Feature_OpenSpace_ActivityArea> ActivityAreaCol
            { get { return m_ActivityAreaCol; } }
    
@@ -972,7 +972,7 @@ namespace tns
    /// <summary>
    /// ActivityPoints is a sequence container holding only a list of open-space activity points.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "ActivityPoints", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ActivityPoints", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
    [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
    public class ActivityPoints : XmlCommonBase
    {
@@ -1014,7 +1014,7 @@ namespace tns
        
        protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
        
-        [ElementInfoSeqClsColAttribute("ActivityPoint", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
+        [ElementInfoSeqClsColAttribute("ActivityPoint", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
        public XmlObjectCollection<Feature_OpenSpace_ActivityPoint> ActivityPointCol
            { get { return m_ActivityPointCol; } }
    
@@ -1039,7 +1039,7 @@ namespace tns
    /// ADAC is the root element. It carries a fixed version attribute and a single mandatory
    /// Project. Unlike the list containers, it declares no XmlSchemaProvider.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "ADAC", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ADAC", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
    public class ADAC : XmlCommonBase
    {
        public ADAC(): base()
@@ -1107,7 +1107,7 @@ namespace tns
        }
    
    
-       [ElementInfoSeqClsMndAttribute("Project", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof(tns.Project), true)]
+       [ElementInfoSeqClsMndAttribute("Project", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(tns.Project), true)]
        public Project Project
        {
            get { return m_Project;}
@@ -1136,7 +1136,7 @@ namespace tns
    /// <summary>
    /// Annotations is a sequence container holding only a list of annotation features.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "Annotations", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Annotations", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
    [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
    public class Annotations : XmlCommonBase
    {
@@ -1176,7 +1176,7 @@ namespace tns
        
        protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
        
-        [ElementInfoSeqClsColAttribute("Annotation", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
+        [ElementInfoSeqClsColAttribute("Annotation", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
        public XmlObjectCollection<Feature_Annotation> AnnotationCol
            { get { return m_AnnotationCol; } }
    
@@ -1199,7 +1199,7 @@ namespace tns
    /// <summary>
    /// Artworks is a sequence container holding only a list of open-space artwork features.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "Artworks", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Artworks", @"http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
    [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
    public class Artworks : XmlCommonBase
    {
@@ -1239,7 +1239,7 @@ namespace tns
        
        protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
        
-        [ElementInfoSeqClsColAttribute("Artwork", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
+        [ElementInfoSeqClsColAttribute("Artwork", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
        public XmlObjectCollection<Feature_OpenSpace_Artwork> ArtworkCol
            { get { return m_ArtworkCol; } }
    

@@ -12,7 +12,7 @@ namespace tns {
     /// <summary>
     /// XML Object - Attribute_collection_Choice
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Group, XmlObjectBase.XmlElementType.Group, "attribute_collection_Choice", "http://www.adac.com.au", false, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Type0, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Group, XmlObjectBase.XmlElementType.PseudoElement, "attribute_collection_Choice", "http://www.adac.com.au", false, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Type0, null, false)]
 
     public class Attribute_collection_Choice : XmlCommonBase  {
         #region Elements

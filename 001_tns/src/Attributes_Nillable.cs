@@ -78,7 +78,7 @@ namespace tns {
         /// <summary>
         /// Local Element - attribute_collection_Choice
         /// </summary>
-        [ElementInfoSeqClsColAttribute("attribute_collection_Choice", "", XmlObjectBase.XmlElementType.Group)]
+        [ElementInfoSeqClsColAttribute("attribute_collection_Choice", "", XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<Attribute_collection_Choice> Attribute_collection_ChoiceCol {
             get {
                 return m_Attribute_collection_ChoiceCol;

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.DecimalValue_Nillable
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "DecimalValue_Nillable", "http://www.cynolin.com.au", true, false, (Conversions.ConversionType)11, null, true)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "DecimalValue_Nillable", "http://www.cynolin.com.au", true, false, (Conversions.ConversionType)11, null, true)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class DecimalValue_Nillable : XmlCommonBase, INillable
   {
@@ -86,7 +86,7 @@ namespace tns
     }
 
     // Accessor methods for Valname
-    [AttributeInfoPrimitive("valname", "", Conversions.ConversionType.StdString, null, WhitespaceUtils.WhitespaceRule.preserve, null, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+    [AttributeInfoPrimitive("valname", "", Conversions.ConversionType.StdString, null, WhitespaceUtils.WhitespaceRule.Preserve, null, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
     public string Valname
     {
       get

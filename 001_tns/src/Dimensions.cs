@@ -13,7 +13,7 @@ namespace tns
   /// class tns.Dimensions
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "Dimensions", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Dimensions", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Dimensions : XmlCommonBase
   {
@@ -69,7 +69,7 @@ namespace tns
     }
 
     // Accessor methods for DimensionCol
-    [ElementInfoSeqClsCol("Dimension", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsCol("Dimension", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_Dimension> DimensionCol
     {
       // The collection has no setter; callers add and remove items through the returned instance.

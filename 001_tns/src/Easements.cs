@@ -13,7 +13,7 @@ namespace tns
   /// class tns.Easements
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "Easements", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Easements", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Easements : XmlCommonBase
   {
@@ -68,7 +68,7 @@ namespace tns
     }
 
     // Accessor methods for EasementCol
-    [ElementInfoSeqClsCol("Easement", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsCol("Easement", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_Cadastre_Easement> EasementCol
     {
       // The getter only returns the collection; it is never replaced after Init.

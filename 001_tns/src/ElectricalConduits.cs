@@ -13,7 +13,7 @@ namespace tns
   /// class tns.ElectricalConduits
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "ElectricalConduits", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ElectricalConduits", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class ElectricalConduits : XmlCommonBase
   {
@@ -69,7 +69,7 @@ namespace tns
     }
 
     // Accessor methods for ElectricalConduitCol
-    [ElementInfoSeqClsCol("ElectricalConduit", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsCol("ElectricalConduit", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_OpenSpace_ElectricalConduit> ElectricalConduitCol
     {
       // This getter is read-only; change the contents through the returned collection, not by

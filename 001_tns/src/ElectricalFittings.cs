@@ -13,7 +13,7 @@ namespace tns
   /// class tns.ElectricalFittings
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "ElectricalFittings", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ElectricalFittings", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class ElectricalFittings : XmlCommonBase
   {
@@ -68,7 +68,7 @@ namespace tns
     }
 
     // Accessor methods for ElectricalFittingCol
-    [ElementInfoSeqClsCol("ElectricalFitting", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsCol("ElectricalFitting", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_OpenSpace_ElectricalFitting> ElectricalFittingCol
     {
       // Only a getter is given, so the collection made in Init stays for the life of the object.

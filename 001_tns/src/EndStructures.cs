@@ -13,7 +13,7 @@ namespace tns
   /// class tns.EndStructures
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "EndStructures", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EndStructures", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class EndStructures : XmlCommonBase
   {
@@ -68,7 +68,7 @@ namespace tns
     }
 
     // Accessor methods for EndStructureCol
-    [ElementInfoSeqClsCol("EndStructure", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsCol("EndStructure", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_StormWater_EndStructure> EndStructureCol
     {
       // The collection cannot be replaced; callers change it through this reference.

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.Engineer
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Root, XmlObjectBase.XmlElementType.Complex, "Engineer", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Engineer", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Engineer : XmlCommonBase, INillable
   {
@@ -52,7 +52,7 @@ namespace tns
       m_Name = "";
 
       // The value holds a date only, so a time part is not written.
-      m_DateApproved = new XmlDateTime(XmlDateTime.DateType.DateType_Date);
+      m_DateApproved = new XmlDateTime(XmlDateTime.DateType.Date);
     }
     // Clone
     public override System.Object Clone()
@@ -83,7 +83,7 @@ namespace tns
     /// <summary>
     /// Accessor methods for Name. Conversion type is StdString, whitespace rule is preserve.
     /// </summary>
-    [ElementInfoSeqPrimMnd("Name", "http://www.adac.com.au", null, Conversions.ConversionType.StdString, null, WhitespaceUtils.WhitespaceRule.preserve, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMnd("Name", "http://www.adac.com.au", null, Conversions.ConversionType.StdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
     public string Name
     {
       get
@@ -105,7 +105,7 @@ namespace tns
     /// <summary>
     /// Accessor methods for DateApproved. Conversion type is Date, whitespace rule is collapse.
     /// </summary>
-    [ElementInfoSeqPrimMnd("DateApproved", "http://www.adac.com.au", null, Conversions.ConversionType.Date, null, WhitespaceUtils.WhitespaceRule.collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMnd("DateApproved", "http://www.adac.com.au", null, Conversions.ConversionType.Date, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
     public XmlDateTime DateApproved
     {
       get

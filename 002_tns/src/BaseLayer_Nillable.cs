@@ -60,7 +60,7 @@ namespace tns {
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;BaseLayer_Nillable&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BaseLayer_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BaseLayer_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class BaseLayer_Nillable : XmlCommonBase, INillable {
     /// <summary>

@@ -61,7 +61,7 @@ namespace tns {
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;BicycleFittings&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BicycleFittings", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BicycleFittings", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class BicycleFittings : XmlCommonBase {
     /// <summary>
@@ -110,7 +110,7 @@ namespace tns {
         get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets an element collection for <c>&lt;BicycleFitting&gt;</c>.</summary>
-    [ElementInfoSeqClsColAttribute("BicycleFitting", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsColAttribute("BicycleFitting", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection BicycleFittingCol {
       // There is no setter. Callers add and remove through the returned collection, which stays
       // the same instance until Init runs again.

@@ -61,7 +61,7 @@ namespace tns {
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;BoatingFacilities&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "BoatingFacilities", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BoatingFacilities", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class BoatingFacilities : XmlCommonBase {
     /// <summary>
@@ -111,7 +111,7 @@ namespace tns {
         get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets an element collection for <c>&lt;BoatingFacility&gt;</c>.</summary>
-    [ElementInfoSeqClsColAttribute("BoatingFacility", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsColAttribute("BoatingFacility", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection BoatingFacilityCol {
       // This is read-only. Children are changed through the returned collection, which stays the
       // same instance until Init runs again.

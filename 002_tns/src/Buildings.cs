@@ -61,7 +61,7 @@ namespace tns {
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;Buildings&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "Buildings", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Buildings", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class Buildings : XmlCommonBase {
     /// <summary>
@@ -110,7 +110,7 @@ namespace tns {
         get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets an element collection for <c>&lt;Building&gt;</c>.</summary>
-    [ElementInfoSeqClsColAttribute("Building", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsColAttribute("Building", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection BuildingCol {
       // There is no setter. Callers add and remove through this collection, which stays the same
       // object until Init runs again.

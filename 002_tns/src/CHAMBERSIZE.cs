@@ -57,7 +57,7 @@ namespace tns {
   using XsiNilHelper = LiquidTechnologies.Runtime.Net45.XsiNilHelper;
 
   /// <summary><para>Definition of the element <c>&lt;ChamberSize&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class ChamberSize : XmlCommonBase {
     /// <summary>
@@ -128,7 +128,7 @@ namespace tns {
         get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets or sets the child element <c>&lt;Rectangular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Rectangular_struct_mm))]
     public Rectangular_struct_mm Rectangular
     {
       get { return m_Rectangular; }
@@ -151,7 +151,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Circular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Circular_struct_mm))]
     public Circular_struct_mm Circular
     {
       get { return m_Circular; }
@@ -168,7 +168,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Custom&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Custom", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Custom_area_struct_sqm))]
+    [ElementInfoChoiceClsOptAttribute("Custom", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Custom_area_struct_sqm))]
     public Custom_area_struct_sqm Custom
     {
       get { return m_Custom; }
@@ -212,7 +212,7 @@ namespace tns {
   } // ChamberSize.
 
   /// <summary><para>Definition of the element <c>&lt;ChamberSize&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class ChamberSizeA : XmlCommonBase {
     /// <summary>
@@ -281,7 +281,7 @@ namespace tns {
         get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets or sets the child element <c>&lt;Rectangular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Rectangular_struct_mm))]
     public Rectangular_struct_mm Rectangular
     {
       get { return m_Rectangular; }
@@ -299,7 +299,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Circular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Circular_struct_mm))]
     public Circular_struct_mm Circular
     {
       get { return m_Circular; }
@@ -316,7 +316,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Extended&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Extended", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Extended_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Extended", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Extended_struct_mm))]
     public Extended_struct_mm Extended
     {
       get { return m_Extended; }
@@ -360,7 +360,7 @@ namespace tns {
   } // ChamberSizeA.
 
   /// <summary><para>Definition of the element <c>&lt;ChamberSize&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdChoice, XmlObjectBase.XmlElementType.Complex, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "ChamberSize", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class ChamberSizeB : XmlCommonBase {
     /// <summary>
@@ -414,7 +414,7 @@ namespace tns {
         get { return "http://www.adac.com.au";}
     }
     /// <summary>Gets or sets the child element <c>&lt;Rectangular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Rectangular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Rectangular_struct_mm))]
     public Rectangular_struct_mm Rectangular
     {
       get { return m_Rectangular; }
@@ -432,7 +432,7 @@ namespace tns {
     }
 
     /// <summary>Gets or sets the child element <c>&lt;Circular&gt;</c>.</summary>
-    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Complex, typeof(Circular_struct_mm))]
+    [ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Circular_struct_mm))]
     public Circular_struct_mm Circular
     {
       get { return m_Circular; }
@@ -474,7 +474,7 @@ namespace tns {
   } // ChamberSizeB.
 
   /// <summary><para>Definition of the element <c>&lt;circular_struct_mm&gt;</c>.</para></summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsdSequence, XmlObjectBase.XmlElementType.Complex, "circular_struct_mm", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "circular_struct_mm", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public partial class Circular_struct_mm : XmlCommonBase {
     /// <summary>

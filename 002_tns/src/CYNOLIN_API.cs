@@ -8,7 +8,7 @@ namespace tns
     /// <summary>
     /// This structure details the material characteristics.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "transport_pavement_subgrade_struct", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "transport_pavement_subgrade_struct", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Transport_pavement_subgrade_struct: XmlCommonBase
     {
@@ -78,7 +78,7 @@ namespace tns
 		/// Property that gets/sets the value of the element.
 		/// </summary>
 
-        [ElementInfoSeqPrimMnd("CBR", "http://www.adac.com.au", null, Conversions.ConversionType.Int, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("CBR", "http://www.adac.com.au", null, Conversions.ConversionType.Int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
         public BigInteger CBR
         {
             get
@@ -158,7 +158,7 @@ namespace tns
     /// <summary>
     /// This structure defines the surface of the road (which can have one or several surface elements
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "transport_surface_struct", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "transport_surface_struct", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Transport_surface_struct: XmlCommonBase
     {
@@ -244,7 +244,7 @@ namespace tns
 		/// Property that gets/sets the value of the element.
 		/// </summary>
 
-        [ElementInfoSeqPrimMnd("SurfaceThickness_mm", "http://www.adac.com.au", "IsNilSurfaceThickness_mm", Conversions.ConversionType.Int, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("SurfaceThickness_mm", "http://www.adac.com.au", "IsNilSurfaceThickness_mm", Conversions.ConversionType.Int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
         public BigInteger SurfaceThickness_mm
         {
             get
@@ -281,7 +281,7 @@ namespace tns
 		/// Property that gets/sets the value of the element.
 		/// </summary>
 
-        [ElementInfoSeqPrimMnd("SurfaceNomWidth_m", "http://www.adac.com.au", null, Conversions.ConversionType.Double, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("SurfaceNomWidth_m", "http://www.adac.com.au", null, Conversions.ConversionType.Double, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
         public float SurfaceNomWidth_m
         {
             get
@@ -324,7 +324,7 @@ namespace tns
     /// <summary>
     /// Information on the project's trees.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Trees", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Trees", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Trees: XmlCommonBase
     {
@@ -416,7 +416,7 @@ namespace tns
     /// <summary>
     /// The project's valves.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Valves", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Valves", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Valves: XmlCommonBase
     {
@@ -505,7 +505,7 @@ namespace tns
     /// <summary>
     /// Information on the project's valves.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "Valves", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Valves", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ValvesA: XmlCommonBase
     {
@@ -599,7 +599,7 @@ namespace tns
     /// <summary>
     /// Information on the project's waste collection points.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WasteCollectionPoints", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "WasteCollectionPoints", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class WasteCollectionPoints: XmlCommonBase
     {
@@ -686,7 +686,7 @@ namespace tns
     /// <summary>
     /// Information on the project's water services.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WaterServices", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "WaterServices", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class WaterServices: XmlCommonBase
     {
@@ -773,7 +773,7 @@ namespace tns
     /// <summary>
     /// Information on the project's WSUD areas.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WSUDAreas", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "WSUDAreas", "http://www.adac.com.au", true, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
    [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class WSUDAreas: XmlCommonBase
     {
@@ -862,7 +862,7 @@ namespace tns
     /// its member collection is a model group rather than named elements, so its items carry no
     /// wrapper element of their own.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ExternalElement, XmlObjectBase.XmlElementType.Element, "WSUDPoints", "http://www.adac.com.au", false, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "WSUDPoints", "http://www.adac.com.au", false, false, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class WSUDPoints: XmlCommonBase
     {
@@ -919,7 +919,7 @@ namespace tns
 		/// <summary>
 		/// Property that gets/sets the value of the element.
 		/// </summary>
-        [ElementInfoSeqClsCol("objectModelStormWater_WSUDPoints_Group", "", XmlObjectBase.XmlElementType.Group)]
+        [ElementInfoSeqClsCol("objectModelStormWater_WSUDPoints_Group", "", XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<ObjectModelStormWater_WSUDPoints_Group> ObjectModelStormWater_WSUDPoints_GroupCol
         {
             get

@@ -5,7 +5,7 @@ using System;
 namespace tns
 {
     // element definition
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequence, XmlObjectBase.XmlElementType.Element, "ElectricalConduits", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ElectricalConduits", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ElectricalConduits : XmlCommonBase
     {
@@ -85,7 +85,7 @@ namespace tns
     }
 
     // element definition
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequence, XmlObjectBase.XmlElementType.Element, "ElectricalFittings", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ElectricalFittings", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ElectricalFittings : XmlCommonBase
     {
@@ -158,7 +158,7 @@ namespace tns
     }
 
     // element definition
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequence, XmlObjectBase.XmlElementType.Element, "EndStructures", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EndStructures", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class EndStructures : XmlCommonBase
     {
@@ -231,7 +231,7 @@ namespace tns
     }
 
     // element definition
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequence, XmlObjectBase.XmlElementType.Element, "EndWall_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EndWall_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class EndWall_Nillable : XmlCommonBase, INillable
     {
@@ -364,7 +364,7 @@ namespace tns
     }
 
     // element definition
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequence, XmlObjectBase.XmlElementType.Element, "Engineer_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Engineer_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Engineer_Nillable : XmlCommonBase, INillable
     {
@@ -484,7 +484,7 @@ namespace tns
     }
 
     // element definition
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequence, XmlObjectBase.XmlElementType.Element, "extended_struct_mm", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "extended_struct_mm", "http://www.adac.com.au", true, false, Conversions.ConversionType.CTElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Extended_struct_mm : XmlCommonBase
     {
@@ -581,7 +581,7 @@ namespace tns
     }
 
     // element definition
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequence, XmlObjectBase.XmlElementType.Element, "Feature_Annotation", "http://www.adac.com.au", true, true, Conversions.ConversionType.CTElement, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_Annotation", "http://www.adac.com.au", true, true, Conversions.ConversionType.CTElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Feature_Annotation : XmlCommonBase, Iobject_abstract
     {

@@ -11,7 +11,7 @@ namespace tns
 	//
 	// 0 A collection of drinking water fittings.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "Fittings", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Fittings", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class Fittings : ZENNEREN.XmlCommonBase
 	{
@@ -75,7 +75,7 @@ namespace tns
 		/// <summary>
 		/// Property FittingCol (Fitting)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
 		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Water_Fitting> FittingCol
 		{
 			get { return m_FittingCol; }
@@ -119,7 +119,7 @@ namespace tns
 	//
 	// 0 A collection of stormwater fittings.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "Fittings", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Fittings", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class FittingsA : ZENNEREN.XmlCommonBase
 	{
@@ -169,7 +169,7 @@ namespace tns
 		/// <summary>
 		/// Property FittingCol (Fitting)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
 		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_StormWater_Fitting> FittingCol
 		{
 			get { return m_FittingCol; }
@@ -213,7 +213,7 @@ namespace tns
 	//
 	// 0 A collection of sewerage fittings.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "Fittings", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Fittings", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class FittingsB : ZENNEREN.XmlCommonBase
 	{
@@ -262,7 +262,7 @@ namespace tns
 		/// <summary>
 		/// Property FittingCol (Fitting)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fitting", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
 		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Sewerage_Fitting> FittingCol
 		{
 			get { return m_FittingCol; }
@@ -306,7 +306,7 @@ namespace tns
 	//
 	// 0 A collection of drain flush points.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "FlushPoints", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "FlushPoints", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class FlushPoints : ZENNEREN.XmlCommonBase
 	{
@@ -357,7 +357,7 @@ namespace tns
 		/// <summary>
 		/// Property FlushPointCol (FlushPoint)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("FlushPoint", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("FlushPoint", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
 		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_Transport_DrainFlushPoint> FlushPointCol
 		{
 			get { return m_FlushPointCol; }
@@ -401,7 +401,7 @@ namespace tns
 	//
 	// 0 A collection of miscellaneous open space fixtures.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "GeneralFixtures", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "GeneralFixtures", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class GeneralFixtures : ZENNEREN.XmlCommonBase
 	{
@@ -450,7 +450,7 @@ namespace tns
 		/// <summary>
 		/// Property FixtureCol (Fixture)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fixture", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Fixture", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
 		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Feature_OpenSpace_Fixture> FixtureCol
 		{
 			get { return m_FixtureCol; }
@@ -494,7 +494,7 @@ namespace tns
 	//
 	// 0 A Polygon from a Multipatch object.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "geometry_area_multipatch_complex", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_area_multipatch_complex", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class Geometry_area_multipatch_complex : ZENNEREN.XmlCommonBase
 	{
@@ -549,7 +549,7 @@ namespace tns
 		/// <summary>
 		/// Property Polygon (Polygon)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Polygon", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, typeof(tns.PolygonC), true)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Polygon", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.PolygonC), true)]
 		public tns.PolygonC Polygon
 		{
 			get { return m_Polygon; }
@@ -604,7 +604,7 @@ namespace tns
 	//
 	// 0 A Polygon from a Multipatch object.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "geometry_area_multipatch_simple", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_area_multipatch_simple", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class Geometry_area_multipatch_simple : ZENNEREN.XmlCommonBase
 	{
@@ -656,7 +656,7 @@ namespace tns
 		/// <summary>
 		/// Property Polygon (Polygon)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Polygon", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, typeof(tns.Polygon), true)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Polygon", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Polygon), true)]
 		public tns.Polygon Polygon
 		{
 			get { return m_Polygon; }
@@ -707,7 +707,7 @@ namespace tns
 	//
 	// 0 A Polygon from a Singlepatch object.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "geometry_area_singlepatch_complex", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_area_singlepatch_complex", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class Geometry_area_singlepatch_complex : ZENNEREN.XmlCommonBase
 	{
@@ -758,7 +758,7 @@ namespace tns
 		/// <summary>
 		/// Property Polygon (Polygon)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Polygon", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, typeof(tns.PolygonA), true)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Polygon", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.PolygonA), true)]
 		public tns.PolygonA Polygon
 		{
 			get { return m_Polygon; }
@@ -809,7 +809,7 @@ namespace tns
 	//
 	// 0 A multi segment open path.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "geometry_fragment_multisegment", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_fragment_multisegment", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class Geometry_fragment_multisegment : ZENNEREN.XmlCommonBase
 	{
@@ -860,7 +860,7 @@ namespace tns
 		/// <summary>
 		/// Property VertexCol (Vertex)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
 		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
 		{
 			get { return m_VertexCol; }
@@ -904,7 +904,7 @@ namespace tns
 	//
 	// 0 A closed ring of multiple segments.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "geometry_fragment_ringsegment", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_fragment_ringsegment", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class Geometry_fragment_ringsegment : ZENNEREN.XmlCommonBase
 	{
@@ -954,7 +954,7 @@ namespace tns
 		/// <summary>
 		/// Property VertexCol (Vertex)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
 		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
 		{
 			get { return m_VertexCol; }
@@ -998,7 +998,7 @@ namespace tns
 	//
 	// 0 A single segment open path.
 	//
-	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SEQUENCE_CLASS, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT, "geometry_fragment_singlesegment", "http://www.adac.com.au")]
+	[global::LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_fragment_singlesegment", "http://www.adac.com.au")]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public partial class Geometry_fragment_singlesegment : ZENNEREN.XmlCommonBase
 	{
@@ -1049,7 +1049,7 @@ namespace tns
 		/// <summary>
 		/// Property VertexCol (Vertex)
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.DEFAULT)]
+		[global::LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsColAttribute("Vertex", "http://www.adac.com.au", global::LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
 		public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<tns.Geometry_position_3d> VertexCol
 		{
 			get { return m_VertexCol; }

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 /// <summary>
 /// There are no comments for Feature_Sewerage_Pipe_NonPressure in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.XmlElementSequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElementType_DefinedLocaly, "Feature_Sewerage_Pipe_NonPressure", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.NoConversion, null, false)]
+[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Sewerage_Pipe_NonPressure", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.NoConversion, null, false)]
 [System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 public class Feature_Sewerage_Pipe_NonPressure : ZENNEREN.XmlCommonBase, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iasset_abstract, Iobject_abstract
 {
@@ -167,7 +167,7 @@ return @"http://www.adac.com.au";
 /// <summary>
 /// Unique identifier of an object in an AMS. Used to relate data collection to the information stored in an AMS.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertByte_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertByte_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 public string ObjectId
 {
 get
@@ -210,7 +210,7 @@ m_IsNilObjectId = value;
 /// <summary>
 /// Component information such as the Cost Centre, functional location and user text.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElementType_DefinedLocaly, typeof(Component_info_struct), true)]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 public Component_info_struct ComponentInfo
 {
 get
@@ -233,7 +233,7 @@ NotifyPropertyChanged("ComponentInfo");
 /// <summary>
 /// There are no comments for LineNumber in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("LineNumber", "http://www.adac.com.au", "IsNilLineNumber", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertByte_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("LineNumber", "http://www.adac.com.au", "IsNilLineNumber", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertByte_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 public string LineNumber
 {
 get
@@ -287,7 +287,7 @@ NotifyPropertyChanged("Use");
 /// <summary>
 /// There are no comments for Diameter_mm in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 public float Diameter_mm
 {
 get
@@ -412,7 +412,7 @@ NotifyPropertyChanged("JointType");
 /// <summary>
 /// There are no comments for US_InvertLevel_m in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("US_InvertLevel_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("US_InvertLevel_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 public float US_InvertLevel_m
 {
 get
@@ -430,7 +430,7 @@ NotifyPropertyChanged("US_InvertLevel_m");
 /// <summary>
 /// There are no comments for DS_InvertLevel_m in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("DS_InvertLevel_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("DS_InvertLevel_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 public float DS_InvertLevel_m
 {
 get
@@ -448,7 +448,7 @@ NotifyPropertyChanged("DS_InvertLevel_m");
 /// <summary>
 /// There are no comments for US_SurfaceLevel_m in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("US_SurfaceLevel_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("US_SurfaceLevel_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 public float US_SurfaceLevel_m
 {
 get
@@ -466,7 +466,7 @@ NotifyPropertyChanged("US_SurfaceLevel_m");
 /// <summary>
 /// There are no comments for DS_SurfaceLevel_m in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("DS_SurfaceLevel_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("DS_SurfaceLevel_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 public float DS_SurfaceLevel_m
 {
 get
@@ -484,7 +484,7 @@ NotifyPropertyChanged("DS_SurfaceLevel_m");
 /// <summary>
 /// There are no comments for Alignment_m in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Alignment_m", "http://www.adac.com.au", "IsNilAlignment_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Alignment_m", "http://www.adac.com.au", "IsNilAlignment_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 public float Alignment_m
 {
 get
@@ -519,7 +519,7 @@ m_IsNilAlignment_m = value;
 /// <summary>
 /// There are no comments for AverageDepth_m in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("AverageDepth_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("AverageDepth_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 public float AverageDepth_m
 {
 get
@@ -554,7 +554,7 @@ NotifyPropertyChanged("Embedment");
 /// <summary>
 /// There are no comments for RockExcavated in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("RockExcavated", "http://www.adac.com.au", "IsNilRockExcavated", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertBoolean01, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("RockExcavated", "http://www.adac.com.au", "IsNilRockExcavated", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertBoolean01, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 public bool RockExcavated
 {
 get
@@ -589,7 +589,7 @@ m_IsNilRockExcavated = value;
 /// <summary>
 /// There are no comments for PipeGrade in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("PipeGrade", "http://www.adac.com.au", "IsNilPipeGrade", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("PipeGrade", "http://www.adac.com.au", "IsNilPipeGrade", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "0", "", "", "", "-1", "-1", "-1")]
 public float PipeGrade
 {
 get
@@ -624,7 +624,7 @@ m_IsNilPipeGrade = value;
 /// <summary>
 /// There are no comments for Length_m in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Length_m", "http://www.adac.com.au", "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Whitespace_collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Length_m", "http://www.adac.com.au", "IsNilLength_m", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.ConvertSingle_String, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 public float Length_m
 {
 get
@@ -660,7 +660,7 @@ m_IsNilLength_m = value;
 /// <summary>
 /// There are no comments for Geometry in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElementType_DefinedLocaly, typeof(Geometry_linear_singlepath_complex), true)]
+[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_singlepath_complex), true)]
 public Geometry_linear_singlepath_complex Geometry
 {
 get

@@ -11,7 +11,7 @@ namespace tns
   /// <summary>
   ///Feature_Sewerage_Pipe_Pressure structure
   ///</summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None,
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element,
     "Feature_Sewerage_Pipe_Pressure", "http://www.adac.com.au", true, true, Conversions.ConversionType.None, 
     null, false)]
   [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
@@ -152,7 +152,7 @@ namespace tns
     /// <summary>
     /// ObjectId
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public String  ObjectId
     {
       get
@@ -196,7 +196,7 @@ namespace tns
     /// <summary>
     /// ComponentInfo
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlElementType.NORMAL, typeof(Component_info_struct), true)]
+    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlElementType.Element, typeof(Component_info_struct), true)]
     public Component_info_struct  ComponentInfo
     {
       get
@@ -235,7 +235,7 @@ namespace tns
     /// <summary>
     /// Diameter_mm
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.xmlchkandcnvIntegear, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"1", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.xmlchkandcnvIntegear, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"-1", @"-1", @"1", @"", @"", @"", @"-1", @"-1", @"-1")]
     public BigInteger  Diameter_mm
     {
       get
@@ -374,7 +374,7 @@ namespace tns
     /// <summary>
     /// Alignment_m
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Alignment_m", "http://www.adac.com.au", "IsNilAlignment_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"0", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Alignment_m", "http://www.adac.com.au", "IsNilAlignment_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"-1", @"-1", @"", @"", @"0", @"", @"-1", @"-1", @"-1")]
     public float  Alignment_m
     {
       get
@@ -409,7 +409,7 @@ namespace tns
     /// <summary>
     /// AverageDepth_m
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("AverageDepth_m", "http://www.adac.com.au", "IsNilAverageDepth_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("AverageDepth_m", "http://www.adac.com.au", "IsNilAverageDepth_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public float  AverageDepth_m
     {
       get
@@ -478,7 +478,7 @@ namespace tns
     /// <summary>
     /// RockExcavated
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("RockExcavated", "http://www.adac.com.au", "IsNilRockExcavated", Conversions.ConversionType.xmlchkandcnvBool, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("RockExcavated", "http://www.adac.com.au", "IsNilRockExcavated", Conversions.ConversionType.xmlchkandcnvBool, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public bool  RockExcavated
     {
       get
@@ -514,7 +514,7 @@ namespace tns
     /// <summary>
     /// Length_m
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Length_m", "http://www.adac.com.au", "IsNilLength_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"0", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Length_m", "http://www.adac.com.au", "IsNilLength_m", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"-1", @"-1", @"", @"", @"0", @"", @"-1", @"-1", @"-1")]
     public float  Length_m
     {
       get
@@ -549,7 +549,7 @@ namespace tns
     /// <summary>
     /// Geometry
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlElementType.NORMAL, typeof(Geometry_linear_singlepath_complex), true)]
+    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlElementType.Element, typeof(Geometry_linear_singlepath_complex), true)]
     public Geometry_linear_singlepath_complex  Geometry
     {
       get

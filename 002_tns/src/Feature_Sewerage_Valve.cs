@@ -11,7 +11,7 @@ namespace tns
   /// <summary>
   ///Feature_Sewerage_Valve structure
   ///</summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None,
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element,
     "Feature_Sewerage_Valve", "http://www.adac.com.au", true, true, Conversions.ConversionType.None, 
     null, false)]
   [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
@@ -127,7 +127,7 @@ namespace tns
     /// <summary>
     /// ObjectId
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public String  ObjectId
     {
       get
@@ -162,7 +162,7 @@ namespace tns
     /// <summary>
     /// ComponentInfo
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlElementType.NORMAL, typeof(Component_info_struct), true)]
+    [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlElementType.Element, typeof(Component_info_struct), true)]
     public Component_info_struct  ComponentInfo
     {
       get
@@ -215,7 +215,7 @@ namespace tns
     /// <summary>
     /// Diameter_mm
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.xmlchkandcnvIntegear, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"1", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.xmlchkandcnvIntegear, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"-1", @"-1", @"1", @"", @"", @"", @"-1", @"-1", @"-1")]
     public BigInteger  Diameter_mm
     {
       get
@@ -301,7 +301,7 @@ namespace tns
     /// <summary>
     /// Manufacturer
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public String  Manufacturer
     {
       get
@@ -338,7 +338,7 @@ namespace tns
     /// <summary>
     /// ModelNumber
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", Conversions.ConversionType.xmlchkandcnvString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
     public String  ModelNumber
     {
       get
@@ -373,7 +373,7 @@ namespace tns
     /// <summary>
     /// Rotation
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("Rotation", "http://www.adac.com.au", "IsNilRotation", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"-1", @"-1", @"", @"", @"-360", @"360", @"-1", @"-1", @"-1")]
+    [ElementInfoSeqPrimMndAttribute("Rotation", "http://www.adac.com.au", "IsNilRotation", Conversions.ConversionType.xmlchkandcnvFloat, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"-1", @"-1", @"", @"", @"-360", @"360", @"-1", @"-1", @"-1")]
     public float  Rotation
     {
       get
@@ -409,7 +409,7 @@ namespace tns
     /// <summary>
     /// Geometry
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlElementType.NORMAL, typeof(Geometry_point_singlepoint), true)]
+    [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
     public Geometry_point_singlepoint  Geometry
     {
       get

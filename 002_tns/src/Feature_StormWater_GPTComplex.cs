@@ -9,7 +9,7 @@ namespace tns
 	/// Pollutant-trap asset element. Each property maps to a child element in declaration order,
 	/// and the setters' CheckElementRestriction indexes follow that order.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,"Feature_StormWater_GPTComplex","http://www.adac.com.au",true,true,Conversions.ConversionType.type_none,null,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"Feature_StormWater_GPTComplex","http://www.adac.com.au",true,true,Conversions.ConversionType.type_none,null,false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")] 
 	public class Feature_StormWater_GPTComplex : XmlCommonBase, Iasset_abstract, System.ICloneable, XmlObjectInterface, Iobject_abstract
 	{
@@ -205,7 +205,7 @@ namespace tns
 			// un-nil restores the earlier value rather than a default.
 			set { m_IsNilObjectId = value; }
 		}
-		[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlElementType.Class,typeof(Component_info_struct),true)]
+		[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlElementType.Element,typeof(Component_info_struct),true)]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -241,7 +241,7 @@ namespace tns
 			get { return m_IsNilSqid_Id; }
 			set { m_IsNilSqid_Id = value; }
 		}
-		[ElementInfoSeqClsMnd("Construction","http://www.adac.com.au",XmlElementType.Class,typeof(Construction),false)]
+		[ElementInfoSeqClsMnd("Construction","http://www.adac.com.au",XmlElementType.Element,typeof(Construction),false)]
 		public Construction Construction
 		{
 			get { return m_Construction; }
@@ -574,7 +574,7 @@ namespace tns
 			get { return m_IsNilRotation; }
 			set { m_IsNilRotation = value; }
 		}
-		[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlElementType.Class,typeof(Geometry_point_singlepoint),true)]
+		[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlElementType.Element,typeof(Geometry_point_singlepoint),true)]
 		public Geometry_point_singlepoint Geometry
 		{
 			get { return m_Geometry; }

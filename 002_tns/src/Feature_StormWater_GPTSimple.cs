@@ -4,7 +4,7 @@ namespace tns {
     using System.Xml.Serialization;
     using LiquidTechnologies.Runtime.Net45;
 
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_StormWater_GPTSimple", "http://www.adac.com.au", true, true, Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_StormWater_GPTSimple", "http://www.adac.com.au", true, true, Conversions.ConversionType.None, null, false)]
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Feature_StormWater_GPTSimple : ZENNEREN.XmlCommonBase
     , Iasset_abstract
@@ -152,7 +152,7 @@ namespace tns {
         /// <summary>
         /// The property 'ComponentInfo'.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof(Component_info_struct), true)]
+        [ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo {
             get {
                 return m_ComponentInfo;
@@ -383,7 +383,7 @@ namespace tns {
         /// <summary>
         /// The property 'Geometry'.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof(Geometry_point_singlepoint), true)]
+        [ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
         public Geometry_point_singlepoint Geometry {
             get {
                 return m_Geometry;

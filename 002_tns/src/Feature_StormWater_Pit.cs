@@ -7,7 +7,7 @@ namespace tns
     /// <summary>
     /// Generated C# class for XML element 'Feature_StormWater_Pit' in namespace 'http://www.adac.com.au'
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "Feature_StormWater_Pit", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlElement, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_StormWater_Pit", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
     public class Feature_StormWater_Pit : ZENNEREN.XmlCommonBase, Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iobject_abstract
     {
@@ -114,7 +114,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ComponentInfo
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("ComponentInfo",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Component_info_struct), true)]
+        [ElementInfoSeqClsMndAttribute("ComponentInfo",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get { return m_ComponentInfo; }
@@ -162,7 +162,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ChamberSize
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("ChamberSize",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(ChamberSizeA), false)]
+        [ElementInfoSeqClsMndAttribute("ChamberSize",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Element, typeof(ChamberSizeA), false)]
         public ChamberSizeA ChamberSize
         {
             get { return m_ChamberSize; }
@@ -229,7 +229,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Inlet
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Inlet",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Inlet), true)]
+        [ElementInfoSeqClsMndAttribute("Inlet",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Element, typeof(Inlet), true)]
         public Inlet Inlet
         {
             get { return m_Inlet; }
@@ -241,7 +241,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Lintel
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Lintel",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Lintel), true)]
+        [ElementInfoSeqClsMndAttribute("Lintel",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Element, typeof(Lintel), true)]
         public Lintel Lintel
         {
             get { return m_Lintel; }
@@ -296,7 +296,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Geometry
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Geometry",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Geometry_point_singlepoint), true)]
+        [ElementInfoSeqClsMndAttribute("Geometry",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
         public Geometry_point_singlepoint Geometry
         {
             get { return m_Geometry; }

@@ -7,7 +7,7 @@ namespace tns
     /// <summary>
     /// Generated C# class for XML element 'Feature_StormWater_SurfaceDrain' in namespace 'http://www.adac.com.au'
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "Feature_StormWater_SurfaceDrain", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlElement, null, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Feature_StormWater_SurfaceDrain", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlElement, null, false)]
     [System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
     public class Feature_StormWater_SurfaceDrain : ZENNEREN.XmlCommonBase, Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iobject_abstract
     {
@@ -112,7 +112,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_ComponentInfo
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("ComponentInfo",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Component_info_struct), true)]
+        [ElementInfoSeqClsMndAttribute("ComponentInfo",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get { return m_ComponentInfo; }
@@ -272,7 +272,7 @@ namespace tns
         /// <summary>
         /// Provides element access for m_Geometry
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("Geometry",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Class, typeof(Geometry_linear_singlepath_simple), true)]
+        [ElementInfoSeqClsMndAttribute("Geometry",  "http://www.adac.com.au",  XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_singlepath_simple), true)]
         public Geometry_linear_singlepath_simple Geometry
         {
             get { return m_Geometry; }

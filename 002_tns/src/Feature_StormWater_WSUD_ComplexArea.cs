@@ -12,7 +12,7 @@ using LiquidTechnologies.Runtime.Net45;
 
 namespace tns
 {
-    [XmlObjectInfo(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.NotAGroup, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, "Feature_StormWater_WSUD_ComplexArea", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_StormWater_WSUD_ComplexArea", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]	// For WCF
 	public class Feature_StormWater_WSUD_ComplexArea : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract
 	{
@@ -266,7 +266,7 @@ namespace tns
 
 		#region componentInfo
 
-		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, typeof(Component_info_struct), true)]
+		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -634,7 +634,7 @@ namespace tns
 
 		#region geometry
 
-		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Normal, typeof(Geometry_area_multipatch_complex), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_complex), true)]
 		public Geometry_area_multipatch_complex Geometry
 		{
 			get { return m_Geometry; }

@@ -1,6 +1,6 @@
 namespace tns
 {
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, "Feature_Surface_SpotHeight", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Surface_SpotHeight", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Feature_Surface_SpotHeight : global::ZENNEREN.XmlCommonBase, global::tns.Iobject_abstract
 	{
@@ -63,7 +63,7 @@ namespace tns
 		/// Restriction index 0 pairs with the "1" and "40" arguments below, which bound the id's
 		/// length; the nil flag name ties this element to IsNilObjectId.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public string ObjectId
 		{
 			get 
@@ -116,7 +116,7 @@ namespace tns
 		/// No bounds are declared for the float, so restriction index 2 applies no range here;
 		/// whitespace is collapsed when the value is read.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Elevation_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Elevation_m", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToFloat, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public float Elevation_m
 		{
 			get 
@@ -131,7 +131,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Geometry_point_singlepoint), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Geometry_point_singlepoint), true)]
 		public global::tns.Geometry_point_singlepoint Geometry
 		{
 			get 

@@ -1,6 +1,6 @@
 namespace tns
 {
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, "Feature_Transport_Parking", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Transport_Parking", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Feature_Transport_Parking : global::ZENNEREN.XmlCommonBase, global::tns.Iasset_abstract, global::tns.Iobject_abstract
 	{
@@ -88,7 +88,7 @@ namespace tns
 		
 		protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "40", "", "", "", "", "-1", "-1", "-1")]
 		public string ObjectId
 		{
 			get 
@@ -118,7 +118,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Component_info_struct), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Component_info_struct), true)]
 		public global::tns.Component_info_struct ComponentInfo
 		{
 			get 
@@ -138,7 +138,7 @@ namespace tns
 		/// Restriction index 2 keeps the name between 1 and 254 characters, with whitespace kept as
 		/// typed.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Name", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "254", "", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("Name", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToXsString, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "254", "", "", "", "", "-1", "-1", "-1")]
 		public string Name
 		{
 			get 
@@ -158,7 +158,7 @@ namespace tns
 		/// The "1" in the fourth restriction slot sets a minimum of 1 for the count; restriction
 		/// index 3 rejects zero or negative values, for example 0 cars.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("NoOfCarparks", "http://www.adac.com.au", "IsNilNoOfCarparks", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToInteger, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimMndAttribute("NoOfCarparks", "http://www.adac.com.au", "IsNilNoOfCarparks", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.StringToInteger, null, LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
 		public global::LiquidTechnologies.Runtime.Net45.BigInteger NoOfCarparks
 		{
 			get 
@@ -211,7 +211,7 @@ namespace tns
 		/// Surface is a nillable wrapper type, but the property itself still refuses null; any nil
 		/// state lives inside the wrapper.
 		/// </summary>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Surface", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Surface_Nillable), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Surface", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Surface_Nillable), true)]
 		public global::tns.Surface_Nillable Surface
 		{
 			get 
@@ -227,7 +227,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("PavementStructure", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Transport_pavement_struct), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("PavementStructure", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Transport_pavement_struct), true)]
 		public global::tns.Transport_pavement_struct PavementStructure
 		{
 			get 
@@ -277,7 +277,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("SubGrade", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Transport_pavement_subgrade_struct), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("SubGrade", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Transport_pavement_subgrade_struct), true)]
 		public global::tns.Transport_pavement_subgrade_struct SubGrade
 		{
 			get 
@@ -293,7 +293,7 @@ namespace tns
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Geometry_area_multipatch_complex), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Geometry_area_multipatch_complex), true)]
 		public global::tns.Geometry_area_multipatch_complex Geometry
 		{
 			get 

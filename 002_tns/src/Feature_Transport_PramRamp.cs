@@ -9,7 +9,7 @@ namespace tns
     /// </summary>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.ElementType, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, "Feature_Transport_PramRamp", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Transport_PramRamp", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 
     public class Feature_Transport_PramRamp : ZENNEREN.XmlCommonBase, Iasset_abstract, Iobject_abstract
     {
@@ -116,7 +116,7 @@ namespace tns
 
 
         protected Component_info_struct m_ComponentInfo;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Component_info_struct), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get
@@ -173,7 +173,7 @@ namespace tns
 
 
         protected Geometry_point_singlepoint m_Geometry;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Geometry_point_singlepoint), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
         public Geometry_point_singlepoint Geometry
         {
             get

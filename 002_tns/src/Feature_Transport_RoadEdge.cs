@@ -10,7 +10,7 @@ namespace tns
     /// </summary>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.ElementType, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, "Feature_Transport_RoadEdge", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Transport_RoadEdge", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.type_none, null, false)]
 
     public class Feature_Transport_RoadEdge : ZENNEREN.XmlCommonBase, Iasset_abstract, Iobject_abstract
     {
@@ -118,7 +118,7 @@ namespace tns
 
 
         protected Component_info_struct m_ComponentInfo;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Component_info_struct), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
         public Component_info_struct ComponentInfo
         {
             get
@@ -210,7 +210,7 @@ namespace tns
 
 
         protected Geometry_linear_multipath_complex m_Geometry;
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.ClassDef, typeof(Geometry_linear_multipath_complex), true)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_multipath_complex), true)]
         public Geometry_linear_multipath_complex Geometry
         {
             get

@@ -4,8 +4,8 @@ using LiquidTechnologies.Runtime.Net45;
 namespace tns
 {
     [
-        XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup,
-                    XmlObjectBase.XmlElementType.NotAnElement,
+        XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+                    XmlObjectBase.XmlElementType.PseudoElement,
                     "Feature_Water_Meter",
                     "http://www.adac.com.au",
                     true,
@@ -192,7 +192,7 @@ namespace tns
             ElementInfoSeqClsMnd(
                     "ComponentInfo",
                     "http://www.adac.com.au",
-                    XmlObjectBase.XmlElementType.NotAnElement,
+                    XmlObjectBase.XmlElementType.PseudoElement,
                     typeof(Component_info_struct),
                     true)
         ]
@@ -794,7 +794,7 @@ namespace tns
             ElementInfoSeqClsMnd(
                     "Geometry",
                     "http://www.adac.com.au",
-                    XmlObjectBase.XmlElementType.NotAnElement,
+                    XmlObjectBase.XmlElementType.PseudoElement,
                     typeof(Geometry_point_singlepoint),
                     true)
         ]

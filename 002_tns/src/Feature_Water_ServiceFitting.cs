@@ -3,7 +3,7 @@ using System.Xml;
 using LiquidTechnologies.Runtime.Net45;
 
 namespace tns {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"Feature_Water_ServiceFitting","http://www.adac.com.au",true,true,Conversions.ConversionType.None,null,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Element,"Feature_Water_ServiceFitting","http://www.adac.com.au",true,true,Conversions.ConversionType.None,null,false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Feature_Water_ServiceFitting : ZENNEREN.XmlCommonBase,Iasset_abstract,XmlObjectInterface,ICloneable,Iobject_abstract{
 
@@ -96,7 +96,7 @@ namespace tns {
 		public bool IsNilObjectId { get { return m_IsNilObjectId; } set{m_IsNilObjectId=value;}}
 
 		///<summary>http://www.adac.com.au:ComponentInfo</summary>
-		[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.None,typeof(Component_info_struct),true)]
+		[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Component_info_struct),true)]
 		public Component_info_struct ComponentInfo {
 			get { return m_ComponentInfo; }
 			set{
@@ -167,7 +167,7 @@ namespace tns {
 		public bool IsNilRotation { get { return m_IsNilRotation; } set{m_IsNilRotation=value;}}
 
 		///<summary>http://www.adac.com.au:Geometry</summary>
-		[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.None,typeof(Geometry_point_singlepoint),true)]
+		[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Geometry_point_singlepoint),true)]
 		public Geometry_point_singlepoint Geometry {
 			get { return m_Geometry; }
 			set{

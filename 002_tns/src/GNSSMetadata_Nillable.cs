@@ -130,7 +130,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 #region Public Properties
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="X", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidX", NullElementName=null, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="X", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidX", NullElementName=null, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public double X
 		{
 		get
@@ -180,7 +180,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="Y", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidY", NullElementName=null, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="Y", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidY", NullElementName=null, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public double Y
 		{
 		get
@@ -225,7 +225,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="Z", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidZ", NullElementName=null, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="Z", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidZ", NullElementName=null, TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Decimal, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public double Z
 		{
 		get
@@ -270,7 +270,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="GNSSTime", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidGNSSTime", NullElementName="IsNilGNSSTime", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.DateTime, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="GNSSTime", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidGNSSTime", NullElementName="IsNilGNSSTime", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.DateTime, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public LiquidTechnologies.Runtime.Net45.XmlDateTime GNSSTime
 		{
 		get
@@ -339,7 +339,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="H_Prec", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidH_Prec", NullElementName="IsNilH_Prec", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="H_Prec", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidH_Prec", NullElementName="IsNilH_Prec", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public float H_Prec
 		{
 		get
@@ -407,7 +407,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="V_Prec", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidV_Prec", NullElementName="IsNilV_Prec", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="V_Prec", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidV_Prec", NullElementName="IsNilV_Prec", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public float V_Prec
 		{
 		get
@@ -470,7 +470,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="Std_Dev", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidStd_Dev", NullElementName="IsNilStd_Dev", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="Std_Dev", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidStd_Dev", NullElementName="IsNilStd_Dev", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public float Std_Dev
 		{
 		get
@@ -533,7 +533,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="PDOP", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidPDOP", NullElementName="IsNilPDOP", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="PDOP", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidPDOP", NullElementName="IsNilPDOP", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public float PDOP
 		{
 		get
@@ -596,7 +596,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="HDOP", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidHDOP", NullElementName="IsNilHDOP", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespaceCollapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="HDOP", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidHDOP", NullElementName="IsNilHDOP", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.RealNumber, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Collapse, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public float HDOP
 		{
 		get
@@ -723,7 +723,7 @@ public class GNSSMetadata_Nillable : ZENNEREN.XmlCommonBase, LiquidTechnologies.
 
         
 
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="Receiver", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidReceiver", NullElementName="IsNilReceiver", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespacePreserve, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqPrimOptAttribute(MappedElement="Receiver", MappedNamespace="http://www.adac.com.au", ValidElementName="IsValidReceiver", NullElementName="IsNilReceiver", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, FixedValue="", Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="-1", MinLength="-1")]
 	public string Receiver
 		{
 		get

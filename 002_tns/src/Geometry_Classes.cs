@@ -14,7 +14,7 @@ namespace tns
     /// Implements a bezier curve with arbitrary number of control points.
     /// </remarks>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup_Complex, XmlObjectBase.XmlElementType.Type_Unspecified, "geometry_plane_curve_bezier", "http://www.adac.com.au", true, true, Conversions.ConversionType.ConversionType_Unknown, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "geometry_plane_curve_bezier", "http://www.adac.com.au", true, true, Conversions.ConversionType.ConversionType_Unknown, null, false)]
     public class Geometry_plane_curve_bezier : ZENNEREN.XmlCommonBase, Igeometry_plane_curve_abstract
     {
         // Member Variables
@@ -105,7 +105,7 @@ namespace tns
         /// <summary>
         /// XML element 'FromPoint'
         /// </summary>
-        [ElementInfoSeqClsMnd("FromPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("FromPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d FromPoint
         {
             get
@@ -133,7 +133,7 @@ namespace tns
         /// <summary>
         /// XML element 'ToPoint'
         /// </summary>
-        [ElementInfoSeqClsMnd("ToPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("ToPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d ToPoint
         {
             get
@@ -155,7 +155,7 @@ namespace tns
         /// <summary>
         /// XML element 'ControlPoint'
         /// </summary>
-        [ElementInfoSeqClsCol("ControlPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified)]
+        [ElementInfoSeqClsCol("ControlPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public LiquidTechnologies.Runtime.Net45.XmlObjectCollection<Geometry_position_3d> ControlPointCol
         {
             get
@@ -216,7 +216,7 @@ namespace tns
     /// A circular arc on a plane
     /// </remarks>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup_Complex, XmlObjectBase.XmlElementType.Type_Unspecified, "geometry_plane_curve_circular", "http://www.adac.com.au", true, true, Conversions.ConversionType.ConversionType_Unknown, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "geometry_plane_curve_circular", "http://www.adac.com.au", true, true, Conversions.ConversionType.ConversionType_Unknown, null, false)]
     public class Geometry_plane_curve_circular : ZENNEREN.XmlCommonBase, Igeometry_plane_curve_abstract
     {
         // Member Variables
@@ -304,7 +304,7 @@ namespace tns
         /// <summary>
         /// XML element 'FromPoint'
         /// </summary>
-        [ElementInfoSeqClsMnd("FromPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("FromPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d FromPoint
         {
             get
@@ -326,7 +326,7 @@ namespace tns
         /// <summary>
         /// XML element 'ToPoint'
         /// </summary>
-        [ElementInfoSeqClsMnd("ToPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("ToPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d ToPoint
         {
             get
@@ -348,7 +348,7 @@ namespace tns
         /// <summary>
         /// XML element 'CentrePoint'
         /// </summary>
-        [ElementInfoSeqClsMnd("CentrePoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("CentrePoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d CentrePoint
         {
             get
@@ -373,7 +373,7 @@ namespace tns
         /// <remarks>
         /// Which direction to we go around the centre point
         /// </remarks>
-        [ElementInfoSeqPrimMnd("Clockwise", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_Boolean, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("Clockwise", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public bool Clockwise
         {
             get
@@ -437,7 +437,7 @@ namespace tns
     /// An elliptical arc on a plane
     /// </remarks>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup_Complex, XmlObjectBase.XmlElementType.Type_Unspecified, "geometry_plane_curve_elliptical", "http://www.adac.com.au", true, true, Conversions.ConversionType.ConversionType_Unknown, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "geometry_plane_curve_elliptical", "http://www.adac.com.au", true, true, Conversions.ConversionType.ConversionType_Unknown, null, false)]
     public class Geometry_plane_curve_elliptical : ZENNEREN.XmlCommonBase, Igeometry_plane_curve_abstract
     {
         // Member Variables
@@ -536,7 +536,7 @@ namespace tns
         /// <summary>
         /// XML element 'FromPoint'
         /// </summary>
-        [ElementInfoSeqClsMnd("FromPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("FromPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d FromPoint
         {
             get
@@ -558,7 +558,7 @@ namespace tns
         /// <summary>
         /// XML element 'ToPoint'
         /// </summary>
-        [ElementInfoSeqClsMnd("ToPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("ToPoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d ToPoint
         {
             get
@@ -580,7 +580,7 @@ namespace tns
         /// <summary>
         /// XML element 'CentrePoint'
         /// </summary>
-        [ElementInfoSeqClsMnd("CentrePoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("CentrePoint", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d CentrePoint
         {
             get
@@ -602,7 +602,7 @@ namespace tns
         /// <summary>
         /// XML element 'Rotation'
         /// </summary>
-        [ElementInfoSeqPrimMnd("Rotation", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("Rotation", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public double Rotation
         {
             get
@@ -622,7 +622,7 @@ namespace tns
         /// <summary>
         /// XML element 'SemiMajor'
         /// </summary>
-        [ElementInfoSeqPrimMnd("SemiMajor", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("SemiMajor", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public double SemiMajor
         {
             get
@@ -642,7 +642,7 @@ namespace tns
         /// <summary>
         /// XML element 'SemiMinor'
         /// </summary>
-        [ElementInfoSeqPrimMnd("SemiMinor", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("SemiMinor", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public double SemiMinor
         {
             get
@@ -663,7 +663,7 @@ namespace tns
         /// <remarks>
         /// Which direction to we go around the centre point
         /// </remarks>
-        [ElementInfoSeqPrimMnd("Clockwise", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_Boolean, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("Clockwise", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public bool Clockwise
         {
             get
@@ -725,7 +725,7 @@ namespace tns
     /// The second simplest geometry. 3 dimension point
     /// </remarks>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup_Complex, XmlObjectBase.XmlElementType.Type_Unspecified, "geometry_point_singlepoint", "http://www.adac.com.au", true, false, Conversions.ConversionType.ConversionType_Unknown, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "geometry_point_singlepoint", "http://www.adac.com.au", true, false, Conversions.ConversionType.ConversionType_Unknown, null, false)]
     public class Geometry_point_singlepoint : ZENNEREN.XmlCommonBase
     {
         // Member Variables
@@ -793,7 +793,7 @@ namespace tns
         /// <summary>
         /// XML element 'Point'
         /// </summary>
-        [ElementInfoSeqClsMnd("Point", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_position_3d), true)]
+        [ElementInfoSeqClsMnd("Point", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
         public Geometry_position_3d Point
         {
             get
@@ -861,7 +861,7 @@ namespace tns
     /// A simple 3d coordinate - two compulsory coordinates, 1 optional coordinate
     /// </remarks>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup_Complex, XmlObjectBase.XmlElementType.Type_Unspecified, "geometry_position_3d", "http://www.adac.com.au", true, false, Conversions.ConversionType.ConversionType_Unknown, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "geometry_position_3d", "http://www.adac.com.au", true, false, Conversions.ConversionType.ConversionType_Unknown, null, false)]
     public class Geometry_position_3d : ZENNEREN.XmlCommonBase
     {
         // Member Variables
@@ -957,7 +957,7 @@ namespace tns
         /// <remarks>
         /// X Coordinate
         /// </remarks>
-        [ElementInfoSeqPrimMnd("X", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("X", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public double X
         {
             get
@@ -980,7 +980,7 @@ namespace tns
         /// <remarks>
         /// Y Coordinate
         /// </remarks>
-        [ElementInfoSeqPrimMnd("Y", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimMnd("Y", "http://www.adac.com.au", null, Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public double Y
         {
             get
@@ -1001,7 +1001,7 @@ namespace tns
         /// <remarks>
         /// Optional z axis (e.g. the marking slightly above the road)
         /// </remarks>
-        [ElementInfoSeqPrimOpt("Z", "http://www.adac.com.au", "IsValidZ", "IsNilZ", Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+        [ElementInfoSeqPrimOpt("Z", "http://www.adac.com.au", "IsValidZ", "IsNilZ", Conversions.ConversionType.ConversionType_FlexibleFloatingPoint, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
         public double Z
         {
             get
@@ -1071,7 +1071,7 @@ namespace tns
         /// <summary>
         /// XML element 'GNSSMetadata'
         /// </summary>
-        [ElementInfoSeqClsOpt("GNSSMetadata", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(GNSSMetadata_Nillable))]
+        [ElementInfoSeqClsOpt("GNSSMetadata", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(GNSSMetadata_Nillable))]
         public GNSSMetadata_Nillable GNSSMetadata
         {
             get
@@ -1144,7 +1144,7 @@ namespace tns
     /// A ring is a closed linestring. The first coordinate must equal the last coordinate.
     /// </remarks>
     [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup_Complex, XmlObjectBase.XmlElementType.Type_Unspecified, "geometry_ring_simple", "http://www.adac.com.au", true, false, Conversions.ConversionType.ConversionType_Unknown, null, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "geometry_ring_simple", "http://www.adac.com.au", true, false, Conversions.ConversionType.ConversionType_Unknown, null, false)]
     public class Geometry_ring_simple : ZENNEREN.XmlCommonBase
     {
         // Member Variables
@@ -1215,7 +1215,7 @@ namespace tns
         /// <summary>
         /// XML element 'PolySegment'
         /// </summary>
-        [ElementInfoSeqClsMnd("PolySegment", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Type_Unspecified, typeof(Geometry_fragment_ringsegment), true)]
+        [ElementInfoSeqClsMnd("PolySegment", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Geometry_fragment_ringsegment), true)]
         public Geometry_fragment_ringsegment PolySegment
         {
             get

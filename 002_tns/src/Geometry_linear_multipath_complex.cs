@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// ZENNEREN.XmlCommonBase All classes generated are derived from the ZENNEREN.XmlCommonBase class.
 	/// </summary>
-	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.NormalElement, "geometry_linear_multipath_complex", "http://www.adac.com.au", true /* Generate IsDefined() Methods */, false /* Don't generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
+	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_linear_multipath_complex", "http://www.adac.com.au", true /* Generate IsDefined() Methods */, false /* Don't generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Geometry_linear_multipath_complex : ZENNEREN.XmlCommonBase
 	{
@@ -81,7 +81,7 @@ namespace tns
 		/// Mandatory element in a sequence, so Polyline must be present for the object to match the
 		/// schema.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("Polyline", "http://www.adac.com.au", XmlObjectBase.XmlElementType.NormalElement, typeof(PolylineD), true /* Generate IsDefined() methods */)]
+		[ElementInfoSeqClsMndAttribute("Polyline", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(PolylineD), true /* Generate IsDefined() methods */)]
 		/// <summary>
 		/// Represents the Polyline element.
 		/// </summary>

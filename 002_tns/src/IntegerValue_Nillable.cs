@@ -64,7 +64,7 @@ public class IntegerValue_Nillable : ZENNEREN.XmlCommonBase , LiquidTechnologies
 #region Public Properties
                 
 
-        [LiquidTechnologies.Runtime.Net45.AttributeInfoPrimitiveAttribute(MappedAttribute="valname", MappedNamespace="", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.whitespacePreserve, FixedValue=null, Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="32", MinLength="1")]
+        [LiquidTechnologies.Runtime.Net45.AttributeInfoPrimitiveAttribute(MappedAttribute="valname", MappedNamespace="", TargetConversion=LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, TargetConversionFormatString=null, WhitespaceRule=LiquidTechnologies.Runtime.Net45.WhitespaceUtils.WhitespaceRule.Preserve, FixedValue=null, Fractiondigits="-1", Length="-1", MaxExclusive="", MaxInclusive="", MinExclusive="", MinInclusive="", Totaldigits="-1", MaxLength="32", MinLength="1")]
 	public string Valname
 		{
 		get

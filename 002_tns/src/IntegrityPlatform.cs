@@ -387,9 +387,9 @@ public class Project : ZENNEREN.XmlCommonBase {
     m_WorksApprovalID = "";
     m_IsNilWorksApprovalID = false;
     m_DrawingNumber = "";
-    m_DrawingRevision = new XmlDateTime(XmlDateTime.DateType.Date_);
+    m_DrawingRevision = new XmlDateTime(XmlDateTime.DateType.Date);
     m_IsNilDrawingRevision = false;
-    m_ConstructionDate = new XmlDateTime(XmlDateTime.DateType.Date_);
+    m_ConstructionDate = new XmlDateTime(XmlDateTime.DateType.Date);
     m_IsNilConstructionDate = false;
     // Each child object is built with the element name it is written under. The matching setters
     // also re-apply that name, so a replacement object keeps this name whatever it was built with.

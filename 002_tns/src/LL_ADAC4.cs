@@ -11,7 +11,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For ParkingAreas Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "ParkingAreas", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "ParkingAreas", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ParkingAreas : ZENNEREN.XmlCommonBase {
         
@@ -67,7 +67,7 @@ namespace tns {
         /// <summary>
         ///    Parking
         /// </summary>
-        [ElementInfoSeqClsCol("Parking", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("Parking", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Transport_Parking> ParkingCol {
             // Returns the live list rather than a copy, so callers add and remove Parking items
             // directly through it.
@@ -103,7 +103,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For Pathways Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "Pathways", "http://www.adac.com.au", false, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Pathways", "http://www.adac.com.au", false, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Pathways : ZENNEREN.XmlCommonBase {
         
@@ -155,7 +155,7 @@ namespace tns {
         /// <summary>
         ///    objectModelTransport_Pathways_Group
         /// </summary>
-        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsCol("objectModelTransport_Pathways_Group", "", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Grp)]
+        [LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsCol("objectModelTransport_Pathways_Group", "", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<ObjectModelTransport_Pathways_Group> ObjectModelTransport_Pathways_GroupCol {
             get {
                 return this.m_ObjectModelTransport_Pathways_GroupCol;
@@ -184,7 +184,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For PavementAreas Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "PavementAreas", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PavementAreas", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PavementAreas : ZENNEREN.XmlCommonBase {
         
@@ -236,7 +236,7 @@ namespace tns {
         /// <summary>
         ///    Pavement
         /// </summary>
-        [ElementInfoSeqClsCol("Pavement", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("Pavement", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Transport_Pavement> PavementCol {
             get {
                 return this.m_PavementCol;
@@ -265,7 +265,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For Pipes Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "Pipes", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Pipes", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Pipes : ZENNEREN.XmlCommonBase {
         
@@ -316,7 +316,7 @@ namespace tns {
         /// <summary>
         ///    Pipe
         /// </summary>
-        [ElementInfoSeqClsCol("Pipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("Pipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Water_Pipe> PipeCol {
             get {
                 return this.m_PipeCol;
@@ -345,7 +345,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For Pipes Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "Pipes", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Pipes", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PipesA : ZENNEREN.XmlCommonBase {
         
@@ -401,7 +401,7 @@ namespace tns {
         /// <summary>
         ///    Pipe
         /// </summary>
-        [ElementInfoSeqClsCol("Pipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("Pipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_StormWater_Pipe> PipeCol {
             get {
                 return this.m_PipeCol;
@@ -432,7 +432,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For PipesNonPressure Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "PipesNonPressure", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PipesNonPressure", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PipesNonPressure : ZENNEREN.XmlCommonBase {
         
@@ -483,7 +483,7 @@ namespace tns {
         /// <summary>
         ///    PipeNonPressure
         /// </summary>
-        [ElementInfoSeqClsCol("PipeNonPressure", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("PipeNonPressure", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Sewerage_Pipe_NonPressure> PipeNonPressureCol {
             get {
                 return this.m_PipeNonPressureCol;
@@ -512,7 +512,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For PipesPressure Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "PipesPressure", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PipesPressure", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PipesPressure : ZENNEREN.XmlCommonBase {
         
@@ -563,7 +563,7 @@ namespace tns {
         /// <summary>
         ///    PipePressure
         /// </summary>
-        [ElementInfoSeqClsCol("PipePressure", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("PipePressure", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Sewerage_Pipe_Pressure> PipePressureCol {
             get {
                 return this.m_PipePressureCol;
@@ -592,7 +592,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For PipeStructure Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "PipeStructure", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PipeStructure", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PipeStructure : ZENNEREN.XmlCommonBase {
         
@@ -665,7 +665,7 @@ namespace tns {
         /// <summary>
         ///    CircPipe
         /// </summary>
-        [ElementInfoChoiceClsOpt("CircPipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, typeof(Stormwater_circpipe_struct))]
+        [ElementInfoChoiceClsOpt("CircPipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Stormwater_circpipe_struct))]
         public Stormwater_circpipe_struct CircPipe {
             get {
                 return this.m_CircPipe;
@@ -689,7 +689,7 @@ namespace tns {
         /// <summary>
         ///    BoxPipe
         /// </summary>
-        [ElementInfoChoiceClsOpt("BoxPipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, typeof(Stormwater_boxpipe_struct))]
+        [ElementInfoChoiceClsOpt("BoxPipe", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(Stormwater_boxpipe_struct))]
         public Stormwater_boxpipe_struct BoxPipe {
             get {
                 return this.m_BoxPipe;
@@ -741,7 +741,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For Pits Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "Pits", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Pits", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Pits : ZENNEREN.XmlCommonBase {
         
@@ -792,7 +792,7 @@ namespace tns {
         /// <summary>
         ///    Pit
         /// </summary>
-        [ElementInfoSeqClsCol("Pit", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("Pit", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_StormWater_Pit> PitCol {
             get {
                 return this.m_PitCol;
@@ -821,7 +821,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For PointFeatures Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "PointFeatures", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "PointFeatures", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class PointFeatures : ZENNEREN.XmlCommonBase {
         
@@ -872,7 +872,7 @@ namespace tns {
         /// <summary>
         ///    PointFeature
         /// </summary>
-        [ElementInfoSeqClsCol("PointFeature", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("PointFeature", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Feature_Supplementary_Point> PointFeatureCol {
             get {
                 return this.m_PointFeatureCol;
@@ -901,7 +901,7 @@ namespace tns {
     /// <summary>
     ///    Class Schema For Polygon Element
     /// </summary>
-    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.No, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls, "Polygon", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
+    [LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Polygon", "http://www.adac.com.au", true, false, Conversions.ConversionType.NotSet, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class Polygon : ZENNEREN.XmlCommonBase {
         
@@ -953,7 +953,7 @@ namespace tns {
         /// <summary>
         ///    Ring
         /// </summary>
-        [ElementInfoSeqClsCol("Ring", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Cls)]
+        [ElementInfoSeqClsCol("Ring", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Geometry_ring_simple> RingCol {
             // Returns the live ring list, so callers change the rings directly through it.
             get {

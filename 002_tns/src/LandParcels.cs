@@ -11,8 +11,8 @@ namespace tns
 	/// Global element LandParcels; each entry in its collection is one land parcel group, and an
 	/// empty collection is allowed.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TPlain,
-				   XmlObjectBase.XmlElementType.EleGlobal,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+				   XmlObjectBase.XmlElementType.Element,
 				   "LandParcels",
 				   "http://www.adac.com.au",
 				   false,
@@ -67,7 +67,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsCol("objectModelCadastre_LandParcels_Group",
 																@"",
-																XmlObjectBase.XmlElementType.EleLocal)]
+																XmlObjectBase.XmlElementType.Element)]
 
 		public XmlObjectCollection<ObjectModelCadastre_LandParcels_Group> ObjectModelCadastre_LandParcels_GroupCol
 		{

@@ -11,8 +11,8 @@ namespace tns
 	/// <summary>
 	/// Global element LandscapeAreas, holding zero or more LandscapeArea children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TPlain,
-				   XmlObjectBase.XmlElementType.EleGlobal,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+				   XmlObjectBase.XmlElementType.Element,
 				   "LandscapeAreas",
 				   "http://www.adac.com.au",
 				   true,
@@ -64,7 +64,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsCol("LandscapeArea",
 																@"http://www.adac.com.au",
-																XmlObjectBase.XmlElementType.EleGlobal)]
+																XmlObjectBase.XmlElementType.Element)]
 
 		public XmlObjectCollection<Feature_OpenSpace_LandscapeArea> LandscapeAreaCol
 		{

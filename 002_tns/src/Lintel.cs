@@ -12,8 +12,8 @@ namespace tns
 	/// Lintel element with two mandatory children, a construction method and a length in metres.
 	/// The whole element may be written as nil.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TPlain,
-				   XmlObjectBase.XmlElementType.EleGlobal,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+				   XmlObjectBase.XmlElementType.Element,
 				   "Lintel",
 				   "http://www.adac.com.au",
 				   true,
@@ -90,7 +90,7 @@ namespace tns
 					Conversions.ConversionType.f,
 					null,
 					
-					WhitespaceUtils.WhitespaceRule.WSCollapse,
+					WhitespaceUtils.WhitespaceRule.Collapse,
 					
 					
 					@"",

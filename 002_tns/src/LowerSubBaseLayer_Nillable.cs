@@ -12,8 +12,8 @@ namespace tns
 	/// Lower sub-base layer with a type, a depth in millimetres and a stabilisation. The
 	/// stabilisation child, and the layer as a whole, can each be nil on their own.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TPlain,
-				   XmlObjectBase.XmlElementType.EleGlobal,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+				   XmlObjectBase.XmlElementType.Element,
 				   "LowerSubBaseLayer_Nillable",
 				   "http://www.adac.com.au",
 				   true,
@@ -94,7 +94,7 @@ namespace tns
 					Conversions.ConversionType.f,
 					null,
 					
-					WhitespaceUtils.WhitespaceRule.WSCollapse,
+					WhitespaceUtils.WhitespaceRule.Collapse,
 					
 					
 					@"",

@@ -12,8 +12,8 @@ namespace tns
 	/// MaintenanceHoles element for the water network; it holds Feature_Water_MaintenanceHole
 	/// items.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TPlain,
-				   XmlObjectBase.XmlElementType.EleGlobal,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+				   XmlObjectBase.XmlElementType.Element,
 				   "MaintenanceHoles",
 				   "http://www.adac.com.au",
 				   true,
@@ -65,7 +65,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsCol("MaintenanceHole",
 																@"http://www.adac.com.au",
-																XmlObjectBase.XmlElementType.EleGlobal)]
+																XmlObjectBase.XmlElementType.Element)]
 
 		public XmlObjectCollection<Feature_Water_MaintenanceHole> MaintenanceHoleCol
 		{

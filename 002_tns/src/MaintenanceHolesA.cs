@@ -13,8 +13,8 @@ namespace tns
 	/// Feature_Sewerage_MaintenanceHole items. Only the C# type tells the two apart; the XML name
 	/// does not.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TPlain,
-				   XmlObjectBase.XmlElementType.EleGlobal,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+				   XmlObjectBase.XmlElementType.Element,
 				   "MaintenanceHoles",
 				   "http://www.adac.com.au",
 				   true,
@@ -67,7 +67,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsCol("MaintenanceHole",
 																@"http://www.adac.com.au",
-																XmlObjectBase.XmlElementType.EleGlobal)]
+																XmlObjectBase.XmlElementType.Element)]
 
 		public XmlObjectCollection<Feature_Sewerage_MaintenanceHole> MaintenanceHoleCol
 		{

@@ -11,8 +11,8 @@ namespace tns
 	/// <summary>
 	/// Meters element, a list of Feature_Water_Meter items.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TPlain,
-				   XmlObjectBase.XmlElementType.EleGlobal,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+				   XmlObjectBase.XmlElementType.Element,
 				   "Meters",
 				   "http://www.adac.com.au",
 				   true,
@@ -64,7 +64,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsCol("Meter",
 																@"http://www.adac.com.au",
-																XmlObjectBase.XmlElementType.EleGlobal)]
+																XmlObjectBase.XmlElementType.Element)]
 
 		public XmlObjectCollection<Feature_Water_Meter> MeterCol
 		{

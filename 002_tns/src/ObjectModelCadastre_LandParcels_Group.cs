@@ -7,7 +7,7 @@ namespace tns
 /// Choice group: at most one of the three collections holds items at a time, and
 /// ChoiceSelectedElement names the collection property that does, or is empty.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "objectModelCadastre_LandParcels_Group", "http://www.adac.com.au", false, false, Conversions.ConversionType.type_none, null, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "objectModelCadastre_LandParcels_Group", "http://www.adac.com.au", false, false, Conversions.ConversionType.type_none, null, false)]
 public class ObjectModelCadastre_LandParcels_Group : ZENNEREN.XmlCommonBase
 {
   protected XmlObjectCollection<Feature_Cadastre_Lot> m_LotCol;

@@ -11,7 +11,7 @@ namespace tns
     /// each open-space asset group. The XmlSchemaProvider attribute names the static method below,
     /// which XmlSerializer calls to get the schema type for this class.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.classType, XmlElementType.elementProperty, "objectModelOpenSpace", @"http://www.adac.com.au", true, false, ConversionType.None, null, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.None, XmlElementType.Element, "objectModelOpenSpace", @"http://www.adac.com.au", true, false, ConversionType.None, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ObjectModelOpenSpace : XmlCommonBase
     {
@@ -28,7 +28,7 @@ namespace tns
         /// setters below follow the same pattern, so a new element should copy it whole: attribute,
         /// null check, SetElementName, assignment, then notification.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("OpenSpaceAreas", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(OpenSpaceAreas), false)]
+        [ElementInfoSeqClsMndAttribute("OpenSpaceAreas", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(OpenSpaceAreas), false)]
         public OpenSpaceAreas OpenSpaceAreas
         {
             get
@@ -56,7 +56,7 @@ namespace tns
         /// </summary>
         protected ActivityAreas m_ActivityAreas;
 
-        [ElementInfoSeqClsMndAttribute("ActivityAreas", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(ActivityAreas), false)]
+        [ElementInfoSeqClsMndAttribute("ActivityAreas", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(ActivityAreas), false)]
         public ActivityAreas ActivityAreas
         {
             get
@@ -78,7 +78,7 @@ namespace tns
         /// </summary>
         protected ActivityPoints m_ActivityPoints;
 
-        [ElementInfoSeqClsMndAttribute("ActivityPoints", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(ActivityPoints), false)]
+        [ElementInfoSeqClsMndAttribute("ActivityPoints", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(ActivityPoints), false)]
         public ActivityPoints ActivityPoints
         {
             get
@@ -100,7 +100,7 @@ namespace tns
         /// </summary>
         protected Barbeques m_Barbeques;
 
-        [ElementInfoSeqClsMndAttribute("Barbeques", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Barbeques), false)]
+        [ElementInfoSeqClsMndAttribute("Barbeques", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Barbeques), false)]
         public Barbeques Barbeques
         {
             get
@@ -122,7 +122,7 @@ namespace tns
         /// </summary>
         protected Tables m_Tables;
 
-        [ElementInfoSeqClsMndAttribute("Tables", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Tables), false)]
+        [ElementInfoSeqClsMndAttribute("Tables", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Tables), false)]
         public Tables Tables
         {
             get
@@ -144,7 +144,7 @@ namespace tns
         /// </summary>
         protected Seats m_Seats;
 
-        [ElementInfoSeqClsMndAttribute("Seats", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Seats), false)]
+        [ElementInfoSeqClsMndAttribute("Seats", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Seats), false)]
         public Seats Seats
         {
             get
@@ -166,7 +166,7 @@ namespace tns
         /// </summary>
         protected WasteCollectionPoints m_WasteCollectionPoints;
 
-        [ElementInfoSeqClsMndAttribute("WasteCollectionPoints", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(WasteCollectionPoints), false)]
+        [ElementInfoSeqClsMndAttribute("WasteCollectionPoints", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(WasteCollectionPoints), false)]
         public WasteCollectionPoints WasteCollectionPoints
         {
             get
@@ -188,7 +188,7 @@ namespace tns
         /// </summary>
         protected BicycleFittings m_BicycleFittings;
 
-        [ElementInfoSeqClsMndAttribute("BicycleFittings", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(BicycleFittings), false)]
+        [ElementInfoSeqClsMndAttribute("BicycleFittings", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(BicycleFittings), false)]
         public BicycleFittings BicycleFittings
         {
             get
@@ -210,7 +210,7 @@ namespace tns
         /// </summary>
         protected GeneralFixtures m_GeneralFixtures;
 
-        [ElementInfoSeqClsMndAttribute("GeneralFixtures", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(GeneralFixtures), false)]
+        [ElementInfoSeqClsMndAttribute("GeneralFixtures", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(GeneralFixtures), false)]
         public GeneralFixtures GeneralFixtures
         {
             get
@@ -232,7 +232,7 @@ namespace tns
         /// </summary>
         protected BarriersContinuous m_BarriersContinuous;
 
-        [ElementInfoSeqClsMndAttribute("BarriersContinuous", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(BarriersContinuous), false)]
+        [ElementInfoSeqClsMndAttribute("BarriersContinuous", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(BarriersContinuous), false)]
         public BarriersContinuous BarriersContinuous
         {
             get
@@ -254,7 +254,7 @@ namespace tns
         /// </summary>
         protected BarriersPoint m_BarriersPoint;
 
-        [ElementInfoSeqClsMndAttribute("BarriersPoint", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(BarriersPoint), false)]
+        [ElementInfoSeqClsMndAttribute("BarriersPoint", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(BarriersPoint), false)]
         public BarriersPoint BarriersPoint
         {
             get
@@ -276,7 +276,7 @@ namespace tns
         /// </summary>
         protected RetainingWalls m_RetainingWalls;
 
-        [ElementInfoSeqClsMndAttribute("RetainingWalls", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(RetainingWalls), false)]
+        [ElementInfoSeqClsMndAttribute("RetainingWalls", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(RetainingWalls), false)]
         public RetainingWalls RetainingWalls
         {
             get
@@ -298,7 +298,7 @@ namespace tns
         /// </summary>
         protected Shelters m_Shelters;
 
-        [ElementInfoSeqClsMndAttribute("Shelters", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Shelters), false)]
+        [ElementInfoSeqClsMndAttribute("Shelters", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Shelters), false)]
         public Shelters Shelters
         {
             get
@@ -320,7 +320,7 @@ namespace tns
         /// </summary>
         protected Artworks m_Artworks;
 
-        [ElementInfoSeqClsMndAttribute("Artworks", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Artworks), false)]
+        [ElementInfoSeqClsMndAttribute("Artworks", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Artworks), false)]
         public Artworks Artworks
         {
             get
@@ -342,7 +342,7 @@ namespace tns
         /// </summary>
         protected Buildings m_Buildings;
 
-        [ElementInfoSeqClsMndAttribute("Buildings", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Buildings), false)]
+        [ElementInfoSeqClsMndAttribute("Buildings", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Buildings), false)]
         public Buildings Buildings
         {
             get
@@ -364,7 +364,7 @@ namespace tns
         /// </summary>
         protected BoatingFacilities m_BoatingFacilities;
 
-        [ElementInfoSeqClsMndAttribute("BoatingFacilities", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(BoatingFacilities), false)]
+        [ElementInfoSeqClsMndAttribute("BoatingFacilities", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(BoatingFacilities), false)]
         public BoatingFacilities BoatingFacilities
         {
             get
@@ -386,7 +386,7 @@ namespace tns
         /// </summary>
         protected ElectricalFittings m_ElectricalFittings;
 
-        [ElementInfoSeqClsMndAttribute("ElectricalFittings", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(ElectricalFittings), false)]
+        [ElementInfoSeqClsMndAttribute("ElectricalFittings", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(ElectricalFittings), false)]
         public ElectricalFittings ElectricalFittings
         {
             get
@@ -408,7 +408,7 @@ namespace tns
         /// </summary>
         protected ElectricalConduits m_ElectricalConduits;
 
-        [ElementInfoSeqClsMndAttribute("ElectricalConduits", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(ElectricalConduits), false)]
+        [ElementInfoSeqClsMndAttribute("ElectricalConduits", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(ElectricalConduits), false)]
         public ElectricalConduits ElectricalConduits
         {
             get
@@ -430,7 +430,7 @@ namespace tns
         /// </summary>
         protected LandscapeAreas m_LandscapeAreas;
 
-        [ElementInfoSeqClsMndAttribute("LandscapeAreas", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(LandscapeAreas), false)]
+        [ElementInfoSeqClsMndAttribute("LandscapeAreas", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(LandscapeAreas), false)]
         public LandscapeAreas LandscapeAreas
         {
             get
@@ -452,7 +452,7 @@ namespace tns
         /// </summary>
         protected Trees m_Trees;
 
-        [ElementInfoSeqClsMndAttribute("Trees", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Trees), false)]
+        [ElementInfoSeqClsMndAttribute("Trees", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Trees), false)]
         public Trees Trees
         {
             get
@@ -474,7 +474,7 @@ namespace tns
         /// </summary>
         protected Signs m_Signs;
 
-        [ElementInfoSeqClsMndAttribute("Signs", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Signs), false)]
+        [ElementInfoSeqClsMndAttribute("Signs", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Signs), false)]
         public Signs Signs
         {
             get

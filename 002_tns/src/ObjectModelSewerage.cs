@@ -12,7 +12,7 @@ namespace tns
     /// MaintenanceHolesA, Valves has ValvesA and Fittings has FittingsB. The element name is always
     /// the property name.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.classType, XmlElementType.elementProperty, "objectModelSewerage", @"http://www.adac.com.au", true, false, ConversionType.None, null, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.None, XmlElementType.Element, "objectModelSewerage", @"http://www.adac.com.au", true, false, ConversionType.None, null, false)]
     [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
     public class ObjectModelSewerage : XmlCommonBase
     {
@@ -28,7 +28,7 @@ namespace tns
         /// The element is named MaintenanceHoles while the type is MaintenanceHolesA. The
         /// attribute, the setter and Init must all use the element name, not the type name.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("MaintenanceHoles", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(MaintenanceHolesA), false)]
+        [ElementInfoSeqClsMndAttribute("MaintenanceHoles", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(MaintenanceHolesA), false)]
         public MaintenanceHolesA MaintenanceHoles
         {
             get
@@ -53,7 +53,7 @@ namespace tns
         /// </summary>
         protected PipesNonPressure m_PipesNonPressure;
 
-        [ElementInfoSeqClsMndAttribute("PipesNonPressure", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(PipesNonPressure), false)]
+        [ElementInfoSeqClsMndAttribute("PipesNonPressure", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(PipesNonPressure), false)]
         public PipesNonPressure PipesNonPressure
         {
             get
@@ -75,7 +75,7 @@ namespace tns
         /// </summary>
         protected PipesPressure m_PipesPressure;
 
-        [ElementInfoSeqClsMndAttribute("PipesPressure", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(PipesPressure), false)]
+        [ElementInfoSeqClsMndAttribute("PipesPressure", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(PipesPressure), false)]
         public PipesPressure PipesPressure
         {
             get
@@ -97,7 +97,7 @@ namespace tns
         /// </summary>
         protected ValvesA m_Valves;
 
-        [ElementInfoSeqClsMndAttribute("Valves", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(ValvesA), false)]
+        [ElementInfoSeqClsMndAttribute("Valves", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(ValvesA), false)]
         public ValvesA Valves
         {
             get
@@ -119,7 +119,7 @@ namespace tns
         /// </summary>
         protected FittingsB m_Fittings;
 
-        [ElementInfoSeqClsMndAttribute("Fittings", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(FittingsB), false)]
+        [ElementInfoSeqClsMndAttribute("Fittings", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(FittingsB), false)]
         public FittingsB Fittings
         {
             get
@@ -141,7 +141,7 @@ namespace tns
         /// </summary>
         protected Connections m_Connections;
 
-        [ElementInfoSeqClsMndAttribute("Connections", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.elementProperty, typeof(Connections), false)]
+        [ElementInfoSeqClsMndAttribute("Connections", @"http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Connections), false)]
         public Connections Connections
         {
             get

@@ -381,7 +381,7 @@ namespace tns
 	} // Artworks Class
 
 	/// <summary>attribute_collection_Choice Element Class</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "attribute_collection_Choice", "http://www.adac.com.au", false, false, Conversions.ConversionType.type_none, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "attribute_collection_Choice", "http://www.adac.com.au", false, false, Conversions.ConversionType.type_none, null, false)]
 	public class Attribute_collection_Choice : XmlCommonBase
 	{
 		#region Choice Variables
@@ -658,7 +658,7 @@ namespace tns
 		protected override string TargetNamespace { get { return "http://www.adac.com.au"; } }
 
 		/// <summary>Element Collection Access of attribute_collection_Choice</summary>
-		[ElementInfoSeqClsCol("attribute_collection_Choice", "", XmlObjectBase.XmlElementType.Pseudo)]
+		[ElementInfoSeqClsCol("attribute_collection_Choice", "", XmlObjectBase.XmlElementType.PseudoElement)]
 		public XmlObjectCollection<Attribute_collection_Choice> Attribute_collection_ChoiceCol { get { return m_Attribute_collection_ChoiceCol;  } }
 
 

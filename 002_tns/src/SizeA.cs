@@ -11,7 +11,7 @@ namespace tns
 	/// A choice type: at most one of Rectangular or Circular is held at a time, and
 	/// ChoiceSelectedElement names the one that is set.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CHOICE, XmlObjectBase.XmlElementType.COMPLEX, "Size", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "Size", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SizeA : XmlCommonBase
 	{
@@ -66,7 +66,7 @@ namespace tns
 		#region enumeration sequences
 		#endregion
 		#region complex elements
-		[ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX, typeof(Rectangular_struct_mm)) ]
+		[ElementInfoChoiceClsOptAttribute("Rectangular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Rectangular_struct_mm)) ]
 		public Rectangular_struct_mm Rectangular
 		{
 			get {return m_Rectangular;}	
@@ -80,7 +80,7 @@ namespace tns
 				NotifyPropertyChanged("Rectangular");
 			}
 		}
-		[ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX, typeof(Circular_struct_mm)) ]
+		[ElementInfoChoiceClsOptAttribute("Circular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Circular_struct_mm)) ]
 		public Circular_struct_mm Circular
 		{
 			get {return m_Circular;}	

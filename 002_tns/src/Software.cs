@@ -11,7 +11,7 @@ namespace tns
 	/// <summary>
 	/// Holds the product and version strings of the software, both mandatory elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "Software", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Software", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Software : XmlCommonBase
 	{
@@ -48,7 +48,7 @@ namespace tns
 		#region scalars
 		#endregion
 		#region primitive sequences
-		[ElementInfoSeqPrimMndAttribute("Product", "http://www.adac.com.au", null, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", "-1", "-1", "", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Product", "http://www.adac.com.au", null, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "-1", "-1", "", "", "", "", @"-1", @"-1", @"-1")]
 		public  string Product
 		{
 			get {return m_Product;}	
@@ -64,7 +64,7 @@ namespace tns
 				NotifyPropertyChanged("Product");
 			}
 		}
-		[ElementInfoSeqPrimMndAttribute("Version", "http://www.adac.com.au", null, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", "-1", "-1", "", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Version", "http://www.adac.com.au", null, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "-1", "-1", "", "", "", "", @"-1", @"-1", @"-1")]
 		public  string Version
 		{
 			get {return m_Version;}	

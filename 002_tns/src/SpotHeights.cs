@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// Wrapper around a list of SpotHeight elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SpotHeights", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "SpotHeights", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SpotHeights : XmlCommonBase
 	{
@@ -55,7 +55,7 @@ namespace tns
 			/// <summary>
 			/// Getter only. Items are added to or removed from this one instance.
 			/// </summary>
-			[ElementInfoSeqClsColAttribute("SpotHeight", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
+			[ElementInfoSeqClsColAttribute("SpotHeight", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element) ]
 			public XmlObjectCollection<Feature_Surface_SpotHeight> SpotHeightCol
 			{
 				get {return m_SpotHeightCol;}

@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// Wrapper around a list of StorageTank elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "StorageTanks", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "StorageTanks", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class StorageTanks : XmlCommonBase
 	{
@@ -54,7 +54,7 @@ namespace tns
 			/// There is no setter, so the collection instance stays fixed for the life of the
 			/// object.
 			/// </summary>
-			[ElementInfoSeqClsColAttribute("StorageTank", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
+			[ElementInfoSeqClsColAttribute("StorageTank", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element) ]
 			public XmlObjectCollection<Feature_Water_StorageTank> StorageTankCol
 			{
 				get {return m_StorageTankCol;}

@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// Size, material and class of a box stormwater pipe. All four elements are mandatory.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "stormwater_boxpipe_struct", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "stormwater_boxpipe_struct", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Stormwater_boxpipe_struct : XmlCommonBase
 	{
@@ -56,7 +56,7 @@ namespace tns
 		/// Non-negative integer in millimetres. The restriction set in this attribute is enforced
 		/// by the index-0 check below.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("Height_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Height_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
 		public  BigInteger Height_mm
 		{
 			get {return m_Height_mm;}	
@@ -69,7 +69,7 @@ namespace tns
 				NotifyPropertyChanged("Height_mm");
 			}
 		}
-		[ElementInfoSeqPrimMndAttribute("Width_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Width_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
 		public  BigInteger Width_mm
 		{
 			get {return m_Width_mm;}	

@@ -11,7 +11,7 @@ namespace tns
 	/// Diameter, material, class and joint type of a circular stormwater pipe. All four elements
 	/// are mandatory.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "stormwater_circpipe_struct", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "stormwater_circpipe_struct", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class Stormwater_circpipe_struct : XmlCommonBase
 	{
@@ -57,7 +57,7 @@ namespace tns
 		/// Non-negative integer in millimetres. The restriction set in this attribute is enforced
 		/// by the check below.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMndAttribute("Diameter_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_BIG_INTEGER_NON_NEGATIVE, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", @"-1", @"-1", @"-1")]
 		public  BigInteger Diameter_mm
 		{
 			get {return m_Diameter_mm;}	

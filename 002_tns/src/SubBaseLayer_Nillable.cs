@@ -11,7 +11,7 @@ namespace tns
 	/// A sub-base pavement layer. Both the whole element and its Stabilisation child can be written
 	/// as nil.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SubBaseLayer_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "SubBaseLayer_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SubBaseLayer_Nillable : XmlCommonBase, INillable
 	{
@@ -68,7 +68,7 @@ namespace tns
 		/// A float depth in millimetres. The restrictions set in this attribute are enforced
 		/// through index 1.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("LayerDepth_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_FLOAT, null, WhitespaceUtils.WhitespaceRule.WS_COLLAPSE, "", "-1", "-1", "", "", @"0", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMndAttribute("LayerDepth_mm", "http://www.adac.com.au", null, Conversions.ConversionType.CT_FLOAT, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", @"0", "", "-1", "-1", "-1")]
 		public float LayerDepth_mm
 		{
 			get {return m_LayerDepth_mm;}	

@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// Wrapper around a list of SubSoilDrain elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SubSoilDrains", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "SubSoilDrains", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SubSoilDrains : XmlCommonBase
 	{
@@ -54,7 +54,7 @@ namespace tns
 			/// <summary>
 			/// Getter only. Callers edit the list in place and cannot replace it.
 			/// </summary>
-			[ElementInfoSeqClsColAttribute("SubSoilDrain", "http://www.adac.com.au", XmlObjectBase.XmlElementType.COMPLEX) ]
+			[ElementInfoSeqClsColAttribute("SubSoilDrain", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element) ]
 			public XmlObjectCollection<Feature_Transport_SubSoilDrain> SubSoilDrainCol
 			{
 				get {return m_SubSoilDrainCol;}

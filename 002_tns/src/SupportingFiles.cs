@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// A list of supporting file strings. The whole element can also be written as nil.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.COMPLEX, "SupportingFiles", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "SupportingFiles", "http://www.adac.com.au", true, false, Conversions.ConversionType.CT_NONE, null, false)]
 	[XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public class SupportingFiles : XmlCommonBase, INillable
 	{
@@ -30,7 +30,7 @@ namespace tns
 			_isNil = false;
 			// Each string entry is checked against the restrictions passed here, and whitespace is
 			// preserved as given.
-			m_SupportingFileCol = new XmlSimpleTypeCollection<string>("SupportingFile", "http://www.adac.com.au", Conversions.ConversionType.CT_STRING, 0, -1, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, new PrimitiveRestrictions(@"", "1", "254", "", "", "", "", "-1", "-1","-1" ));
+			m_SupportingFileCol = new XmlSimpleTypeCollection<string>("SupportingFile", "http://www.adac.com.au", Conversions.ConversionType.CT_STRING, 0, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions(@"", "1", "254", "", "", "", "", "-1", "-1","-1" ));
 		}
 		public override object Clone()
 		{

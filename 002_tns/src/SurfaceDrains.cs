@@ -13,7 +13,7 @@ namespace tns
 	/// SurfaceDrains Class
 	/// </summary>
 	// ************************************************************************
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "SurfaceDrains", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "SurfaceDrains", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public partial class SurfaceDrains : ZENNEREN.XmlCommonBase
 	{	
@@ -81,7 +81,7 @@ namespace tns
 		/// Element SurfaceDrainCol
 		/// </summary>
 		// ************************************************************************
-		[ElementInfoSeqClsCol("SurfaceDrain", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("SurfaceDrain", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<Feature_StormWater_SurfaceDrain> SurfaceDrainCol
 		{
 			// There is no setter. Callers edit the list in place, so it cannot be replaced or set

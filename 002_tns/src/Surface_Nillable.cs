@@ -13,7 +13,7 @@ namespace tns
 	/// Surface_Nillable Class
 	/// </summary>
 	// ************************************************************************
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Surface_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Surface_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public partial class Surface_Nillable : ZENNEREN.XmlCommonBase, INillable
 	{	

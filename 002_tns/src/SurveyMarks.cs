@@ -13,7 +13,7 @@ namespace tns
 	/// SurveyMarks Class
 	/// </summary>
 	// ************************************************************************
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "SurveyMarks", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "SurveyMarks", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public partial class SurveyMarks : ZENNEREN.XmlCommonBase
 	{	
@@ -81,7 +81,7 @@ namespace tns
 		/// Element SurveyMarkCol
 		/// </summary>
 		// ************************************************************************
-		[ElementInfoSeqClsCol("SurveyMark", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("SurveyMark", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<Feature_Cadastre_SurveyMark> SurveyMarkCol
 		{
 			// This property is read-only. Items are added or removed on the returned collection

@@ -13,7 +13,7 @@ namespace tns
 	/// Surveyor_Nillable Class
 	/// </summary>
 	// ************************************************************************
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Surveyor_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Surveyor_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public partial class Surveyor_Nillable : ZENNEREN.XmlCommonBase, INillable
 	{	

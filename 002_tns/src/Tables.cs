@@ -13,7 +13,7 @@ namespace tns
 	/// Tables Class
 	/// </summary>
 	// ************************************************************************
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Tables", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Tables", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public partial class Tables : ZENNEREN.XmlCommonBase
 	{	
@@ -80,7 +80,7 @@ namespace tns
 		/// Element TableCol
 		/// </summary>
 		// ************************************************************************
-		[ElementInfoSeqClsCol("Table", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("Table", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<Feature_OpenSpace_Table> TableCol
 		{
 			// This property is read-only. Callers change its contents, not the reference.

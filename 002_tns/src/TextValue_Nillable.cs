@@ -13,7 +13,7 @@ namespace tns
 	/// TextValue_Nillable Class
 	/// </summary>
 	// ************************************************************************
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "TextValue_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.StringUtf8, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "TextValue_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.StringUtf8, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public partial class TextValue_Nillable : ZENNEREN.XmlCommonBase, INillable
 	{	

@@ -13,7 +13,7 @@ namespace tns
 	/// TimeValue_Nillable Class
 	/// </summary>
 	// ************************************************************************
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "TimeValue_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.Time, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "TimeValue_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.Time, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public partial class TimeValue_Nillable : ZENNEREN.XmlCommonBase, INillable
 	{	

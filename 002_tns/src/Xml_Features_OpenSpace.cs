@@ -9,7 +9,7 @@ namespace tns
 /// <summary>
 /// Feature_OpenSpace_Shelter C# Representation
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Compound, "Feature_OpenSpace_Shelter","http://www.adac.com.au",true,true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None,null,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_Shelter","http://www.adac.com.au",true,true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None,null,false)]
 [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_OpenSpace_Shelter : ZENNEREN.XmlCommonBase,Iasset_abstract,XmlObjectInterface,ICloneable,Iobject_abstract
 {
@@ -157,7 +157,7 @@ public bool IsNilObjectId
 /// <summary>
 /// ComponentInfo C# Representation
 /// </summary>
-[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Component_info_struct),true)]
+[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Component_info_struct),true)]
 public Component_info_struct ComponentInfo
 {
    get
@@ -327,7 +327,7 @@ public bool IsNilModelNumber
 /// <summary>
 /// Geometry C# Representation
 /// </summary>
-[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Geometry_point_singlepoint),true)]
+[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Geometry_point_singlepoint),true)]
 public Geometry_point_singlepoint Geometry
 {
    get
@@ -384,7 +384,7 @@ namespace tns
 /// <summary>
 /// Feature_OpenSpace_Sign C# Representation
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Compound, "Feature_OpenSpace_Sign","http://www.adac.com.au",true,true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None,null,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_Sign","http://www.adac.com.au",true,true,global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None,null,false)]
 [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_OpenSpace_Sign : ZENNEREN.XmlCommonBase,Iasset_abstract,XmlObjectInterface,ICloneable,Iobject_abstract
 {
@@ -516,7 +516,7 @@ public bool IsNilObjectId
 /// <summary>
 /// ComponentInfo C# Representation
 /// </summary>
-[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Component_info_struct),true)]
+[ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Component_info_struct),true)]
 public Component_info_struct ComponentInfo
 {
    get
@@ -717,7 +717,7 @@ public bool IsNilRotation
 /// <summary>
 /// Geometry C# Representation
 /// </summary>
-[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Compound,typeof(Geometry_point_singlepoint),true)]
+[ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Geometry_point_singlepoint),true)]
 public Geometry_point_singlepoint Geometry
 {
    get

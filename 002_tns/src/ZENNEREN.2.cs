@@ -9,7 +9,7 @@ using static LiquidTechnologies.Runtime.Net45.Conversions;
 namespace tns
 {
 	/// <summary/>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_ElectricalFitting", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_ElectricalFitting", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
 	[XmlSchemaProvider( "XmlSchemaProvider_GetSchema" )]
 	public class Feature_OpenSpace_ElectricalFitting : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, System.ICloneable, Iobject_abstract
 	{ 
@@ -139,7 +139,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
+		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof( Component_info_struct ), true )]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -254,7 +254,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_point_singlepoint ), true )]
+		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof( Geometry_point_singlepoint ), true )]
 		public Geometry_point_singlepoint Geometry
 		{
 			get { return m_Geometry; }
@@ -290,7 +290,7 @@ namespace tns
 	}
 	
 	/// <summary/>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_Fixture", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_Fixture", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
 	[XmlSchemaProvider( "XmlSchemaProvider_GetSchema" )]
 	public class Feature_OpenSpace_Fixture : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, System.ICloneable, Iobject_abstract
 	{ 
@@ -385,7 +385,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
+		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof( Component_info_struct ), true )]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -468,7 +468,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_point_singlepoint ), true )]
+		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof( Geometry_point_singlepoint ), true )]
 		public Geometry_point_singlepoint Geometry
 		{
 			get { return m_Geometry; }
@@ -501,7 +501,7 @@ namespace tns
 	}
 	
 	/// <summary/>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "Feature_OpenSpace_LandscapeArea", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Feature_OpenSpace_LandscapeArea", "http://www.adac.com.au", true, true, ConversionType.type_none, null, false )]
 	[XmlSchemaProvider( "XmlSchemaProvider_GetSchema" )]
 	public class Feature_OpenSpace_LandscapeArea : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, System.ICloneable, Iobject_abstract
 	{ 
@@ -593,7 +593,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Component_info_struct ), true )]
+		[ElementInfoSeqClsMnd( "ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof( Component_info_struct ), true )]
 		public Component_info_struct ComponentInfo
 		{
 			get { return m_ComponentInfo; }
@@ -646,7 +646,7 @@ namespace tns
 		}
 
 		/// <summary/>
-		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.None, typeof( Geometry_area_multipatch_complex ), true )]
+		[ElementInfoSeqClsMnd( "Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof( Geometry_area_multipatch_complex ), true )]
 		public Geometry_area_multipatch_complex Geometry
 		{
 			get { return m_Geometry; }

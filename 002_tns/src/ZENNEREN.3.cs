@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime.Net45;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 namespace tns {
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.ComplexElement,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,
   "Feature_OpenSpace_OpenSpaceArea","http://www.adac.com.au",true,true,Conversions.ConversionType.None,null,false)]
 [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_OpenSpace_OpenSpaceArea : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract 
@@ -84,7 +84,7 @@ public class Feature_OpenSpace_OpenSpaceArea : ZENNEREN.XmlCommonBase, Iasset_ab
  }
  protected Component_info_struct m_ComponentInfo;
  /// <summary>Property for ComponentInfo element</summary>
- [ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.ComplexElement,typeof(Component_info_struct),true)]
+ [ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Component_info_struct),true)]
  public  Component_info_struct ComponentInfo
  {
   get {return m_ComponentInfo;}
@@ -115,7 +115,7 @@ public class Feature_OpenSpace_OpenSpaceArea : ZENNEREN.XmlCommonBase, Iasset_ab
  }
  protected Geometry_area_multipatch_complex m_Geometry;
  /// <summary>Property for Geometry element</summary>
- [ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.ComplexElement,typeof(Geometry_area_multipatch_complex),true)]
+ [ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Geometry_area_multipatch_complex),true)]
  public  Geometry_area_multipatch_complex Geometry
  {
   get {return m_Geometry;}
@@ -138,7 +138,7 @@ public class Feature_OpenSpace_OpenSpaceArea : ZENNEREN.XmlCommonBase, Iasset_ab
   return new XmlQualifiedName("Feature_OpenSpace_OpenSpaceArea","http://www.adac.com.au");
  }
 } // End class Feature_OpenSpace_OpenSpaceArea
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.ComplexElement,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,
   "Feature_OpenSpace_RetainingWall","http://www.adac.com.au",true,true,Conversions.ConversionType.None,null,false)]
 [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_OpenSpace_RetainingWall : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract 
@@ -209,7 +209,7 @@ public class Feature_OpenSpace_RetainingWall : ZENNEREN.XmlCommonBase, Iasset_ab
  }
  protected Component_info_struct m_ComponentInfo;
  /// <summary>Property for ComponentInfo element</summary>
- [ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.ComplexElement,typeof(Component_info_struct),true)]
+ [ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Component_info_struct),true)]
  public  Component_info_struct ComponentInfo
  {
   get {return m_ComponentInfo;}
@@ -287,7 +287,7 @@ public class Feature_OpenSpace_RetainingWall : ZENNEREN.XmlCommonBase, Iasset_ab
  }
  protected Geometry_linear_multipath_complex m_Geometry;
  /// <summary>Property for Geometry element</summary>
- [ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.ComplexElement,typeof(Geometry_linear_multipath_complex),true)]
+ [ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Geometry_linear_multipath_complex),true)]
  public  Geometry_linear_multipath_complex Geometry
  {
   get {return m_Geometry;}
@@ -301,7 +301,7 @@ public class Feature_OpenSpace_RetainingWall : ZENNEREN.XmlCommonBase, Iasset_ab
   return new XmlQualifiedName("Feature_OpenSpace_RetainingWall","http://www.adac.com.au");
  }
 } // End class Feature_OpenSpace_RetainingWall
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.ComplexElement,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,
   "Feature_OpenSpace_Seat","http://www.adac.com.au",true,true,Conversions.ConversionType.None,null,false)]
 [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_OpenSpace_Seat : ZENNEREN.XmlCommonBase, Iasset_abstract, XmlObjectInterface, ICloneable, Iobject_abstract 
@@ -373,7 +373,7 @@ public class Feature_OpenSpace_Seat : ZENNEREN.XmlCommonBase, Iasset_abstract, X
  }
  protected Component_info_struct m_ComponentInfo;
  /// <summary>Property for ComponentInfo element</summary>
- [ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.ComplexElement,typeof(Component_info_struct),true)]
+ [ElementInfoSeqClsMnd("ComponentInfo","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Component_info_struct),true)]
  public  Component_info_struct ComponentInfo
  {
   get {return m_ComponentInfo;}
@@ -452,7 +452,7 @@ public class Feature_OpenSpace_Seat : ZENNEREN.XmlCommonBase, Iasset_abstract, X
  }
  protected Geometry_point_singlepoint m_Geometry;
  /// <summary>Property for Geometry element</summary>
- [ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.ComplexElement,typeof(Geometry_point_singlepoint),true)]
+ [ElementInfoSeqClsMnd("Geometry","http://www.adac.com.au",XmlObjectBase.XmlElementType.Element,typeof(Geometry_point_singlepoint),true)]
  public  Geometry_point_singlepoint Geometry
  {
   get {return m_Geometry;}

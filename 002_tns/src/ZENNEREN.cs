@@ -7,7 +7,7 @@ namespace tns
     using LiquidTechnologies.Runtime.Net45;
     using System.Xml.Schema;
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.none, XmlObjectBase.XmlElementType.element, @"Feature_Cadastre_SurveyMark", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, @"Feature_Cadastre_SurveyMark", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider(@"XmlSchemaProvider_GetSchema")]
 	public class Feature_Cadastre_SurveyMark : ZENNEREN.XmlCommonBase, Iobject_abstract
 	{
@@ -71,7 +71,7 @@ namespace tns
 		/// The restriction values here are a minimum length of 1 and a maximum of 40.
 		/// CheckElementRestriction looks these up by the index passed from the setter.
 		/// </summary>
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string ObjectId
 		{
 			get { return this.m_ObjectId; }
@@ -104,7 +104,7 @@ namespace tns
 		/// <summary>
 		/// MarkName has no nil flag, so it is always written as a value of 1 to 64 characters.
 		/// </summary>
-		[ElementInfoSeqPrimMnd("MarkName", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("MarkName", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string MarkName
 		{
 			get { return this.m_MarkName; }
@@ -118,7 +118,7 @@ namespace tns
 		}
 
 		protected Geometry_point_singlepoint m_Geometry;
-		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.element, typeof(Geometry_point_singlepoint), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_point_singlepoint), true)]
 		public Geometry_point_singlepoint Geometry
 		{
 			get { return this.m_Geometry; }
@@ -164,7 +164,7 @@ namespace tns
 	}
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.none, XmlObjectBase.XmlElementType.element, @"Feature_Cadastre_WaterCourseReserve", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, @"Feature_Cadastre_WaterCourseReserve", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider(@"XmlSchemaProvider_GetSchema")]
 	public class Feature_Cadastre_WaterCourseReserve : ZENNEREN.XmlCommonBase, Iasset_abstract, Iobject_abstract
 	{
@@ -214,7 +214,7 @@ namespace tns
 
 		protected string m_ObjectId;
 		protected bool m_IsNilObjectId;
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string ObjectId
 		{
 			get { return this.m_ObjectId; }
@@ -234,7 +234,7 @@ namespace tns
 		}
 
 		protected Component_info_struct m_ComponentInfo;
-		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.element, typeof(Component_info_struct), true)]
+		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo
 		{
 			get { return this.m_ComponentInfo; }
@@ -252,7 +252,7 @@ namespace tns
 		/// Name allows 1 to 128 characters, longer than the 64 that Type and MarkName allow in the
 		/// other records.
 		/// </summary>
-		[ElementInfoSeqPrimMnd("Name", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"128", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("Name", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"128", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string Name
 		{
 			get { return this.m_Name; }
@@ -268,7 +268,7 @@ namespace tns
 		}
 
 		protected Geometry_area_multipatch_simple m_Geometry;
-		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.element, typeof(Geometry_area_multipatch_simple), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_simple), true)]
 		public Geometry_area_multipatch_simple Geometry
 		{
 			get { return this.m_Geometry; }
@@ -300,7 +300,7 @@ namespace tns
 	}
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.none, XmlObjectBase.XmlElementType.element, @"Feature_Dimension", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, @"Feature_Dimension", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider(@"XmlSchemaProvider_GetSchema")]
 	public class Feature_Dimension : ZENNEREN.XmlCommonBase, Iobject_abstract
 	{
@@ -374,7 +374,7 @@ namespace tns
 
 		protected string m_ObjectId;
 		protected bool m_IsNilObjectId;
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string ObjectId
 		{
 			get { return this.m_ObjectId; }
@@ -394,7 +394,7 @@ namespace tns
 		}
 
 		protected string m_Type;
-		[ElementInfoSeqPrimMnd("Type", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("Type", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string Type
 		{
 			get { return this.m_Type; }
@@ -412,7 +412,7 @@ namespace tns
 		/// The -1 entries mean there is no length limit, so only the float conversion applies and
 		/// no whitespace collapsing is configured.
 		/// </summary>
-		[ElementInfoSeqPrimMnd("Measure", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("Measure", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public float Measure
 		{
 			get { return this.m_Measure; }
@@ -427,7 +427,7 @@ namespace tns
 
 		protected string m_FromFeatureId;
 		protected bool m_IsNilFromFeatureId;
-		[ElementInfoSeqPrimMnd("FromFeatureId", "http://www.adac.com.au", "IsNilFromFeatureId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("FromFeatureId", "http://www.adac.com.au", "IsNilFromFeatureId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string FromFeatureId
 		{
 			get { return this.m_FromFeatureId; }
@@ -450,7 +450,7 @@ namespace tns
 
 		protected string m_ToFeatureId;
 		protected bool m_IsNilToFeatureId;
-		[ElementInfoSeqPrimMnd("ToFeatureId", "http://www.adac.com.au", "IsNilToFeatureId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("ToFeatureId", "http://www.adac.com.au", "IsNilToFeatureId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string ToFeatureId
 		{
 			get { return this.m_ToFeatureId; }
@@ -472,7 +472,7 @@ namespace tns
 		}
 
 		protected RefLineFrom_Nillable m_RefLineFrom;
-		[ElementInfoSeqClsMnd("RefLineFrom", "http://www.adac.com.au", XmlObjectBase.XmlElementType.element, typeof(RefLineFrom_Nillable), true)]
+		[ElementInfoSeqClsMnd("RefLineFrom", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(RefLineFrom_Nillable), true)]
 		public RefLineFrom_Nillable RefLineFrom
 		{
 			get { return this.m_RefLineFrom; }
@@ -486,7 +486,7 @@ namespace tns
 		}
 
 		protected RefLineFrom_Nillable m_RefLineTo;
-		[ElementInfoSeqClsMnd("RefLineTo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.element, typeof(RefLineFrom_Nillable), true)]
+		[ElementInfoSeqClsMnd("RefLineTo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(RefLineFrom_Nillable), true)]
 		public RefLineFrom_Nillable RefLineTo
 		{
 			get { return this.m_RefLineTo; }
@@ -505,7 +505,7 @@ namespace tns
 		/// RefLineTo (6). Keep it in step with the declaration order if members are added or moved.
 		/// </summary>
 		protected bool m_IsNilBaseLineOffset;
-		[ElementInfoSeqPrimMnd("BaseLineOffset", "http://www.adac.com.au", "IsNilBaseLineOffset", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.preserve, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("BaseLineOffset", "http://www.adac.com.au", "IsNilBaseLineOffset", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", @"-1", @"-1", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public float BaseLineOffset
 		{
 			get { return this.m_BaseLineOffset; }
@@ -527,7 +527,7 @@ namespace tns
 		}
 
 		protected Geometry_linear_segment_simple m_Geometry;
-		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.element, typeof(Geometry_linear_segment_simple), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_linear_segment_simple), true)]
 		public Geometry_linear_segment_simple Geometry
 		{
 			get { return this.m_Geometry; }
@@ -559,7 +559,7 @@ namespace tns
 	}
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.none, XmlObjectBase.XmlElementType.element, @"Feature_OpenSpace_ActivityArea", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, @"Feature_OpenSpace_ActivityArea", @"http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Default, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider(@"XmlSchemaProvider_GetSchema")]
 	public class Feature_OpenSpace_ActivityArea : ZENNEREN.XmlCommonBase, Iasset_abstract, Iobject_abstract
 	{
@@ -615,7 +615,7 @@ namespace tns
 
 		protected string m_ObjectId;
 		protected bool m_IsNilObjectId;
-		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("ObjectId", "http://www.adac.com.au", "IsNilObjectId", LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"40", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string ObjectId
 		{
 			get { return this.m_ObjectId; }
@@ -635,7 +635,7 @@ namespace tns
 		}
 
 		protected Component_info_struct m_ComponentInfo;
-		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.element, typeof(Component_info_struct), true)]
+		[ElementInfoSeqClsMnd("ComponentInfo", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Component_info_struct), true)]
 		public Component_info_struct ComponentInfo
 		{
 			get { return this.m_ComponentInfo; }
@@ -666,7 +666,7 @@ namespace tns
 		}
 
 		protected string m_Type;
-		[ElementInfoSeqPrimMnd("Type", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
+		[ElementInfoSeqPrimMnd("Type", "http://www.adac.com.au", null, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, @"", @"1", @"64", @"", @"", @"", @"", @"-1", @"-1", @"-1")]
 		public string Type
 		{
 			get { return this.m_Type; }
@@ -706,7 +706,7 @@ namespace tns
 		}
 
 		protected Geometry_area_multipatch_complex m_Geometry;
-		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.element, typeof(Geometry_area_multipatch_complex), true)]
+		[ElementInfoSeqClsMnd("Geometry", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_area_multipatch_complex), true)]
 		public Geometry_area_multipatch_complex Geometry
 		{
 			get { return this.m_Geometry; }

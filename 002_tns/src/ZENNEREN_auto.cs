@@ -4,7 +4,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>CoordinateSystem</c> corresponds to element CoordinateSystem in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "CoordinateSystem", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "CoordinateSystem", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class CoordinateSystem : global::ZENNEREN.XmlCommonBase {
 		//Attributes
@@ -79,7 +79,7 @@ namespace tns {
 		/// is expected to reject values outside that range, so assigning an empty string to this
 		/// property should fail even though Init stores one.
 		/// </summary>
-		[Liquid.ElementInfoSeqPrimMnd("HorizontalCoordinateSystem", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.PRESERVE, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.ElementInfoSeqPrimMnd("HorizontalCoordinateSystem", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public string HorizontalCoordinateSystem {
 			get { 
 				return m_HorizontalCoordinateSystem; 
@@ -98,7 +98,7 @@ namespace tns {
 			}
 		}
 
-		[Liquid.ElementInfoSeqPrimMnd("HorizontalDatum", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.PRESERVE, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.ElementInfoSeqPrimMnd("HorizontalDatum", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public string HorizontalDatum {
 			get { 
 				return m_HorizontalDatum; 
@@ -112,7 +112,7 @@ namespace tns {
 			}
 		}
 
-		[Liquid.ElementInfoSeqPrimMnd("VerticalDatum", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.PRESERVE, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.ElementInfoSeqPrimMnd("VerticalDatum", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public string VerticalDatum {
 			get { 
 				return m_VerticalDatum; 
@@ -130,7 +130,7 @@ namespace tns {
 		/// Booleans use the collapse rule, so surrounding whitespace in the XML text is ignored
 		/// when the value is parsed.
 		/// </summary>
-		[Liquid.ElementInfoSeqPrimMnd("IsApproximate", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_BOOL, null, Liquid.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.ElementInfoSeqPrimMnd("IsApproximate", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_BOOL, null, Liquid.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public bool IsApproximate {
 			get { 
 				return m_IsApproximate; 
@@ -143,7 +143,7 @@ namespace tns {
 			}
 		}
 
-		[Liquid.ElementInfoSeqPrimMnd("OriginMark", "http://www.adac.com.au", "IsNilOriginMark", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.PRESERVE, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.ElementInfoSeqPrimMnd("OriginMark", "http://www.adac.com.au", "IsNilOriginMark", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public string OriginMark {
 			get { 
 				return m_OriginMark; 
@@ -177,7 +177,7 @@ namespace tns {
 		/// <summary>
 		/// Notes carries no length facets (-1), so any string is accepted, including an empty one.
 		/// </summary>
-		[Liquid.ElementInfoSeqPrimMnd("Notes", "http://www.adac.com.au", "IsNilNotes", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.PRESERVE, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.ElementInfoSeqPrimMnd("Notes", "http://www.adac.com.au", "IsNilNotes", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public string Notes {
 			get { 
 				return m_Notes; 
@@ -236,7 +236,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>Custom</c> corresponds to element Custom in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "Custom", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "Custom", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Custom : global::ZENNEREN.XmlCommonBase {
 		//Attributes
@@ -284,7 +284,7 @@ namespace tns {
 
 		
 
-		[Liquid.ElementInfoSeqClsMnd("Size", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.NotNillable, typeof(global::tns.SizeA), false)]
+		[Liquid.ElementInfoSeqClsMnd("Size", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.Element, typeof(global::tns.SizeA), false)]
 		public global::tns.SizeA Size {
 			get { 
 				return m_Size; 
@@ -327,7 +327,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>Custom_area_struct_sqm</c> corresponds to element custom_area_struct_sqm in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "custom_area_struct_sqm", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "custom_area_struct_sqm", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Custom_area_struct_sqm : global::ZENNEREN.XmlCommonBase {
 		//Attributes
@@ -370,7 +370,7 @@ namespace tns {
 		/// at zero. The float field stores about 7 significant digits, so 12345.678 comes back as
 		/// 12345.68.
 		/// </summary>
-		[Liquid.ElementInfoSeqPrimMnd("Area_sqm", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_FLOAT, null, Liquid.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
+		[Liquid.ElementInfoSeqPrimMnd("Area_sqm", "http://www.adac.com.au", null, Liquid.Conversions.ConversionType.DOT_NET_FLOAT, null, Liquid.WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "0", "", "-1", "-1", "-1")]
 		public float Area_sqm {
 			get { 
 				return m_Area_sqm; 
@@ -409,7 +409,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>DateTimeValue_Nillable</c> corresponds to element DateTimeValue_Nillable in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "DateTimeValue_Nillable", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.XML_DATE_TIME, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "DateTimeValue_Nillable", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.XML_DATE_TIME, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class DateTimeValue_Nillable : global::ZENNEREN.XmlCommonBase, Liquid.INillable {
 		//Attributes
@@ -436,7 +436,7 @@ namespace tns {
 			m_Valname = "";
 			// The DATE_TIME type fixes the lexical form that gets written. DateValue_Nillable uses
 			// DATE instead, so the two classes are not interchangeable.
-			_primitiveValue = new global::LiquidTechnologies.Runtime.Net45.XmlDateTime(global::LiquidTechnologies.Runtime.Net45.XmlDateTime.DateType.DATE_TIME);
+			_primitiveValue = new global::LiquidTechnologies.Runtime.Net45.XmlDateTime(global::LiquidTechnologies.Runtime.Net45.XmlDateTime.DateType.DateTime);
 		}
 
 		public override object Clone() {
@@ -465,7 +465,7 @@ namespace tns {
 		/// Valname is optional, but any value that is set must be 1 to 32 characters after
 		/// whitespace is preserved.
 		/// </summary>
-		[Liquid.AttributeInfoPrimitive("valname", "", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.PRESERVE, null, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.AttributeInfoPrimitive("valname", "", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, null, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string Valname {
 			get {
 				return m_Valname;
@@ -528,7 +528,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>DateValue_Nillable</c> corresponds to element DateValue_Nillable in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "DateValue_Nillable", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.XML_DATE, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "DateValue_Nillable", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.XML_DATE, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class DateValue_Nillable : global::ZENNEREN.XmlCommonBase, Liquid.INillable {
 		//Attributes
@@ -549,7 +549,7 @@ namespace tns {
 			_isNil = false;
 			
 			m_Valname = "";
-			_primitiveValue = new global::LiquidTechnologies.Runtime.Net45.XmlDateTime(global::LiquidTechnologies.Runtime.Net45.XmlDateTime.DateType.DATE);
+			_primitiveValue = new global::LiquidTechnologies.Runtime.Net45.XmlDateTime(global::LiquidTechnologies.Runtime.Net45.XmlDateTime.DateType.Date);
 		}
 
 		public override object Clone() {
@@ -570,7 +570,7 @@ namespace tns {
 			}
 		}
 
-		[Liquid.AttributeInfoPrimitive("valname", "", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.PRESERVE, null, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.AttributeInfoPrimitive("valname", "", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, null, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string Valname {
 			get {
 				return m_Valname;
@@ -629,7 +629,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>DecimalValue_Nillable</c> corresponds to element DecimalValue_Nillable in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "DecimalValue_Nillable", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.DOT_NET_FLOAT, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "DecimalValue_Nillable", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.DOT_NET_FLOAT, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class DecimalValue_Nillable : global::ZENNEREN.XmlCommonBase, Liquid.INillable {
 		//Attributes
@@ -677,7 +677,7 @@ namespace tns {
 			}
 		}
 
-		[Liquid.AttributeInfoPrimitive("valname", "", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.PRESERVE, null, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[Liquid.AttributeInfoPrimitive("valname", "", Liquid.Conversions.ConversionType.DOT_NET_STRING, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, null, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string Valname {
 			get {
 				return m_Valname;
@@ -736,7 +736,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>Dimensions</c> corresponds to element Dimensions in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "Dimensions", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "Dimensions", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Dimensions : global::ZENNEREN.XmlCommonBase {
 		//Attributes
@@ -786,7 +786,7 @@ namespace tns {
 		/// The collection has only a getter. Callers add or remove items in place and cannot
 		/// replace the collection or set it to null.
 		/// </summary>
-		[Liquid.ElementInfoSeqClsCol("Dimension", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.NotNillable)]
+		[Liquid.ElementInfoSeqClsCol("Dimension", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.Element)]
 		public global::LiquidTechnologies.Runtime.Net45.XmlObjectCollection<global::tns.Feature_Dimension> DimensionCol {
 			get { 
 				return m_DimensionCol; 
@@ -817,7 +817,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>DrawingExtents</c> corresponds to element DrawingExtents in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "DrawingExtents", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "DrawingExtents", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class DrawingExtents : global::ZENNEREN.XmlCommonBase {
 		//Attributes
@@ -871,7 +871,7 @@ namespace tns {
 		/// The final true argument differs from Custom.Size, which passes false. The two mandatory
 		/// children are declared with different flags.
 		/// </summary>
-		[Liquid.ElementInfoSeqClsMnd("SouthWest", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.NotNillable, typeof(global::tns.Geometry_position_3d), true)]
+		[Liquid.ElementInfoSeqClsMnd("SouthWest", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Geometry_position_3d), true)]
 		public global::tns.Geometry_position_3d SouthWest {
 			get { 
 				return m_SouthWest; 
@@ -886,7 +886,7 @@ namespace tns {
 		}
 		
 
-		[Liquid.ElementInfoSeqClsMnd("NorthEast", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.NotNillable, typeof(global::tns.Geometry_position_3d), true)]
+		[Liquid.ElementInfoSeqClsMnd("NorthEast", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.Element, typeof(global::tns.Geometry_position_3d), true)]
 		public global::tns.Geometry_position_3d NorthEast {
 			get { 
 				return m_NorthEast; 
@@ -926,7 +926,7 @@ namespace tns {
 	/// <summary>
 	/// class <c>Easements</c> corresponds to element Easements in schema.
 	/// </summary>
-	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.Standard, Liquid.XmlObjectBase.XmlElementType.NotNillable, "Easements", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
+	[Liquid.XmlObjectInfo(Liquid.XmlObjectBase.XmlElementGroupType.None, Liquid.XmlObjectBase.XmlElementType.Element, "Easements", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.type_none, null, false)]
 	[System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Easements : global::ZENNEREN.XmlCommonBase {
 		//Attributes
@@ -972,7 +972,7 @@ namespace tns {
 
 		
 
-		[Liquid.ElementInfoSeqClsCol("Easement", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.NotNillable)]
+		[Liquid.ElementInfoSeqClsCol("Easement", "http://www.adac.com.au", Liquid.XmlObjectBase.XmlElementType.Element)]
 		public global::LiquidTechnologies.Runtime.Net45.XmlObjectCollection<global::tns.Feature_Cadastre_Easement> EasementCol {
 			get { 
 				return m_EasementCol; 

@@ -7,7 +7,7 @@ namespace tns
 /// <summary>
 /// Class Feature_Supplementary_Point. 
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, "Feature_Supplementary_Point", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Supplementary_Point", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_Supplementary_Point : ZENNEREN.XmlCommonBase, tns.Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, tns.Iobject_abstract
 {
@@ -138,7 +138,7 @@ public class Feature_Supplementary_Point : ZENNEREN.XmlCommonBase, tns.Iasset_ab
 		///  Gets or sets the ComponentInfo.
 		/// </summary>
 		/// <value>The ComponentInfo.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Component_info_struct), true)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Component_info_struct), true)]              
 		public tns.Component_info_struct ComponentInfo
 	    {
 			get { return m_ComponentInfo; }
@@ -213,7 +213,7 @@ public class Feature_Supplementary_Point : ZENNEREN.XmlCommonBase, tns.Iasset_ab
 		///  Gets or sets the Attributes.
 		/// </summary>
 		/// <value>The Attributes.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Attributes", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Attributes_Nillable), false)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Attributes", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Attributes_Nillable), false)]              
 		public tns.Attributes_Nillable Attributes
 	    {
 			get { return m_Attributes; }
@@ -233,7 +233,7 @@ public class Feature_Supplementary_Point : ZENNEREN.XmlCommonBase, tns.Iasset_ab
 		///  Gets or sets the Geometry.
 		/// </summary>
 		/// <value>The Geometry.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Geometry_point_singlepoint), true)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Geometry_point_singlepoint), true)]              
 		public tns.Geometry_point_singlepoint Geometry
 	    {
 			get { return m_Geometry; }
@@ -292,7 +292,7 @@ namespace tns
 /// <summary>
 /// Class Feature_Supplementary_Polygon. 
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, "Feature_Supplementary_Polygon", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Supplementary_Polygon", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_Supplementary_Polygon : ZENNEREN.XmlCommonBase, tns.Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, tns.Iobject_abstract
 {
@@ -406,7 +406,7 @@ public class Feature_Supplementary_Polygon : ZENNEREN.XmlCommonBase, tns.Iasset_
 		///  Gets or sets the ComponentInfo.
 		/// </summary>
 		/// <value>The ComponentInfo.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Component_info_struct), true)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Component_info_struct), true)]              
 		public tns.Component_info_struct ComponentInfo
 	    {
 			get { return m_ComponentInfo; }
@@ -474,7 +474,7 @@ public class Feature_Supplementary_Polygon : ZENNEREN.XmlCommonBase, tns.Iasset_
 		///  Gets or sets the Attributes.
 		/// </summary>
 		/// <value>The Attributes.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Attributes", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Attributes_Nillable), false)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Attributes", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Attributes_Nillable), false)]              
 		public tns.Attributes_Nillable Attributes
 	    {
 			get { return m_Attributes; }
@@ -491,7 +491,7 @@ public class Feature_Supplementary_Polygon : ZENNEREN.XmlCommonBase, tns.Iasset_
 		///  Gets or sets the Geometry.
 		/// </summary>
 		/// <value>The Geometry.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Geometry_area_multipatch_complex), true)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Geometry_area_multipatch_complex), true)]              
 		public tns.Geometry_area_multipatch_complex Geometry
 	    {
 			get { return m_Geometry; }
@@ -548,7 +548,7 @@ namespace tns
 /// <summary>
 /// Class Feature_Supplementary_Polyline. 
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, "Feature_Supplementary_Polyline", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Supplementary_Polyline", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_Supplementary_Polyline : ZENNEREN.XmlCommonBase, tns.Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, tns.Iobject_abstract
 {
@@ -662,7 +662,7 @@ public class Feature_Supplementary_Polyline : ZENNEREN.XmlCommonBase, tns.Iasset
 		///  Gets or sets the ComponentInfo.
 		/// </summary>
 		/// <value>The ComponentInfo.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Component_info_struct), true)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Component_info_struct), true)]              
 		public tns.Component_info_struct ComponentInfo
 	    {
 			get { return m_ComponentInfo; }
@@ -728,7 +728,7 @@ public class Feature_Supplementary_Polyline : ZENNEREN.XmlCommonBase, tns.Iasset
 		///  Gets or sets the Attributes.
 		/// </summary>
 		/// <value>The Attributes.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Attributes", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Attributes_Nillable), false)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Attributes", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Attributes_Nillable), false)]              
 		public tns.Attributes_Nillable Attributes
 	    {
 			get { return m_Attributes; }
@@ -745,7 +745,7 @@ public class Feature_Supplementary_Polyline : ZENNEREN.XmlCommonBase, tns.Iasset
 		///  Gets or sets the Geometry.
 		/// </summary>
 		/// <value>The Geometry.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Geometry_linear_multipath_complex), true)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Geometry_linear_multipath_complex), true)]              
 		public tns.Geometry_linear_multipath_complex Geometry
 	    {
 			get { return m_Geometry; }
@@ -799,7 +799,7 @@ namespace tns
 /// <summary>
 /// Class Feature_Surface_Contour. 
 /// </summary>
-[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, "Feature_Surface_Contour", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Surface_Contour", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 [System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 public class Feature_Surface_Contour : ZENNEREN.XmlCommonBase, tns.Iobject_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable
 {
@@ -947,7 +947,7 @@ public class Feature_Surface_Contour : ZENNEREN.XmlCommonBase, tns.Iobject_abstr
 		///  Gets or sets the Geometry.
 		/// </summary>
 		/// <value>The Geometry.</value>
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.XmlElement, typeof(tns.Geometry_linear_multipath_simple), true)]              
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Geometry_linear_multipath_simple), true)]              
 		public tns.Geometry_linear_multipath_simple Geometry
 	    {
 			get { return m_Geometry; }

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime.Net45;
 
 namespace tns {
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, "Feature_Sewerage_Connection", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Sewerage_Connection", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public	class Feature_Sewerage_Connection : global::ZENNEREN.XmlCommonBase, Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iobject_abstract {
 		// ----- Member Variables -----
@@ -149,7 +149,7 @@ namespace tns {
 			get { return m_IsNilObjectId; }
 			set { m_IsNilObjectId = value; }
 		}
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Component_info_struct), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Component_info_struct), true)]
 		public tns.Component_info_struct ComponentInfo {
 			get { return m_ComponentInfo; }
 			set {
@@ -327,7 +327,7 @@ namespace tns {
 				NotifyPropertyChanged("Sediment_Trap");
 			}
 		}
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Geometry_linear_singlepath_complex), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Geometry_linear_singlepath_complex), true)]
 		public tns.Geometry_linear_singlepath_complex Geometry {
 			get { return m_Geometry; }
 			set {
@@ -363,7 +363,7 @@ namespace tns {
 	/// This class follows the same pattern as Feature_Sewerage_Connection, with a point geometry
 	/// and several nillable fields.
 	/// </summary>
-	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, "Feature_Sewerage_Fitting", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
+	[LiquidTechnologies.Runtime.Net45.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "Feature_Sewerage_Fitting", "http://www.adac.com.au", true, true, LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.None, null, false)]
 	[global::System.Xml.Serialization.XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public	class Feature_Sewerage_Fitting : global::ZENNEREN.XmlCommonBase, Iasset_abstract, LiquidTechnologies.Runtime.Net45.XmlObjectInterface, System.ICloneable, Iobject_abstract {
 		// ----- Member Variables -----
@@ -470,7 +470,7 @@ namespace tns {
 			get { return m_IsNilObjectId; }
 			set { m_IsNilObjectId = value; }
 		}
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Component_info_struct), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("ComponentInfo", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Component_info_struct), true)]
 		public tns.Component_info_struct ComponentInfo {
 			get { return m_ComponentInfo; }
 			set {
@@ -580,7 +580,7 @@ namespace tns {
 			get { return m_IsNilRotation; }
 			set { m_IsNilRotation = value; }
 		}
-		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.None, typeof(tns.Geometry_point_singlepoint), true)]
+		[LiquidTechnologies.Runtime.Net45.ElementInfoSeqClsMndAttribute("Geometry", "http://www.adac.com.au", LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, typeof(tns.Geometry_point_singlepoint), true)]
 		public tns.Geometry_point_singlepoint Geometry {
 			get { return m_Geometry; }
 			set {

@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// ZENNEREN.XmlCommonBase All classes generated are derived from the ZENNEREN.XmlCommonBase class.
 	/// </summary>
-	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.NormalElement, "geometry_path_complex", "http://www.adac.com.au", false /* Generate IsDefined() Methods */, false /* Don't generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
+	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_path_complex", "http://www.adac.com.au", false /* Generate IsDefined() Methods */, false /* Don't generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Geometry_path_complex : ZENNEREN.XmlCommonBase
 	{

@@ -103,7 +103,7 @@ namespace tns
 		}
 
 
-		[ElementInfoChoiceClsOptAttribute("PolySegment", "http://www.adac.com.au", XmlObjectBase.XmlElementType.NormalElement, typeof(Geometry_fragment_multisegment))]
+		[ElementInfoChoiceClsOptAttribute("PolySegment", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_fragment_multisegment))]
 		/// <summary>
 		/// Represents the PolySegment element.
 		/// </summary>
@@ -132,7 +132,7 @@ namespace tns
 			}
 
 
-		[ElementInfoChoiceClsOptAttribute("CurveCircular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.NormalElement, typeof(Geometry_plane_curve_circular))]
+		[ElementInfoChoiceClsOptAttribute("CurveCircular", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_plane_curve_circular))]
 		/// <summary>
 		/// Represents the CurveCircular element.
 		/// </summary>
@@ -161,7 +161,7 @@ namespace tns
 			}
 
 
-		[ElementInfoChoiceClsOptAttribute("CurveElliptical", "http://www.adac.com.au", XmlObjectBase.XmlElementType.NormalElement, typeof(Geometry_plane_curve_elliptical))]
+		[ElementInfoChoiceClsOptAttribute("CurveElliptical", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_plane_curve_elliptical))]
 		/// <summary>
 		/// Represents the CurveElliptical element.
 		/// </summary>

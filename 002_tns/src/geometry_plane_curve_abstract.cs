@@ -10,7 +10,7 @@ namespace tns
 	/// <summary>
 	/// ZENNEREN.XmlCommonBase All classes generated are derived from the ZENNEREN.XmlCommonBase class.
 	/// </summary>
-	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.NormalElement, "geometry_plane_curve_abstract", "http://www.adac.com.au", true /* Generate IsDefined() Methods */, true /* Generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
+	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.Net45.XmlObjectBase.XmlElementType.Element, "geometry_plane_curve_abstract", "http://www.adac.com.au", true /* Generate IsDefined() Methods */, true /* Generate list helper methods */, Conversions.ConversionType.None, null /* no handler */, false /* Support ISerializable interface */)]
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
 	public class Geometry_plane_curve_abstract : ZENNEREN.XmlCommonBase, Igeometry_plane_curve_abstract
 	{
@@ -87,7 +87,7 @@ namespace tns
 		/// <summary>
 		/// Mandatory element, first in the sequence.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("FromPoint", "http://www.adac.com.au", XmlObjectBase.XmlElementType.NormalElement, typeof(Geometry_position_3d), true /* Generate IsDefined() methods */)]
+		[ElementInfoSeqClsMndAttribute("FromPoint", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true /* Generate IsDefined() methods */)]
 		/// <summary>
 		/// Represents the FromPoint element.
 		/// </summary>
@@ -114,7 +114,7 @@ namespace tns
 		/// <summary>
 		/// Mandatory element, written after FromPoint.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("ToPoint", "http://www.adac.com.au", XmlObjectBase.XmlElementType.NormalElement, typeof(Geometry_position_3d), true /* Generate IsDefined() methods */)]
+		[ElementInfoSeqClsMndAttribute("ToPoint", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true /* Generate IsDefined() methods */)]
 		/// <summary>
 		/// Represents the ToPoint element.
 		/// </summary>

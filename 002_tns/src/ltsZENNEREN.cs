@@ -9,7 +9,7 @@ namespace tns
 {
 	/// <summary>Holds a Commercial </summary>
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Normal, "Commercial", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Commercial", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
 	public class Commercial : ZENNEREN.XmlCommonBase
 	{ 
 		#region Constructor
@@ -77,7 +77,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilManufacturer' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("Manufacturer", "http://www.adac.com.au", "IsNilManufacturer", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public string Manufacturer
 		{
 			set
@@ -118,7 +118,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilModelNumber' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("ModelNumber", "http://www.adac.com.au", "IsNilModelNumber", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public string ModelNumber
 		{
 			set
@@ -151,7 +151,7 @@ namespace tns
 		/// <summary>
 		/// Gets or Sets the member Size.
 		/// </summary>
-		[ElementInfoSeqClsMnd("Size", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal, typeof(Size), false)]
+		[ElementInfoSeqClsMnd("Size", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Size), false)]
 		public Size Size
 		{
 			set
@@ -199,7 +199,7 @@ namespace tns
 	} 
 	/// <summary>Holds a component_info_struct </summary>
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Normal, "component_info_struct", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "component_info_struct", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
 	public class Component_info_struct : ZENNEREN.XmlCommonBase
 	{ 
 		#region Constructor
@@ -228,9 +228,9 @@ namespace tns
 			m_IsNilDrawingNumber = false;
 			// Both dates are built as date-only values. The setters copy into these instances and
 			// keep their type, so the type chosen here holds for the object's life.
-			m_DrawingRevision = new Liquid.XmlDateTime(Liquid.XmlDateTime.DateType.date);
+			m_DrawingRevision = new Liquid.XmlDateTime(Liquid.XmlDateTime.DateType.Date);
 			m_IsNilDrawingRevision = false;
-			m_ConstructionDate = new Liquid.XmlDateTime(Liquid.XmlDateTime.DateType.date);
+			m_ConstructionDate = new Liquid.XmlDateTime(Liquid.XmlDateTime.DateType.Date);
 			m_IsNilConstructionDate = false;
 			m_Department = "";
 			m_IsNilDepartment = false;
@@ -292,7 +292,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilInfrastructureCode' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("InfrastructureCode", "http://www.adac.com.au", "IsNilInfrastructureCode", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("InfrastructureCode", "http://www.adac.com.au", "IsNilInfrastructureCode", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public string InfrastructureCode
 		{
 			set
@@ -327,7 +327,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilOwner' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("Owner", "http://www.adac.com.au", "IsNilOwner", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("Owner", "http://www.adac.com.au", "IsNilOwner", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string Owner
 		{
 			set
@@ -362,7 +362,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilDrawingNumber' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("DrawingNumber", "http://www.adac.com.au", "IsNilDrawingNumber", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("DrawingNumber", "http://www.adac.com.au", "IsNilDrawingNumber", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "64", "", "", "", "", "-1", "-1", "-1")]
 		public string DrawingNumber
 		{
 			set
@@ -397,7 +397,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilDrawingRevision' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("DrawingRevision", "http://www.adac.com.au", "IsNilDrawingRevision", Liquid.Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("DrawingRevision", "http://www.adac.com.au", "IsNilDrawingRevision", Liquid.Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public Liquid.XmlDateTime DrawingRevision
 		{
 			set
@@ -433,7 +433,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilConstructionDate' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("ConstructionDate", "http://www.adac.com.au", "IsNilConstructionDate", Liquid.Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("ConstructionDate", "http://www.adac.com.au", "IsNilConstructionDate", Liquid.Conversions.ConversionType.DateTime, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "", "", "", "", "-1", "-1", "-1")]
 		public Liquid.XmlDateTime ConstructionDate
 		{
 			set
@@ -467,7 +467,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilDepartment' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("Department", "http://www.adac.com.au", "IsNilDepartment", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("Department", "http://www.adac.com.au", "IsNilDepartment", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "32", "", "", "", "", "-1", "-1", "-1")]
 		public string Department
 		{
 			set
@@ -500,7 +500,7 @@ namespace tns
 		/// <summary>
 		/// Gets or Sets the member Surveyor.
 		/// </summary>
-		[ElementInfoSeqClsMnd("Surveyor", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal, typeof(Surveyor_Nillable), true)]
+		[ElementInfoSeqClsMnd("Surveyor", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Surveyor_Nillable), true)]
 		public Surveyor_Nillable Surveyor
 		{
 			set
@@ -520,7 +520,7 @@ namespace tns
 		/// <summary>
 		/// Gets or Sets the member Engineer.
 		/// </summary>
-		[ElementInfoSeqClsMnd("Engineer", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal, typeof(Engineer_Nillable), true)]
+		[ElementInfoSeqClsMnd("Engineer", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Engineer_Nillable), true)]
 		public Engineer_Nillable Engineer
 		{
 			set
@@ -591,7 +591,7 @@ namespace tns
 		/// This property can be nullable, use the property 
 		/// 'IsNilNotes' to get or set the nil attribute
 		/// </summary>
-		[ElementInfoSeqPrimMnd("Notes", "http://www.adac.com.au", "IsNilNotes", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", "1", "254", "", "", "", "", "-1", "-1", "-1")]
+		[ElementInfoSeqPrimMnd("Notes", "http://www.adac.com.au", "IsNilNotes", Liquid.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", "1", "254", "", "", "", "", "-1", "-1", "-1")]
 		public string Notes
 		{
 			set
@@ -628,7 +628,7 @@ namespace tns
 		/// <summary>
 		/// Gets or Sets the member SupportingFiles.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SupportingFiles", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal, typeof(SupportingFiles), false)]
+		[ElementInfoSeqClsMnd("SupportingFiles", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(SupportingFiles), false)]
 		public SupportingFiles SupportingFiles
 		{
 			set
@@ -684,7 +684,7 @@ namespace tns
 	} 
 	/// <summary>Holds a Connections </summary>
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Normal, "Connections", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Connections", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
 	public class Connections : ZENNEREN.XmlCommonBase
 	{ 
 		#region Constructor
@@ -737,7 +737,7 @@ namespace tns
 		/// This collection can contain any number of items,
 		/// as it is an unbounded collection
 		/// </summary>
-		[ElementInfoSeqClsCol("Connection", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal)]
+		[ElementInfoSeqClsCol("Connection", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<tns.Feature_Sewerage_Connection> ConnectionCol
 		{
 			get
@@ -767,7 +767,7 @@ namespace tns
 	} 
 	/// <summary>Holds a Connections </summary>
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Normal, "Connections", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Connections", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
 	public class ConnectionsA : ZENNEREN.XmlCommonBase
 	{ 
 		#region Constructor
@@ -824,7 +824,7 @@ namespace tns
 		/// This collection can contain any number of items,
 		/// as it is an unbounded collection
 		/// </summary>
-		[ElementInfoSeqClsCol("Connection", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal)]
+		[ElementInfoSeqClsCol("Connection", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<tns.Feature_Cadastre_Connection> ConnectionCol
 		{
 			get
@@ -855,7 +855,7 @@ namespace tns
 	} 
 	/// <summary>Holds a Construction </summary>
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Normal, "Construction", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "Construction", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
 	public class Construction : ZENNEREN.XmlCommonBase
 	{ 
 		#region Constructor
@@ -924,7 +924,7 @@ namespace tns
 		/// <summary>
 		/// Gets or Sets the member Commercial.
 		/// </summary>
-		[ElementInfoChoiceClsOpt("Commercial", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal, typeof(Commercial))]
+		[ElementInfoChoiceClsOpt("Commercial", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Commercial))]
 		public Commercial Commercial
 		{
 			set
@@ -949,7 +949,7 @@ namespace tns
 		/// <summary>
 		/// Gets or Sets the member Custom.
 		/// </summary>
-		[ElementInfoChoiceClsOpt("Custom", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal, typeof(Custom))]
+		[ElementInfoChoiceClsOpt("Custom", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Custom))]
 		public Custom Custom
 		{
 			set
@@ -1002,7 +1002,7 @@ namespace tns
 	} 
 	/// <summary>Holds a Contours </summary>
 	[XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Normal, "Contours", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Contours", "http://www.adac.com.au", true, false, Liquid.Conversions.ConversionType.NotSet, null, false)]
 	public class Contours : ZENNEREN.XmlCommonBase
 	{ 
 		#region Constructor
@@ -1054,7 +1054,7 @@ namespace tns
 		/// This collection can contain any number of items,
 		/// as it is an unbounded collection
 		/// </summary>
-		[ElementInfoSeqClsCol("Contour", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Normal)]
+		[ElementInfoSeqClsCol("Contour", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<Feature_Surface_Contour> ContourCol
 		{
 			get

@@ -12,8 +12,8 @@ namespace tns
 	/// Cadastre model root, element "objectModelCadastre" with a lowercase o. It has four mandatory
 	/// children in sequence: land parcels, easements, survey marks and connections.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TPlain,
-				   XmlObjectBase.XmlElementType.EleGlobal,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,
+				   XmlObjectBase.XmlElementType.Element,
 				   "objectModelCadastre",
 				   "http://www.adac.com.au",
 				   true,
@@ -81,7 +81,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsMnd("LandParcels",
 											"http://www.adac.com.au",
-											XmlObjectBase.XmlElementType.EleGlobal,
+											XmlObjectBase.XmlElementType.Element,
 											typeof(LandParcels), false)]
 
 		public LandParcels LandParcels
@@ -98,7 +98,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsMnd("Easements",
 											"http://www.adac.com.au",
-											XmlObjectBase.XmlElementType.EleGlobal,
+											XmlObjectBase.XmlElementType.Element,
 											typeof(Easements), false)]
 
 		public Easements Easements
@@ -114,7 +114,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsMnd("SurveyMarks",
 											"http://www.adac.com.au",
-											XmlObjectBase.XmlElementType.EleGlobal,
+											XmlObjectBase.XmlElementType.Element,
 											typeof(SurveyMarks), false)]
 
 		public SurveyMarks SurveyMarks
@@ -129,7 +129,7 @@ namespace tns
 		//--------------------------------------------------------------------------
 		[ElementInfoSeqClsMnd("Connections",
 											"http://www.adac.com.au",
-											XmlObjectBase.XmlElementType.EleGlobal,
+											XmlObjectBase.XmlElementType.Element,
 											typeof(ConnectionsA), false)]
 
 		public ConnectionsA Connections

@@ -13,7 +13,7 @@ namespace tns
 	/// transport_pavement_struct Class
 	/// </summary>
 	// ************************************************************************
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "transport_pavement_struct", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "transport_pavement_struct", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
 	[System.Xml.Serialization.XmlSchemaProviderAttribute("XmlSchemaProvider_GetSchema")]
 	public partial class Transport_pavement_struct : ZENNEREN.XmlCommonBase
 	{	
@@ -114,7 +114,7 @@ namespace tns
 		/// Element BaseLayer
 		/// </summary>
 		// ************************************************************************
-        [ElementInfoSeqClsMnd("BaseLayer", "http://www.adac.com.au", XmlElementType.None, typeof(BaseLayer_Nillable), true)]
+        [ElementInfoSeqClsMnd("BaseLayer", "http://www.adac.com.au", XmlElementType.Element, typeof(BaseLayer_Nillable), true)]
         public BaseLayer_Nillable BaseLayer
 		{
 			get
@@ -137,7 +137,7 @@ namespace tns
 		/// Element SubBaseLayer
 		/// </summary>
 		// ************************************************************************
-        [ElementInfoSeqClsMnd("SubBaseLayer", "http://www.adac.com.au", XmlElementType.None, typeof(SubBaseLayer_Nillable), true)]
+        [ElementInfoSeqClsMnd("SubBaseLayer", "http://www.adac.com.au", XmlElementType.Element, typeof(SubBaseLayer_Nillable), true)]
         public SubBaseLayer_Nillable SubBaseLayer
 		{
 			get
@@ -159,7 +159,7 @@ namespace tns
 		/// Element LowerSubBaseLayer
 		/// </summary>
 		// ************************************************************************
-        [ElementInfoSeqClsMnd("LowerSubBaseLayer", "http://www.adac.com.au", XmlElementType.None, typeof(LowerSubBaseLayer_Nillable), true)]
+        [ElementInfoSeqClsMnd("LowerSubBaseLayer", "http://www.adac.com.au", XmlElementType.Element, typeof(LowerSubBaseLayer_Nillable), true)]
         public LowerSubBaseLayer_Nillable LowerSubBaseLayer
 		{
 			get

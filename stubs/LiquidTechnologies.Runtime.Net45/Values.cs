@@ -56,14 +56,8 @@ namespace LiquidTechnologies.Runtime.Net45
 
     public static class WhitespaceUtils
     {
-        /// <summary>The XML Schema whitespace facet; the other spellings name the same two rules.</summary>
-        public enum WhitespaceRule
-        {
-            Preserve, PRESERVE = Preserve, PreserveWhitespace = Preserve, WS_PRESERVE = Preserve,
-            Whitespace_preserve = Preserve, preserve = Preserve, whitespacePreserve = Preserve,
-            Collapse, COLLAPSE = Collapse, CollapseWhitespace = Collapse, WSCollapse = Collapse, WS_COLLAPSE = Collapse,
-            WhitespaceRule_Collapse = Collapse, Whitespace_collapse = Collapse, collapse = Collapse, whitespaceCollapse = Collapse,
-        }
+        /// <summary>The XML Schema whitespace facet.</summary>
+        public enum WhitespaceRule { Preserve, Collapse }
 
         public static string Preserve(string value) { return value; }
 
@@ -184,12 +178,7 @@ namespace LiquidTechnologies.Runtime.Net45
     /// <summary>An xs:date, xs:dateTime or xs:time value. Year 0 means the value was never set.</summary>
     public class XmlDateTime : ICloneable
     {
-        public enum DateType
-        {
-            Date, DATE = Date, DateType_Date = Date, Date_ = Date, date = Date,
-            DateTime, DATE_TIME = DateTime,
-            Time,
-        }
+        public enum DateType { Date, DateTime, Time }
 
         private static readonly Regex Pattern = new Regex(
             @"^(?:(-?\d{4,})-(\d\d)-(\d\d))?(?:T?(\d\d):(\d\d):(\d\d(?:\.\d+)?))?(Z|[+-]\d\d:\d\d)?$");

@@ -25,25 +25,11 @@ namespace LiquidTechnologies.Runtime.Net45
 
     public abstract class XmlObjectBase : XmlObjectInterface, ICloneable, INotifyPropertyChanged
     {
-        /// <summary>Kind of model group a class stands for; the generated classes spell the kinds many ways.</summary>
-        public enum XmlElementGroupType
-        {
-            None, NONE = None, none = None, No = None, NotAGroup = None, NotSet = None, Root = None, Standard = None, TPlain = None,
-            ElementType = None, ExternalElement = None, classType = None, ElementGroup_Complex = None,
-            Sequence, SEQUENCE_CLASS = Sequence, SequenceGroup = Sequence, XmlElementSequence = Sequence, XmlSequence = Sequence,
-            XsdSequence = Sequence,
-            Choice, CHOICE = Choice, XsdChoice = Choice,
-        }
+        /// <summary>Kind of model group a class stands for.</summary>
+        public enum XmlElementGroupType { None, Sequence, Choice }
 
-        /// <summary>Kind of element a member or class stands for; the generated classes spell the kinds many ways.</summary>
-        public enum XmlElementType
-        {
-            Element, element = Element, elementProperty = Element, XmlElement = Element, NormalElement = Element, Normal = Element,
-            NORMAL = Element, DEFAULT = Element, None = Element, Type_Unspecified = Element, EleGlobal = Element, EleLocal = Element,
-            XmlElementType_DefinedLocaly = Element, NotNillable = Element, Class = Element, ClassDef = Element, Cls = Element,
-            Complex = Element, COMPLEX = Element, ComplexElement = Element, Compound = Element,
-            Pseudo, PseudoElement = Pseudo, Group = Pseudo, Grp = Pseudo, NotAnElement = Pseudo,
-        }
+        /// <summary>Kind of element a member or class stands for.</summary>
+        public enum XmlElementType { Element, PseudoElement }
 
         /// <summary>Leaves the banner comment out of the XML written.</summary>
         public static bool NoBanner;
