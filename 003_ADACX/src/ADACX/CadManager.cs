@@ -257,15 +257,15 @@ namespace ADACX
             {
                 using (ViewTableRecord view = ed.GetCurrentView())
                 {
-                    // Translate WCS coordinates to RALNEZO 
-                    Matrix3d matWCStoRALNEZO;
-                    // Builds RALNEZO-to-WCS from the view's direction, target and twist, then inverts
+                    // Translate WCS coordinates to DCS 
+                    Matrix3d matWCStoDCS;
+                    // Builds DCS-to-WCS from the view's direction, target and twist, then inverts
                     // it. The order of the three products matters: rotation is applied last, about
                     // the target.
-                    matWCStoRALNEZO = Matrix3d.PlaneToWorld(view.ViewDirection);
-                    matWCStoRALNEZO = Matrix3d.Displacement(view.Target - Point3d.Origin) * matWCStoRALNEZO;
-                    matWCStoRALNEZO = Matrix3d.Rotation(-view.ViewTwist, view.ViewDirection, view.Target) * matWCStoRALNEZO;
-                    matWCStoRALNEZO = matWCStoRALNEZO.Inverse();
+                    matWCStoDCS = Matrix3d.PlaneToWorld(view.ViewDirection);
+                    matWCStoDCS = Matrix3d.Displacement(view.Target - Point3d.Origin) * matWCStoDCS;
+                    matWCStoDCS = Matrix3d.Rotation(-view.ViewTwist, view.ViewDirection, view.Target) * matWCStoDCS;
+                    matWCStoDCS = matWCStoDCS.Inverse();
 
                     Extents3d extents = ((Entity)txn.GetObject(idCol[0], OpenMode.ForRead)).GeometricExtents;
 
@@ -276,7 +276,7 @@ namespace ADACX
 
                     // Width, height and centre below are taken in display coordinates. Extents
                     // from (0,0) to (10,4) give a 10 x 4 view centred on (5,2).
-                    extents.TransformBy(matWCStoRALNEZO);
+                    extents.TransformBy(matWCStoDCS);
 
                     view.Width = extents.MaxPoint.X - extents.MinPoint.X;
                     view.Height = extents.MaxPoint.Y - extents.MinPoint.Y;
@@ -303,12 +303,12 @@ namespace ADACX
             {
                 using (ViewTableRecord view = ed.GetCurrentView())
                 {
-                    // Translate WCS coordinates to RALNEZO           
-                    Matrix3d matWCStoRALNEZO;
-                    matWCStoRALNEZO = Matrix3d.PlaneToWorld(view.ViewDirection);
-                    matWCStoRALNEZO = Matrix3d.Displacement(view.Target - Point3d.Origin) * matWCStoRALNEZO;
-                    matWCStoRALNEZO = Matrix3d.Rotation(-view.ViewTwist, view.ViewDirection, view.Target) * matWCStoRALNEZO;
-                    matWCStoRALNEZO = matWCStoRALNEZO.Inverse();
+                    // Translate WCS coordinates to DCS           
+                    Matrix3d matWCStoDCS;
+                    matWCStoDCS = Matrix3d.PlaneToWorld(view.ViewDirection);
+                    matWCStoDCS = Matrix3d.Displacement(view.Target - Point3d.Origin) * matWCStoDCS;
+                    matWCStoDCS = Matrix3d.Rotation(-view.ViewTwist, view.ViewDirection, view.Target) * matWCStoDCS;
+                    matWCStoDCS = matWCStoDCS.Inverse();
                     Entity ent = (Entity)txn.GetObject(id, OpenMode.ForRead) as Entity;
 
                     // Returning inside the using disposes the transaction without a commit, and
@@ -316,7 +316,7 @@ namespace ADACX
                     if (ent == null) return;
 
                     Extents3d extents = ent.GeometricExtents;
-                    extents.TransformBy(matWCStoRALNEZO);
+                    extents.TransformBy(matWCStoDCS);
                     // zoomFactor is an int, so 1 fits the entity exactly and 0 gives a zero-size
                     // view.
                     view.Width = (extents.MaxPoint.X - extents.MinPoint.X) * zoomFactor;

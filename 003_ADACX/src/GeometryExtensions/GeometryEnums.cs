@@ -9,7 +9,7 @@ namespace GeometryExtensions
     {
         WCS = 0,
         UCS = 1,
-        RALNEZO = 2,
+        DCS = 2,
         PSDCS = 3
     }
 

@@ -279,7 +279,7 @@ namespace ADACX
             {
                 using (var view = acEd.GetCurrentView())
                 {
-                    // These steps build a RALNEZO-to-WCS matrix from view direction, target and twist.
+                    // These steps build a DCS-to-WCS matrix from view direction, target and twist.
                     // The inverse maps world extents into view coordinates, so width, height and
                     // center match what the screen shows.
                     var ucsMat = Matrix3d.PlaneToWorld(view.ViewDirection);

@@ -17,7 +17,7 @@ namespace GeometryExtensions
     {
         WCS,
         UCS,
-        RALNEZO,
+        DCS,
         PSDCS
     }
 
