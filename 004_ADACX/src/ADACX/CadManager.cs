@@ -424,7 +424,6 @@ namespace ADACX
 
                     if (ent is Polyline2d)
                     {
-                        ent = (Polyline2d) ent;
                         // Converts into the scratch polyline, which is not in the database, for
                         // the checks only. Closing below acts on the Polyline2d in the drawing.
                         pline.ConvertFrom(ent, false);

@@ -649,7 +649,6 @@ namespace ADACX
                             }
                             if (objdb is Polyline2d)
                             {
-                                objdb = objdb as Polyline2d;
                                 // ConvertFrom copies the heavy 2D polyline into the scratch
                                 // lightweight polyline, so vertex and bulge checks can use the
                                 // Polyline API. Closing later acts on the real entity.
