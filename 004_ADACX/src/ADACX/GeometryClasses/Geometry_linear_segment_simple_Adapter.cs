@@ -80,7 +80,7 @@ namespace ADACX.GeometryClasses
       tns.Geometry_linear_segment_simple res = new tns.Geometry_linear_segment_simple();
       // Throws if the list is empty, and indexing p[0] also throws on an empty collection; callers
       // must pass at least one segment.
-      PolylineSegmentCollection p = (PolylineSegmentCollection)poly[0];
+      PolylineSegmentCollection p = poly[0];
       // A single segment is stored, which matches the selection limits below of exactly one entity
       // with no curves.
       res.Polyline.Path = Geometry_path_segment_Adapter.ToXmlEntity(p[0]);

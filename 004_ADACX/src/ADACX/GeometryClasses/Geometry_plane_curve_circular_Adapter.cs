@@ -82,7 +82,7 @@ namespace ADACX.GeometryClasses
         deg = 2 * System.Math.PI - deg;
       // Bulge is the tangent of a quarter of the included angle: a half circle, pi, gives
       // tan(pi/4) = 1, and a quarter circle gives about 0.414.
-      double bulge = (double)System.Math.Tan(deg / 4);
+      double bulge = System.Math.Tan(deg / 4);
       if (circ.Clockwise)
       {
         // A negative bulge marks a clockwise arc, so the direction comes only from the Clockwise

@@ -85,9 +85,9 @@ namespace ADACX.GeometryClasses
       // radius ratio, matching how ToXmlEntity stores it.
       Teigha.DatabaseServices.Ellipse cad = new Teigha.DatabaseServices.Ellipse(center, Vector3d.ZAxis, 
         sp.GetVectorTo(ep),
-        (double)elip.SemiMinor,
-        (double)sma,
-        (double)ema);
+        elip.SemiMinor,
+        sma,
+        ema);
 
       return cad;
     }

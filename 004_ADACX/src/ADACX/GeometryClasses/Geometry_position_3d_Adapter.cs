@@ -75,7 +75,7 @@ namespace ADACX.GeometryClasses
     internal static Teigha.Geometry.Point3d ToCadEntity(tns.Geometry_position_3d pnt)
     {
       // Throws if the record is null; an optional Z left out reads as 0.
-      return new Teigha.Geometry.Point3d((double)pnt.X, (double)pnt.Y, (pnt.IsValidZ ? (double)pnt.Z : 0));
+      return new Teigha.Geometry.Point3d(pnt.X, pnt.Y, (pnt.IsValidZ ? pnt.Z : 0));
     }
 
     /// <summary>
