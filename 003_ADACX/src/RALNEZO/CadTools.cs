@@ -61,7 +61,7 @@ namespace RALNEZO
 			Transaction trans = db.TransactionManager.StartTransaction();
 			using (trans)
 			{
-				BlockTableRecord btr = (BlockTableRecord)(trans.GetObject(db.CurrentSpaceId, OpenMode.ForWrite) as BlockTableRecord);
+				BlockTableRecord btr = trans.GetObject(db.CurrentSpaceId, OpenMode.ForWrite) as BlockTableRecord;
 				MText mText = new MText();
 				// Fixed height of 0.5 drawing units, whatever the current text style says.
 				mText.TextHeight = 0.5;

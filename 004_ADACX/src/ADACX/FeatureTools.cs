@@ -95,7 +95,7 @@ namespace ADACX
                 FeatureTypeCollection featureCollection = ftCol.Value;
                 foreach (FeatureEnvelope featureEnv in featureCollection)
                 {
-                    Object featureObj = ((FeatureEnvelope)featureEnv).Feature;
+                    Object featureObj = featureEnv.Feature;
                     string objTypeName = featureObj.GetType().Name;
                     // Strips the first eight characters of the runtime type name, which for
                     // "Feature_Pipe" leaves "Pipe". The result must match a key built by

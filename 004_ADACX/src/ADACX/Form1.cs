@@ -148,7 +148,7 @@ namespace ADACX
         //procedure to check if a Class holds another Class
         public static bool ContainsAClass(object obj)
         {
-            dynamic testObj = obj as dynamic;
+            dynamic testObj = obj;
             Type t = testObj.GetType();
          
             //obtain the list of properties

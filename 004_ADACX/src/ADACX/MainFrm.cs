@@ -427,7 +427,7 @@ def command(cmd_name, cmd_flag):
                 // named objects dictionary holds it.
                 if (namedObjDict.Contains("ADACX"))
                 {
-                    TD.DatabaseServices.Xrecord xRec = (TD.DatabaseServices.Xrecord)tr.GetObject((TD.DatabaseServices.ObjectId)namedObjDict["ADACX"], TD.DatabaseServices.OpenMode.ForWrite);
+                    TD.DatabaseServices.Xrecord xRec = (TD.DatabaseServices.Xrecord)tr.GetObject(namedObjDict["ADACX"], TD.DatabaseServices.OpenMode.ForWrite);
                     string data = FeatureIO.ResultBufferToString(xRec.Data, false);
                     data = FeatureIO.ResultBufferToStringFix(xRec.Data, false);
                     xRec.Data = FeatureIO.StringToResultBuffer(data, false);

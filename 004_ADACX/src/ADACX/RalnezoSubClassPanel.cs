@@ -118,25 +118,25 @@ namespace ADACX
             // if it is also an enum or a date.
             if( HasChoices(prop.PropertyType))
             {
-                object arr = (object)prop.GetValue(_class, null);
+                object arr = prop.GetValue(_class, null);
                 ctl = new RalnezoChoiceForm(arr, prop.Name);
             }
             
             else if (prop.PropertyType.IsEnum)
             {
-                object enumObj = (object)prop.GetValue(_class, null);
+                object enumObj = prop.GetValue(_class, null);
                 ctl = new XmlEnumBox(_class, enumObj, prop.Name);
             }
             else if (prop.PropertyType.Name == "Boolean")
             {
                 // Reached only for the type name Boolean. A nullable bool has the type name
                 // Nullable`1 and falls through to a later branch.
-                object boolObj = (object)prop.GetValue(_class, null);
+                object boolObj = prop.GetValue(_class, null);
                 ctl = new XmlBoolBox(_class, boolObj, prop.Name);
             }
             else if (prop.PropertyType.Name.Contains("Date"))
             {
-                object dateObj = (object)prop.GetValue(_class, null);
+                object dateObj = prop.GetValue(_class, null);
                 ctl = new XmlDateBox(_class, prop.Name);
 
             }
@@ -144,7 +144,7 @@ namespace ADACX
             {
                 if (ContainsAClass(prop))
                 {
-                    object arr = (object)prop.GetValue(_class, null);
+                    object arr = prop.GetValue(_class, null);
                     // Each property of the value whose type name contains "tns" gets its own
                     // panel, titled with its type name. The early return skips the single-control
                     // add below.

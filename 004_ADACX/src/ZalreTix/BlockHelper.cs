@@ -145,7 +145,7 @@ namespace ZalreTix
                     // key matches the tag replaces that text.
                     foreach (ObjectId arId in btr2)
                     {
-                        DBObject obj = tr.GetObject(arId, OpenMode.ForRead) as DBObject;
+                        DBObject obj = tr.GetObject(arId, OpenMode.ForRead);
                         var attDef = obj as AttributeDefinition;
                         if ((attDef != null))
                         {
