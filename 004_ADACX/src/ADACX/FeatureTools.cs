@@ -467,7 +467,7 @@ namespace ADACX
                     pso.MessageForAdding = "Select one or more POLYLINE objects with STRAIGHT sections only:\n";
                     // The wildcard matches both LWPOLYLINE and heavy POLYLINE entity names. Arcs
                     // get through this filter but are then rejected by the no-bulge check.
-                    TypedValue[] linearFilterList = new TypedValue[] { new TypedValue(0, "*POLYLINE,LINE,ARC") };
+                    TypedValue[] linearFilterList = new TypedValue[] { new TypedValue((int)DxfCode.Start, "*POLYLINE,LINE,ARC") };
                     SelectionFilter linearFilter = new SelectionFilter(linearFilterList);
                     psr = Application.DocumentManager.MdiActiveDocument.Editor.GetSelection(pso, linearFilter);
                     // psr.Value is read only when the status is OK, because the || short-circuits
@@ -481,7 +481,7 @@ namespace ADACX
                 case "Geometry_linear_multipath_complex":
                     //multiple linear paths including curved sections
                     pso.MessageForAdding = "Select one or more POLYLINE objects:\n";
-                    TypedValue[] complexlinearFilterList = new TypedValue[] { new TypedValue(0, "POLYLINE,LWPOLYLINE,LINE,ARC") };
+                    TypedValue[] complexlinearFilterList = new TypedValue[] { new TypedValue((int)DxfCode.Start, "POLYLINE,LWPOLYLINE,LINE,ARC") };
                     SelectionFilter complexlinearFilter = new SelectionFilter(complexlinearFilterList);
                     psr = Application.DocumentManager.MdiActiveDocument.Editor.GetSelection(pso, complexlinearFilter);
                     if (psr.Status != PromptStatus.OK || !IsPolyLineAcceptable(psr.Value.GetObjectIds(), true, true, true))
@@ -528,7 +528,7 @@ namespace ADACX
                     // Other multi-select cases keep the default value of SingleOnly, so only this
                     // case sets it explicitly.
                     pso.SingleOnly = false;
-                    TypedValue[] multilinearFilterList = new TypedValue[] { new TypedValue(0, "*POLYLINE") };
+                    TypedValue[] multilinearFilterList = new TypedValue[] { new TypedValue((int)DxfCode.Start, "*POLYLINE") };
                     SelectionFilter multilinearFilter = new SelectionFilter(multilinearFilterList);
                     psr = Application.DocumentManager.MdiActiveDocument.Editor.GetSelection(pso, multilinearFilter);
                     if (psr.Status != PromptStatus.OK || !IsPolyLineAcceptable(psr.Value.GetObjectIds(), false, false, true))
@@ -540,7 +540,7 @@ namespace ADACX
                 case "Geometry_area_multipatch_complex":
                     //selected polyline including curves - multiple patches allowed
                     pso.MessageForAdding = "Select CLOSED POLYLINE objects (curves allowed):\n";
-                    TypedValue[] multicomplexlinearFilterList = new TypedValue[] { new TypedValue(0, "*POLYLINE") };
+                    TypedValue[] multicomplexlinearFilterList = new TypedValue[] { new TypedValue((int)DxfCode.Start, "*POLYLINE") };
                     SelectionFilter multicomplexlinearFilter = new SelectionFilter(multicomplexlinearFilterList);
                     psr = Application.DocumentManager.MdiActiveDocument.Editor.GetSelection(pso, multicomplexlinearFilter);
                     if (psr.Status != PromptStatus.OK || !IsPolyLineAcceptable(psr.Value.GetObjectIds(), true, false, true))
