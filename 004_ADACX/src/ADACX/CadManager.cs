@@ -1012,8 +1012,7 @@ namespace ADACX
             // handle selection
             if (blockID != ObjectId.Null)
             {
-                var cadFeature = MapBlockToCadFeature(blockID, "ADACX");
-                return cadFeature;
+                return MapBlockToCadFeature(blockID, "ADACX");
             }
 
             return null;

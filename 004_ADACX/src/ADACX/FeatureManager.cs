@@ -175,8 +175,7 @@ namespace ADACX
         {
             string typeDscriptor = f.GetType().Name;
             // split type name into its '_' separated parts
-           string[] type = typeDscriptor.Split(new Char[] { '_' });
-            return type;
+            return typeDscriptor.Split(new Char[] { '_' });
         }
 
         private FeatureEnvelope CreateFeatureFromCAD(CadFeature cf)
@@ -394,8 +393,7 @@ namespace ADACX
                 }
                 else
                 {
-                    object feature = CreateFeatureFromCAD(cadFeature);
-                    return feature;
+                    return CreateFeatureFromCAD(cadFeature);
                 }
             }
             catch (XmlException e)

@@ -951,8 +951,7 @@ namespace ADACX
         /// <returns></returns>
         private static string GetTypeNameFromBlockName(string blockname)
         {
-            string typename = "tns.Feature_" + blockname + "," + AdacxEntry.SchemaName;
-                return typename;
+            return "tns.Feature_" + blockname + "," + AdacxEntry.SchemaName;
         }
 
 
@@ -987,8 +986,7 @@ namespace ADACX
             // If no adapter class exists, type is null and CreateInstance throws.
             Type type = Type.GetType(className);
             object[] args = { geometry };
-            object gclass = Activator.CreateInstance(type, args);
-            return gclass;
+            return Activator.CreateInstance(type, args);
         }
 
         /// <summary>
@@ -1072,8 +1070,7 @@ namespace ADACX
         {
             ObjectId id = CadTools.SelectEntity("Select an ADAC Feature to examine:\n", true);
             //Load the feature
-            FeatureEnvelope fenv = ADACX.FeatureTools.CreateFeatureEnvFromCadId( id);
-            return fenv;
+            return ADACX.FeatureTools.CreateFeatureEnvFromCadId( id);
         }
         /// <summary>
         /// Creates the label for the selected FeatureEnvelope

@@ -185,8 +185,7 @@ namespace ADACX
         {
             get
             {
-                string Conv = m_Feature_Transport_DrainFlushPoint.ComponentInfo.Engineer.Name;
-                return Conv;
+                return m_Feature_Transport_DrainFlushPoint.ComponentInfo.Engineer.Name;
             }
             set
             {
@@ -213,8 +212,7 @@ namespace ADACX
         {
             get
             {
-                string Conv = m_Feature_Transport_DrainFlushPoint.ComponentInfo.Surveyor.Name;
-                return Conv;
+                return m_Feature_Transport_DrainFlushPoint.ComponentInfo.Surveyor.Name;
             }
             set
             {

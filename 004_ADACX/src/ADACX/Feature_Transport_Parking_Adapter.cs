@@ -362,8 +362,7 @@ namespace ADACX
         {
             get
             {
-                string Conv = m_Feature_Transport_Parking.ComponentInfo.Engineer.Name;
-                return Conv;
+                return m_Feature_Transport_Parking.ComponentInfo.Engineer.Name;
             }
             set
             {
@@ -390,8 +389,7 @@ namespace ADACX
         {
             get
             {
-                string Conv = m_Feature_Transport_Parking.ComponentInfo.Surveyor.Name;
-                return Conv;
+                return m_Feature_Transport_Parking.ComponentInfo.Surveyor.Name;
             }
             set
             {

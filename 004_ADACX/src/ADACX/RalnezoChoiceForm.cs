@@ -76,8 +76,7 @@ namespace ADACX
             // Throws if the type has no public ChoiceSelectedElement property; a null value is
             // returned as null, not "".
             PropertyInfo pi = _obj.GetType().GetProperty("ChoiceSelectedElement", BindingFlags.Instance | BindingFlags.Public);
-            string val = (string)pi.GetValue(_obj, null);
-            return val;
+            return (string)pi.GetValue(_obj, null);
         }
 
         /// <summary>

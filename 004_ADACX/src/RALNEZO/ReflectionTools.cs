@@ -31,16 +31,14 @@ namespace RALNEZO
         {
             Type t = o.GetType();
             PropertyInfo p = t.GetProperty(propertyName);
-            object value = p.GetValue(o, null);
-            return value;
+            return p.GetValue(o, null);
         }
 
         internal static string GetPropertyTypeName(object o, string propertyName)
         {
             Type t = o.GetType();
             PropertyInfo p = t.GetProperty(propertyName);
-            string value = p.PropertyType.Name;
-            return value;
+            return p.PropertyType.Name;
         }
 
         internal static Dictionary<string, string> CreateFeatureDictionary(object feature)

@@ -322,8 +322,7 @@ namespace ZalreTix
         internal static ObjectId InsertBlock(string _featureName, string _blockPath, Database currentDatabase, Point3d insertPnt, Dictionary<string, string> attributesDictionary = null)
         {
 
-            ObjectId insertId = InsertBlockFromFile(_blockPath, _featureName, currentDatabase, insertPnt, attributesDictionary);
-            return insertId; 
+            return InsertBlockFromFile(_blockPath, _featureName, currentDatabase, insertPnt, attributesDictionary);
         }
 
 
