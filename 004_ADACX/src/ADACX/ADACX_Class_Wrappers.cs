@@ -193,11 +193,8 @@ namespace ADACX
                 // to the feature.
                 if (m_Feature_OpenSpace_Tree.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    // The default assignment is overwritten at once. Only today's date, with the
-                    // time cut off, is returned.
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    // Only today's date, with the time cut off, is returned.
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -224,9 +221,7 @@ namespace ADACX
             {
                 if (m_Feature_OpenSpace_Tree.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -334,9 +329,7 @@ namespace ADACX
                 // the grid writes a value back.
                 if (m_Feature_OpenSpace_Tree.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -377,9 +370,7 @@ namespace ADACX
                 // dropped.
                 if (m_Feature_OpenSpace_Tree.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -402,9 +393,7 @@ namespace ADACX
                 // Surveyor approval follows the same unset-date rule as the engineer's approval.
                 if (m_Feature_OpenSpace_Tree.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -611,9 +600,7 @@ namespace ADACX
                 // without changing the stored value.
                 if (m_Feature_OpenSpace_WasteCollectionPoint.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -638,9 +625,7 @@ namespace ADACX
                 // An unset construction date shows as today's date, with the time cut off.
                 if (m_Feature_OpenSpace_WasteCollectionPoint.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -746,9 +731,7 @@ namespace ADACX
                 // An unset engineer approval shows today's date until a value is written.
                 if (m_Feature_OpenSpace_WasteCollectionPoint.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -788,9 +771,7 @@ namespace ADACX
                 // An unset final survey date shows as today, with the time of day dropped.
                 if (m_Feature_OpenSpace_WasteCollectionPoint.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -813,9 +794,7 @@ namespace ADACX
                 // Same unset-date rule for the surveyor's approval date.
                 if (m_Feature_OpenSpace_WasteCollectionPoint.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    System.DateTime returnValue = default(System.DateTime);
-                    returnValue = System.DateTime.Now.Date;
-                    return returnValue;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {

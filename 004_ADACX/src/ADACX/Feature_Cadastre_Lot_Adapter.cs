@@ -120,9 +120,7 @@ namespace ADACX
                 // date.
                 if (m_Feature_Cadastre_Lot.ComponentInfo.DrawingRevision.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -142,9 +140,7 @@ namespace ADACX
             {
                 if (m_Feature_Cadastre_Lot.ComponentInfo.ConstructionDate.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -202,9 +198,7 @@ namespace ADACX
                 // written back.
                 if (m_Feature_Cadastre_Lot.ComponentInfo.Engineer.DateApproved.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -228,9 +222,7 @@ namespace ADACX
                 // Same unset-date rule: year 0 shows today until a value is set.
                 if (m_Feature_Cadastre_Lot.ComponentInfo.Surveyor.DateFinalSurvey.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -247,9 +239,7 @@ namespace ADACX
                 // Same unset-date rule for the surveyor approval date.
                 if (m_Feature_Cadastre_Lot.ComponentInfo.Surveyor.DateApproved.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -90,9 +90,7 @@ namespace ADACX
                 // it, so an untouched field stays unset.
                 if (m_Feature_Cadastre_RoadReserve.ComponentInfo.DrawingRevision.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -113,9 +111,7 @@ namespace ADACX
                 // Same unset-date rule: year 0 reads as today, and only the setter stores a value.
                 if (m_Feature_Cadastre_RoadReserve.ComponentInfo.ConstructionDate.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -169,9 +165,7 @@ namespace ADACX
                 // Same unset-date rule for the engineer's approval date.
                 if (m_Feature_Cadastre_RoadReserve.ComponentInfo.Engineer.DateApproved.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -195,9 +189,7 @@ namespace ADACX
                 // Same unset-date rule for the final survey date.
                 if (m_Feature_Cadastre_RoadReserve.ComponentInfo.Surveyor.DateFinalSurvey.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -214,9 +206,7 @@ namespace ADACX
                 // Same unset-date rule for the surveyor's approval date.
                 if (m_Feature_Cadastre_RoadReserve.ComponentInfo.Surveyor.DateApproved.Year==0)
                 {
-                    DateTime now = default(DateTime);
-                    now = DateTime.Now.Date;
-                    return now;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

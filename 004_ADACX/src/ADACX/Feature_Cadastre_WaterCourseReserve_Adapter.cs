@@ -138,9 +138,7 @@ namespace ADACX
             {
                 if (m_Feature_Cadastre_WaterCourseReserve.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -166,9 +164,7 @@ namespace ADACX
             {
                 if (m_Feature_Cadastre_WaterCourseReserve.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -273,9 +269,7 @@ namespace ADACX
             {
                 if (m_Feature_Cadastre_WaterCourseReserve.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -317,9 +311,7 @@ namespace ADACX
             {
                 if (m_Feature_Cadastre_WaterCourseReserve.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -341,9 +333,7 @@ namespace ADACX
             {
                 if (m_Feature_Cadastre_WaterCourseReserve.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

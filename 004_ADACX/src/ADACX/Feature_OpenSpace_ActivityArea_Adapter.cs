@@ -181,9 +181,7 @@ namespace ADACX
             {
                 if (m_Feature_OpenSpace_ActivityArea.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -208,9 +206,7 @@ namespace ADACX
             {
                 if (m_Feature_OpenSpace_ActivityArea.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -311,9 +307,7 @@ namespace ADACX
             {
                 if (m_Feature_OpenSpace_ActivityArea.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -354,9 +348,7 @@ namespace ADACX
             {
                 if (m_Feature_OpenSpace_ActivityArea.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -378,9 +370,7 @@ namespace ADACX
             {
                 if (m_Feature_OpenSpace_ActivityArea.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime t = new DateTime();
-                    t = DateTime.Now.Date;
-                    return t;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -146,9 +146,7 @@ namespace ADACX
                 // on 5 March shows 5 March, and opening the grid the next day shows 6 March.
                 if (m_Feature_OpenSpace_BarrierPoint.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -174,9 +172,7 @@ namespace ADACX
                 // record untouched.
                 if (m_Feature_OpenSpace_BarrierPoint.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -260,9 +256,7 @@ namespace ADACX
                 // Year 0 means no approval date. Today is shown but not stored.
                 if (m_Feature_OpenSpace_BarrierPoint.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -299,9 +293,7 @@ namespace ADACX
                 // An unset final survey date shows as today until a value is committed.
                 if (m_Feature_OpenSpace_BarrierPoint.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -322,9 +314,7 @@ namespace ADACX
                 // Same rule as the engineer approval date, applied to the surveyor's record.
                 if (m_Feature_OpenSpace_BarrierPoint.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -173,9 +173,7 @@ namespace ADACX
                 // it shows 5 March, and read the next day it shows 6 March.
                 if (m_Feature_OpenSpace_BicycleFitting.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -199,9 +197,7 @@ namespace ADACX
                 // Same unset-date rule: Year 0 shows as today and writes nothing.
                 if (m_Feature_OpenSpace_BicycleFitting.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -289,9 +285,7 @@ namespace ADACX
                 // An unset approval date shows as today and is not stored.
                 if (m_Feature_OpenSpace_BicycleFitting.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -328,9 +322,7 @@ namespace ADACX
                 // An unset final survey date shows as today until a value is committed.
                 if (m_Feature_OpenSpace_BicycleFitting.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -351,9 +343,7 @@ namespace ADACX
                 // Year 0 shows as today, the same as the engineer approval date.
                 if (m_Feature_OpenSpace_BicycleFitting.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime nil = new DateTime();
-                    nil = DateTime.Now.Date;
-                    return nil;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -146,9 +146,7 @@ namespace ADACX
                 // edits it.
                 if (m_Feature_OpenSpace_ElectricalConduit.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -171,9 +169,7 @@ namespace ADACX
                 // until edited.
                 if (m_Feature_OpenSpace_ElectricalConduit.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -237,9 +233,7 @@ namespace ADACX
                 // recording any approval.
                 if (m_Feature_OpenSpace_ElectricalConduit.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -273,9 +267,7 @@ namespace ADACX
                 // placeholder.
                 if (m_Feature_OpenSpace_ElectricalConduit.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -294,9 +286,7 @@ namespace ADACX
                 // is stored until the user edits it.
                 if (m_Feature_OpenSpace_ElectricalConduit.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {

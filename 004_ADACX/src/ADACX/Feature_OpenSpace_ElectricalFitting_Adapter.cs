@@ -152,9 +152,7 @@ namespace ADACX
                 // until the user edits it.
                 if (m_Feature_OpenSpace_ElectricalFitting.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -176,9 +174,7 @@ namespace ADACX
                 // until edited.
                 if (m_Feature_OpenSpace_ElectricalFitting.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -242,9 +238,7 @@ namespace ADACX
                 // an approval.
                 if (m_Feature_OpenSpace_ElectricalFitting.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -278,9 +272,7 @@ namespace ADACX
                 // the grid.
                 if (m_Feature_OpenSpace_ElectricalFitting.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -299,9 +291,7 @@ namespace ADACX
                 // is stored until it is edited.
                 if (m_Feature_OpenSpace_ElectricalFitting.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime Dat = new DateTime();
-                    Dat = System.DateTime.Now.Date;
-                    return Dat;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {

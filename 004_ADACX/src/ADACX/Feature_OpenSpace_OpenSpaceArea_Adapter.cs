@@ -156,11 +156,9 @@ namespace ADACX
 				// but nothing is stored until the user edits the field.
 				if (m_Feature_OpenSpace_OpenSpaceArea.ComponentInfo.DrawingRevision.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
 					// Since the fallback is not written back, the same unset field shows a
 					// different date on different days.
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{
@@ -186,9 +184,7 @@ namespace ADACX
 			{
 				if (m_Feature_OpenSpace_OpenSpaceArea.ComponentInfo.ConstructionDate.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{
@@ -292,9 +288,7 @@ namespace ADACX
 				// kept only after a set.
 				if (m_Feature_OpenSpace_OpenSpaceArea.ComponentInfo.Engineer.DateApproved.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{
@@ -333,9 +327,7 @@ namespace ADACX
 				// Same unset rule: a year of 0 shows today without writing it back.
 				if (m_Feature_OpenSpace_OpenSpaceArea.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{
@@ -357,9 +349,7 @@ namespace ADACX
 			{
 				if (m_Feature_OpenSpace_OpenSpaceArea.ComponentInfo.Surveyor.DateApproved.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{

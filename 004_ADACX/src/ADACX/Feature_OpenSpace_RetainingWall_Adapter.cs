@@ -217,9 +217,7 @@ namespace ADACX
 				// date is not saved unless the user sets the field.
 				if (m_Feature_OpenSpace_RetainingWall.ComponentInfo.DrawingRevision.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{
@@ -246,9 +244,7 @@ namespace ADACX
 				// Same unset rule: a year of 0 shows today, and nothing is stored until a set.
 				if (m_Feature_OpenSpace_RetainingWall.ComponentInfo.ConstructionDate.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{
@@ -352,9 +348,7 @@ namespace ADACX
 				// kept only after a set.
 				if (m_Feature_OpenSpace_RetainingWall.ComponentInfo.Engineer.DateApproved.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{
@@ -394,9 +388,7 @@ namespace ADACX
 				// write-back on read.
 				if (m_Feature_OpenSpace_RetainingWall.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{
@@ -420,9 +412,7 @@ namespace ADACX
 				// engineer date both display as today.
 				if (m_Feature_OpenSpace_RetainingWall.ComponentInfo.Surveyor.DateApproved.Year == 0)
 				{
-					DateTime res = new DateTime();
-					res = DateTime.Now.Date;
-					return res;
+					return DateTime.Now.Date;
 				}
 				else
 				{

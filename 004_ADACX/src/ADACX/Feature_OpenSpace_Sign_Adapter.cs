@@ -205,9 +205,7 @@ namespace ADACX
                 // the grid as an unset one.
                 if(m_Feature_OpenSpace_Sign.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -233,9 +231,7 @@ namespace ADACX
                 // nothing is written.
                 if (m_Feature_OpenSpace_Sign.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -319,9 +315,7 @@ namespace ADACX
                 // the time removed, and is left unset in the feature.
                 if (m_Feature_OpenSpace_Sign.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -357,9 +351,7 @@ namespace ADACX
                 // Same unset rule. A year of 0 shows as today's date without storing it.
                 if (m_Feature_OpenSpace_Sign.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -382,9 +374,7 @@ namespace ADACX
                 // it is edited.
                 if (m_Feature_OpenSpace_Sign.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -199,9 +199,7 @@ namespace ADACX
                 // and nothing is written back by reading.
                 if(m_Feature_OpenSpace_Table.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -227,9 +225,7 @@ namespace ADACX
                 // unset in the data.
                 if (m_Feature_OpenSpace_Table.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -313,9 +309,7 @@ namespace ADACX
                 // indistinguishable in the grid from an approval actually dated today.
                 if (m_Feature_OpenSpace_Table.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -352,9 +346,7 @@ namespace ADACX
                 // persisted by reading.
                 if (m_Feature_OpenSpace_Table.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -377,9 +369,7 @@ namespace ADACX
                 // through the setter.
                 if (m_Feature_OpenSpace_Table.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime DateTimeEmpty = new DateTime();
-                    DateTimeEmpty = DateTime.Now.Date;
-                    return DateTimeEmpty;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

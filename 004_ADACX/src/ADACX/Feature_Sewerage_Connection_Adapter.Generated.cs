@@ -410,11 +410,9 @@ namespace ADACX
                 // value through AsDateTime is avoided on this path.
                 if (m_Feature_Sewerage_Connection.ComponentInfo.DrawingRevision.Year==0)
                 {
-                    DateTime default_value = new DateTime();
                     // Only the date part is kept. A getter called at 14:30 returns midnight of
                     // that day, which matches the date-only display of set values.
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -444,9 +442,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Connection.ComponentInfo.ConstructionDate.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -560,9 +556,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Connection.ComponentInfo.Engineer.DateApproved.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -614,9 +608,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Connection.ComponentInfo.Surveyor.DateFinalSurvey.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -643,9 +635,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Connection.ComponentInfo.Surveyor.DateApproved.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

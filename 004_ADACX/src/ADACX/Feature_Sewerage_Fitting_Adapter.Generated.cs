@@ -250,9 +250,7 @@ namespace ADACX
                 // Testing Year first avoids converting an unset value through AsDateTime.
                 if (m_Feature_Sewerage_Fitting.ComponentInfo.DrawingRevision.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -280,9 +278,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Fitting.ComponentInfo.ConstructionDate.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -394,9 +390,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Fitting.ComponentInfo.Engineer.DateApproved.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -446,9 +440,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Fitting.ComponentInfo.Surveyor.DateFinalSurvey.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -474,9 +466,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Fitting.ComponentInfo.Surveyor.DateApproved.Year==0)
                 {
-                    DateTime default_value = new DateTime();
-                    default_value = DateTime.Now.Date;
-                    return default_value;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -241,9 +241,7 @@ namespace ADACX {
 				// instead, so an unset value cannot be told apart from one entered as today.
 				// Reading does not write today back into the record.
 				if (m_Feature_Sewerage_MaintenanceHole.ComponentInfo.DrawingRevision.Year == 0) {
-					DateTime date = new DateTime();
-					date = DateTime.Now.Date;
-					return date;
+					return DateTime.Now.Date;
 				}
 				// Only the date part is shown; any time of day kept in the record is dropped on
 				// display.
@@ -261,9 +259,7 @@ namespace ADACX {
 				// Same unset rule as DrawingRevision: Year 0 is shown as today's date without
 				// changing the record.
 				if (m_Feature_Sewerage_MaintenanceHole.ComponentInfo.ConstructionDate.Year == 0) {
-					DateTime date = new DateTime();
-					date = DateTime.Now.Date;
-					return date;
+					return DateTime.Now.Date;
 				}
 				return m_Feature_Sewerage_MaintenanceHole.ComponentInfo.ConstructionDate.AsDateTime.Date;
 			}
@@ -316,9 +312,7 @@ namespace ADACX {
 				// Same unset rule as the other dates: Year 0 is shown as today, and the stored
 				// value changes only through the setter.
 				if (m_Feature_Sewerage_MaintenanceHole.ComponentInfo.Engineer.DateApproved.Year == 0) {
-					DateTime date = new DateTime();
-					date = DateTime.Now.Date;
-					return date;
+					return DateTime.Now.Date;
 				}
 				return m_Feature_Sewerage_MaintenanceHole.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
 			}
@@ -340,9 +334,7 @@ namespace ADACX {
 			get {
 				// Same unset rule: Year 0 is shown as today until a date is set.
 				if (m_Feature_Sewerage_MaintenanceHole.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {
-					DateTime date = new DateTime();
-					date = DateTime.Now.Date;
-					return date;
+					return DateTime.Now.Date;
 				}
 				return m_Feature_Sewerage_MaintenanceHole.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date;
 			}
@@ -355,9 +347,7 @@ namespace ADACX {
 			get {
 				// Same unset rule: Year 0 is shown as today until a date is set.
 				if (m_Feature_Sewerage_MaintenanceHole.ComponentInfo.Surveyor.DateApproved.Year == 0) {
-					DateTime date = new DateTime();
-					date = DateTime.Now.Date;
-					return date;
+					return DateTime.Now.Date;
 				}
 				return m_Feature_Sewerage_MaintenanceHole.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;
 			}

@@ -316,9 +316,7 @@ namespace ADACX
                 {
                     // Showing today does not write to the record. The stored date stays unset
                     // until the user commits a value and the setter runs.
-                    DateTime today = new DateTime();
-                    today = DateTime.Now.Date;
-                    return today;
+                    return DateTime.Now.Date;
                 }
                 else
                 { return m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.DrawingRevision.AsDateTime.Date; }
@@ -341,9 +339,7 @@ namespace ADACX
                 // today's date every day it is opened.
                 if (m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime today = new DateTime();
-                    today = DateTime.Now.Date;
-                    return today;
+                    return DateTime.Now.Date;
                 }
                 else
                 { return m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.ConstructionDate.AsDateTime.Date; }
@@ -428,9 +424,7 @@ namespace ADACX
                 // value is edited.
                 if (m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime today = new DateTime();
-                    today = DateTime.Now.Date;
-                    return today;
+                    return DateTime.Now.Date;
                 }
                 else
                 { return m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.Engineer.DateApproved.AsDateTime.Date; }
@@ -472,9 +466,7 @@ namespace ADACX
                 // record.
                 if (m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime today = new DateTime();
-                    today = DateTime.Now.Date;
-                    return today;
+                    return DateTime.Now.Date;
                 }
                 else
                 { return m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date; }
@@ -495,9 +487,7 @@ namespace ADACX
                 // back.
                 if (m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime today = new DateTime();
-                    today = DateTime.Now.Date;
-                    return today;
+                    return DateTime.Now.Date;
                 }
                 else
                 { return m_Feature_Sewerage_Pipe_NonPressure.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date; }

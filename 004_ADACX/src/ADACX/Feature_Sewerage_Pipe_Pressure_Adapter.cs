@@ -357,9 +357,7 @@ namespace ADACX
                 // without editing leaves the record still unset.
                 if (m_Feature_Sewerage_Pipe_Pressure.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -390,9 +388,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Pipe_Pressure.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -508,9 +504,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Pipe_Pressure.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -556,9 +550,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Pipe_Pressure.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -581,9 +573,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Pipe_Pressure.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

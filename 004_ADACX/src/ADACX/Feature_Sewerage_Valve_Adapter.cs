@@ -287,9 +287,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Valve.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -318,9 +316,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Valve.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -431,9 +427,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Valve.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -479,9 +473,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Valve.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -504,9 +496,7 @@ namespace ADACX
             {
                 if (m_Feature_Sewerage_Valve.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime date = new DateTime();
-                    date = DateTime.Now.Date;
-                    return date;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -204,11 +204,9 @@ namespace ADACX
                 // shows 2 May at midnight, while the stored value stays unset.
                 if( m_Feature_StormWater_EndStructure.ComponentInfo.DrawingRevision.Year == 0 )
                 {
-                    // The new DateTime() value is overwritten at once and only DateTime.Now.Date
-                    // is returned. The time is dropped so the grid shows a date only.
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    // Only DateTime.Now.Date is returned. The time is dropped so the grid shows a
+                    // date only.
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -230,9 +228,7 @@ namespace ADACX
                 // is stored.
                 if( m_Feature_StormWater_EndStructure.ComponentInfo.ConstructionDate.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -296,9 +292,7 @@ namespace ADACX
                 // displays as approved today until someone saves it.
                 if( m_Feature_StormWater_EndStructure.ComponentInfo.Engineer.DateApproved.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -326,9 +320,7 @@ namespace ADACX
                 // is not changed by reading it.
                 if( m_Feature_StormWater_EndStructure.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -346,9 +338,7 @@ namespace ADACX
                 // Surveyor approval date uses the same placeholder rule as the Engineer date.
                 if( m_Feature_StormWater_EndStructure.ComponentInfo.Surveyor.DateApproved.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

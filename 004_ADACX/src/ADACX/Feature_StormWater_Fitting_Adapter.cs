@@ -103,9 +103,7 @@ namespace ADACX
                 // value as it is until the row is committed.
                 if( m_Feature_StormWater_Fitting.ComponentInfo.DrawingRevision.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -126,9 +124,7 @@ namespace ADACX
                 // when it is empty.
                 if( m_Feature_StormWater_Fitting.ComponentInfo.ConstructionDate.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -191,9 +187,7 @@ namespace ADACX
                 // approval date.
                 if( m_Feature_StormWater_Fitting.ComponentInfo.Engineer.DateApproved.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -220,9 +214,7 @@ namespace ADACX
                 // Final survey date uses the same Year == 0 placeholder.
                 if( m_Feature_StormWater_Fitting.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -241,9 +233,7 @@ namespace ADACX
                 // behaviour as the other dates.
                 if( m_Feature_StormWater_Fitting.ComponentInfo.Surveyor.DateApproved.Year == 0 )
                 {
-                    DateTime dt = new DateTime();
-                    dt = DateTime.Now.Date;
-                    return dt;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

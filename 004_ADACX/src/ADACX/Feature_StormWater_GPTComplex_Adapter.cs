@@ -425,12 +425,10 @@ namespace ADACX
                 // stored.
                 if ( m_Feature_StormWater_GPTComplex.ComponentInfo.DrawingRevision.Year == 0 )
                 {
-                    DateTime output = new DateTime();
                     // Only the date part of today is shown, for example 14:35 on a given day
                     // displays as that day at 00:00. Nothing is written back, so the stored value
                     // stays unset until the user commits an edit.
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -455,9 +453,7 @@ namespace ADACX
                 // never recorded displays as today.
                 if ( m_Feature_StormWater_GPTComplex.ComponentInfo.ConstructionDate.Year == 0 )
                 {
-                    DateTime output = new DateTime();
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -555,9 +551,7 @@ namespace ADACX
                 // This is the same year-0 fallback, so a missing approval date shows as today.
                 if ( m_Feature_StormWater_GPTComplex.ComponentInfo.Engineer.DateApproved.Year == 0 )
                 {
-                    DateTime output = new DateTime();
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -596,9 +590,7 @@ namespace ADACX
                 // dates.
                 if ( m_Feature_StormWater_GPTComplex.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0 )
                 {
-                    DateTime output = new DateTime();
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -620,9 +612,7 @@ namespace ADACX
                 // other dates.
                 if ( m_Feature_StormWater_GPTComplex.ComponentInfo.Surveyor.DateApproved.Year == 0 )
                 {
-                    DateTime output = new DateTime();
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -280,11 +280,9 @@ namespace ADACX
                 // stored.
                 if ( m_Feature_StormWater_GPTSimple.ComponentInfo.DrawingRevision.Year == 0 )
                 {
-                    DateTime output = new DateTime();
                     // Only today's date part is shown, and nothing is stored until the user
                     // commits an edit.
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -308,9 +306,7 @@ namespace ADACX
                 // A construction date that was never recorded displays as today.
                 if ( m_Feature_StormWater_GPTSimple.ComponentInfo.ConstructionDate.Year == 0 )
                 {
-                    DateTime output = new DateTime();
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -404,9 +400,7 @@ namespace ADACX
                 // A missing engineer approval date displays as today.
                 if ( m_Feature_StormWater_GPTSimple.ComponentInfo.Engineer.DateApproved.Year == 0 )
                 {
-                    DateTime output = new DateTime();
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -443,9 +437,7 @@ namespace ADACX
                 // A missing final survey date displays as today.
                 if ( m_Feature_StormWater_GPTSimple.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0 )
                 {
-                    DateTime output = new DateTime();
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -467,9 +459,7 @@ namespace ADACX
                 // final survey date.
                 if ( m_Feature_StormWater_GPTSimple.ComponentInfo.Surveyor.DateApproved.Year == 0 )
                 {
-                    DateTime output = new DateTime();
-                    output = DateTime.Now.Date;
-                    return output;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

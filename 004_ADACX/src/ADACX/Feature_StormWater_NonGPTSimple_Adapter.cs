@@ -357,11 +357,9 @@ namespace ADACX
                 // into a DateTime with year 0; DateTime starts at year 1.
                 if (m_Feature_StormWater_NonGPTSimple.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
                     // Date drops the time, so an empty field shows as today at midnight, the same
                     // form as a stored date.
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -390,9 +388,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_NonGPTSimple.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -496,9 +492,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_NonGPTSimple.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -539,9 +533,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_NonGPTSimple.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -567,9 +559,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_NonGPTSimple.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -288,9 +288,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_Pipe.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -317,9 +315,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_Pipe.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -422,9 +418,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_Pipe.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -465,9 +459,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_Pipe.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {
@@ -493,9 +485,7 @@ namespace ADACX
             {
                 if (m_Feature_StormWater_Pipe.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime tmpStruc = default(DateTime);
-                    tmpStruc = DateTime.Now.Date;
-                    return tmpStruc;
+                    return DateTime.Now.Date;
                 }
                 else
                 {

@@ -323,9 +323,7 @@ namespace ADACX
 				// written back unless the user edits the value.
 				if(m_Feature_StormWater_Pit.ComponentInfo.DrawingRevision.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				// .Date drops the time of day, so the grid always shows midnight of the stored
 				// day.
@@ -349,9 +347,7 @@ namespace ADACX
 				// stored.
 				if(m_Feature_StormWater_Pit.ComponentInfo.ConstructionDate.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return  m_Feature_StormWater_Pit.ComponentInfo.ConstructionDate.AsDateTime.Date; 
 			}
@@ -435,9 +431,7 @@ namespace ADACX
 				// stored.
 				if(m_Feature_StormWater_Pit.ComponentInfo.Engineer.DateApproved.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return  m_Feature_StormWater_Pit.ComponentInfo.Engineer.DateApproved.AsDateTime.Date; 
 			}
@@ -471,9 +465,7 @@ namespace ADACX
 				// stored.
 				if(m_Feature_StormWater_Pit.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return  m_Feature_StormWater_Pit.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date; 
 			}
@@ -494,9 +486,7 @@ namespace ADACX
 				// stored.
 				if(m_Feature_StormWater_Pit.ComponentInfo.Surveyor.DateApproved.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return  m_Feature_StormWater_Pit.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date; 
 			}

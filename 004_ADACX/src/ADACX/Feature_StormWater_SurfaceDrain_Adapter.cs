@@ -252,9 +252,7 @@ namespace ADACX
 				// a value.
 				if(m_Feature_StormWater_SurfaceDrain.ComponentInfo.DrawingRevision.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				// Only the calendar day is returned; any time of day is cut to midnight.
 				return  m_Feature_StormWater_SurfaceDrain.ComponentInfo.DrawingRevision.AsDateTime.Date; 
@@ -277,9 +275,7 @@ namespace ADACX
 				// year is 0.
 				if(m_Feature_StormWater_SurfaceDrain.ComponentInfo.ConstructionDate.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return  m_Feature_StormWater_SurfaceDrain.ComponentInfo.ConstructionDate.AsDateTime.Date; 
 			}
@@ -363,9 +359,7 @@ namespace ADACX
 				// year is 0.
 				if(m_Feature_StormWater_SurfaceDrain.ComponentInfo.Engineer.DateApproved.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return  m_Feature_StormWater_SurfaceDrain.ComponentInfo.Engineer.DateApproved.AsDateTime.Date; 
 			}
@@ -399,9 +393,7 @@ namespace ADACX
 				// year is 0.
 				if(m_Feature_StormWater_SurfaceDrain.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return  m_Feature_StormWater_SurfaceDrain.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date; 
 			}
@@ -422,9 +414,7 @@ namespace ADACX
 				// year is 0.
 				if(m_Feature_StormWater_SurfaceDrain.ComponentInfo.Surveyor.DateApproved.Year == 0)
 				{
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return  m_Feature_StormWater_SurfaceDrain.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date; 
 			}

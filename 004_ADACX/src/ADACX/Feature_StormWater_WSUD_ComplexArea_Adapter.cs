@@ -406,10 +406,8 @@ namespace ADACX {
 			// The zeroDate initialiser is overwritten before use. Only the Year == 0 branch
 			// returns a value not taken from the stored date.
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.DrawingRevision.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -428,10 +426,8 @@ namespace ADACX {
 			// Follows the same rule as DrawingRevision: an unset date, Year 0, is shown as today
 			// until it is edited.
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.ConstructionDate.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.ConstructionDate.AsDateTime.
@@ -519,10 +515,8 @@ namespace ADACX {
 			// An unset approval date, Year 0, reads as today's date. The grid therefore cannot
 			// tell an unset date from one that was really set to today.
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.Engineer.DateApproved.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.Engineer.DateApproved.AsDateTime.
@@ -556,11 +550,9 @@ namespace ADACX {
 			// Follows the same unset-date rule as the other date fields. Each date field is
 			// checked on its own, so one can read as today while another shows its stored date.
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.Surveyor.DateFinalSurvey.Year ==
 					0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.
@@ -578,10 +570,8 @@ namespace ADACX {
 			// Shares the display name "DateApproved" with the engineer's field but is kept apart
 			// by the Surveyor category.
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.Surveyor.DateApproved.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_StormWater_WSUD_ComplexArea.ComponentInfo.Surveyor.DateApproved.AsDateTime.

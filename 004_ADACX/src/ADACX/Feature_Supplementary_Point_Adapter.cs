@@ -156,10 +156,8 @@ namespace ADACX {
 			// A stored Year of 0 means the date was never set, and the getter returns today's date
 			// instead. Nothing is stored until the user commits an edit through the setter.
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_Supplementary_Point.ComponentInfo.DrawingRevision.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_Supplementary_Point.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -176,10 +174,8 @@ namespace ADACX {
 		[DisplayName("ConstructionDate")]
 		public DateTime ComponentInfo_ConstructionDate {
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_Supplementary_Point.ComponentInfo.ConstructionDate.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_Supplementary_Point.ComponentInfo.ConstructionDate.AsDateTime.Date;
@@ -269,10 +265,8 @@ namespace ADACX {
 			// An unset approval date reads as today, so it looks the same as a date really set to
 			// today.
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_Supplementary_Point.ComponentInfo.Engineer.DateApproved.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_Supplementary_Point.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
@@ -304,10 +298,8 @@ namespace ADACX {
 		public DateTime Surveyor_DateFinalSurvey {
 			// An unset final survey date, Year 0, is shown as today's date until edited.
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_Supplementary_Point.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_Supplementary_Point.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.
@@ -323,10 +315,8 @@ namespace ADACX {
 		[DisplayName("DateApproved")]
 		public DateTime Surveyor_DateApproved {
 			get {
-				DateTime zeroDate = new DateTime();
 				if (this.m_Feature_Supplementary_Point.ComponentInfo.Surveyor.DateApproved.Year == 0) {
-					zeroDate = DateTime.Now.Date;
-					return zeroDate;
+					return DateTime.Now.Date;
 				} else
 					return
 					this.m_Feature_Supplementary_Point.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;

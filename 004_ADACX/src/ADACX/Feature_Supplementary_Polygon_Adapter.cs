@@ -113,9 +113,7 @@ namespace ADACX
                 // until the user commits a value.
                 if (m_Feature_Supplementary_Polygon.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -138,9 +136,7 @@ namespace ADACX
                 // it back.
                 if (m_Feature_Supplementary_Polygon.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -212,9 +208,7 @@ namespace ADACX
                 // Year 0 means no approval date is recorded; today is shown but not saved.
                 if (m_Feature_Supplementary_Polygon.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -244,9 +238,7 @@ namespace ADACX
                 // Year 0 means no final survey date is recorded; today is shown but not saved.
                 if (m_Feature_Supplementary_Polygon.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -266,9 +258,7 @@ namespace ADACX
                 // committed.
                 if (m_Feature_Supplementary_Polygon.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {

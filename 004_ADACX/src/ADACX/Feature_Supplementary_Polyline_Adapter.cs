@@ -114,9 +114,7 @@ namespace ADACX
                 // because DateTime has no year 0.
                 if (m_Feature_Supplementary_Polyline.ComponentInfo.DrawingRevision.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -139,9 +137,7 @@ namespace ADACX
                 // Same unset-date rule: year 0 is shown as today and nothing is written back.
                 if (m_Feature_Supplementary_Polyline.ComponentInfo.ConstructionDate.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -211,9 +207,7 @@ namespace ADACX
                 // Year 0 means no approval date; today is shown until a value is committed.
                 if (m_Feature_Supplementary_Polyline.ComponentInfo.Engineer.DateApproved.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -243,9 +237,7 @@ namespace ADACX
                 // Year 0 means the final survey date is unset; today is shown but not saved.
                 if (m_Feature_Supplementary_Polyline.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {
@@ -265,9 +257,7 @@ namespace ADACX
                 // changing the record.
                 if (m_Feature_Supplementary_Polyline.ComponentInfo.Surveyor.DateApproved.Year == 0)
                 {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                 {

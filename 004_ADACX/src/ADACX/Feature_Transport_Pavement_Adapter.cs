@@ -275,7 +275,7 @@ namespace ADACX
 			// place. That substitute is only displayed. It is written back only if the user
 			// commits a value, so an unset date looks set but stays unset in the data. The time
 			// part is always dropped, so a stored 2 March 14:30 shows as 2 March.
-			get { if (m_Feature_Transport_Pavement.ComponentInfo.DrawingRevision.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_Pavement.ComponentInfo.DrawingRevision.AsDateTime.Date; }
+			get { if (m_Feature_Transport_Pavement.ComponentInfo.DrawingRevision.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_Pavement.ComponentInfo.DrawingRevision.AsDateTime.Date; }
 			// SetDate keeps only the date part of the chosen value, which matches the getter's
 			// Date-only view.
 			set { m_Feature_Transport_Pavement.ComponentInfo.DrawingRevision.SetDate(value); }
@@ -286,7 +286,7 @@ namespace ADACX
 		public DateTime ComponentInfo_ConstructionDate
 		{
 			// Same rule as DrawingRevision: Year 0 means unset and shows as today.
-			get { if (m_Feature_Transport_Pavement.ComponentInfo.ConstructionDate.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_Pavement.ComponentInfo.ConstructionDate.AsDateTime.Date; }
+			get { if (m_Feature_Transport_Pavement.ComponentInfo.ConstructionDate.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_Pavement.ComponentInfo.ConstructionDate.AsDateTime.Date; }
 			set { m_Feature_Transport_Pavement.ComponentInfo.ConstructionDate.SetDate(value); }
 		}
 
@@ -341,7 +341,7 @@ namespace ADACX
 		{
 			// Same Year-0 rule. Today's date is worked out on each read, so an unset date shows a
 			// new value after midnight.
-			get { if (m_Feature_Transport_Pavement.ComponentInfo.Engineer.DateApproved.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_Pavement.ComponentInfo.Engineer.DateApproved.AsDateTime.Date; }
+			get { if (m_Feature_Transport_Pavement.ComponentInfo.Engineer.DateApproved.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_Pavement.ComponentInfo.Engineer.DateApproved.AsDateTime.Date; }
 			set { m_Feature_Transport_Pavement.ComponentInfo.Engineer.DateApproved.SetDate(value); }
 		}
 		#endregion
@@ -361,7 +361,7 @@ namespace ADACX
 		public DateTime Surveyor_DateFinalSurvey
 		{
 			// Same Year-0 rule as the other date properties.
-			get { if (m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date; }
+			get { if (m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date; }
 			set { m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateFinalSurvey.SetDate(value); }
 		}
 
@@ -370,7 +370,7 @@ namespace ADACX
 		public DateTime Surveyor_DateApproved
 		{
 			// Same Year-0 rule as the other date properties.
-			get { if (m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateApproved.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date; }
+			get { if (m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateApproved.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date; }
 			set { m_Feature_Transport_Pavement.ComponentInfo.Surveyor.DateApproved.SetDate(value); }
 		}
 		#endregion

@@ -107,7 +107,7 @@ namespace ADACX
 			// A Year of 0 counts as unset and shows as today's date. That date is written only if
 			// the user commits it, so the record stays unset otherwise. A stored date loses its
 			// time part.
-			get { if (m_Feature_Transport_PramRamp.ComponentInfo.DrawingRevision.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_PramRamp.ComponentInfo.DrawingRevision.AsDateTime.Date; }
+			get { if (m_Feature_Transport_PramRamp.ComponentInfo.DrawingRevision.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_PramRamp.ComponentInfo.DrawingRevision.AsDateTime.Date; }
 			// Only the date part of the value is stored.
 			set { m_Feature_Transport_PramRamp.ComponentInfo.DrawingRevision.SetDate(value); }
 		}
@@ -117,7 +117,7 @@ namespace ADACX
 		public DateTime ComponentInfo_ConstructionDate
 		{
 			// Same Year-0 rule as DrawingRevision.
-			get { if (m_Feature_Transport_PramRamp.ComponentInfo.ConstructionDate.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_PramRamp.ComponentInfo.ConstructionDate.AsDateTime.Date; }
+			get { if (m_Feature_Transport_PramRamp.ComponentInfo.ConstructionDate.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_PramRamp.ComponentInfo.ConstructionDate.AsDateTime.Date; }
 			set { m_Feature_Transport_PramRamp.ComponentInfo.ConstructionDate.SetDate(value); }
 		}
 
@@ -172,7 +172,7 @@ namespace ADACX
 		public DateTime Engineer_DateApproved
 		{
 			// Same Year-0 rule. Today is worked out again on each read.
-			get { if (m_Feature_Transport_PramRamp.ComponentInfo.Engineer.DateApproved.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_PramRamp.ComponentInfo.Engineer.DateApproved.AsDateTime.Date; }
+			get { if (m_Feature_Transport_PramRamp.ComponentInfo.Engineer.DateApproved.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_PramRamp.ComponentInfo.Engineer.DateApproved.AsDateTime.Date; }
 			set { m_Feature_Transport_PramRamp.ComponentInfo.Engineer.DateApproved.SetDate(value); }
 		}
 		#endregion
@@ -192,7 +192,7 @@ namespace ADACX
 		public DateTime Surveyor_DateFinalSurvey
 		{
 			// Same Year-0 rule as the other date properties.
-			get { if (m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date; }
+			get { if (m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date; }
 			set { m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateFinalSurvey.SetDate(value); }
 		}
 
@@ -201,7 +201,7 @@ namespace ADACX
 		public DateTime Surveyor_DateApproved
 		{
 			// Same Year-0 rule as the other date properties.
-			get { if (m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateApproved.Year == 0) { DateTime toreturn = new DateTime(); toreturn = DateTime.Now.Date; return toreturn; } else return m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date; }
+			get { if (m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateApproved.Year == 0) { return DateTime.Now.Date; } else return m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date; }
 			set { m_Feature_Transport_PramRamp.ComponentInfo.Surveyor.DateApproved.SetDate(value); }
 		}
 		#endregion

@@ -186,11 +186,9 @@ namespace ADACX
 				{
 					// The substitute is only returned, never written back. The record stays unset
 					// until the user commits a value, which then goes through SetDate.
-					System.DateTime lvResult = new System.DateTime();
 					// The .Date call drops the time of day, so the substitute matches the
 					// date-only values returned by the else branch.
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadEdge.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -214,9 +212,7 @@ namespace ADACX
 				// changing the record.
 				if (m_Feature_Transport_RoadEdge.ComponentInfo.ConstructionDate.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadEdge.ComponentInfo.ConstructionDate.AsDateTime.Date;
@@ -317,9 +313,7 @@ namespace ADACX
 				// date for display only.
 				if (m_Feature_Transport_RoadEdge.ComponentInfo.Engineer.DateApproved.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadEdge.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
@@ -358,9 +352,7 @@ namespace ADACX
 				// left untouched.
 				if (m_Feature_Transport_RoadEdge.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadEdge.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date;
@@ -382,9 +374,7 @@ namespace ADACX
 				// Same fallback as the other dates: an unset approval shows today's date.
 				if (m_Feature_Transport_RoadEdge.ComponentInfo.Surveyor.DateApproved.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadEdge.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;

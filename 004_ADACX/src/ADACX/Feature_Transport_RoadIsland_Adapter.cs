@@ -179,11 +179,9 @@ namespace ADACX
 				{
 					// The substitute is returned only; the record keeps its unset date until the
 					// user commits a value.
-					System.DateTime lvResult = new System.DateTime();
 					// The .Date call strips the time so the substitute looks like the stored dates
 					// from the else branch.
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadIsland.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -207,9 +205,7 @@ namespace ADACX
 				// saved.
 				if (m_Feature_Transport_RoadIsland.ComponentInfo.ConstructionDate.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadIsland.ComponentInfo.ConstructionDate.AsDateTime.Date;
@@ -306,9 +302,7 @@ namespace ADACX
 				// An unset Engineer approval date, reported as Year 0, displays as today.
 				if (m_Feature_Transport_RoadIsland.ComponentInfo.Engineer.DateApproved.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadIsland.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
@@ -346,9 +340,7 @@ namespace ADACX
 				// place.
 				if (m_Feature_Transport_RoadIsland.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadIsland.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date;
@@ -370,9 +362,7 @@ namespace ADACX
 				// An unset approval date falls back to today for display only.
 				if (m_Feature_Transport_RoadIsland.ComponentInfo.Surveyor.DateApproved.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadIsland.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;

@@ -192,11 +192,9 @@ namespace ADACX
 				{
 					// The substitute is returned only, so the record stays unset until a value is
 					// committed.
-					System.DateTime lvResult = new System.DateTime();
 					// The .Date call removes the time so the substitute matches the date-only
 					// stored values.
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadPathway.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -220,9 +218,7 @@ namespace ADACX
 				// saving it.
 				if (m_Feature_Transport_RoadPathway.ComponentInfo.ConstructionDate.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadPathway.ComponentInfo.ConstructionDate.AsDateTime.Date;
@@ -319,9 +315,7 @@ namespace ADACX
 				// An unset Engineer approval date, reported as Year 0, is displayed as today.
 				if (m_Feature_Transport_RoadPathway.ComponentInfo.Engineer.DateApproved.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadPathway.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
@@ -359,9 +353,7 @@ namespace ADACX
 				// instead.
 				if (m_Feature_Transport_RoadPathway.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadPathway.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date;
@@ -383,9 +375,7 @@ namespace ADACX
 				// An unset approval date falls back to today for display only.
 				if (m_Feature_Transport_RoadPathway.ComponentInfo.Surveyor.DateApproved.Year == 0)
 				{
-					System.DateTime lvResult = new System.DateTime();
-					lvResult = System.DateTime.Now.Date;
-					return lvResult;
+					return System.DateTime.Now.Date;
 				}
 				else
 					return m_Feature_Transport_RoadPathway.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;

@@ -139,9 +139,7 @@ namespace ADACX
                 // is handed today's date, truncated to midnight. Reading only displays today's
                 // date; the record keeps its unset date until the setter runs.
                 if (m_Feature_Transport_SubSoilDrain.ComponentInfo.DrawingRevision.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }                                 
                 else
                     return m_Feature_Transport_SubSoilDrain.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -162,9 +160,7 @@ namespace ADACX
                 // An unset construction date, with Year 0, is shown as today's date and is left
                 // unchanged in the record until it is edited.
                 if (m_Feature_Transport_SubSoilDrain.ComponentInfo.ConstructionDate.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                     return m_Feature_Transport_SubSoilDrain.ComponentInfo.ConstructionDate.AsDateTime.Date;
@@ -238,9 +234,7 @@ namespace ADACX
                 // An unset approval date is shown as today's date. The approval date is only
                 // stored once the setter is called.
                 if (m_Feature_Transport_SubSoilDrain.ComponentInfo.Engineer.DateApproved.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }                
                 else
                     return m_Feature_Transport_SubSoilDrain.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
@@ -268,9 +262,7 @@ namespace ADACX
                 // The same Year 0 rule applies here: the grid shows today's date until a final
                 // survey date has been written.
                 if (m_Feature_Transport_SubSoilDrain.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                     return m_Feature_Transport_SubSoilDrain.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date;
@@ -288,9 +280,7 @@ namespace ADACX
                 // An unset surveyor approval is shown as today's date. Reading this property never
                 // changes the record.
                 if (m_Feature_Transport_SubSoilDrain.ComponentInfo.Surveyor.DateApproved.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                    return m_Feature_Transport_SubSoilDrain.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;

@@ -198,9 +198,7 @@ namespace ADACX
                 // A Year of 0 means the date is unset. The grid then receives today's date at
                 // midnight, and the record is not written to.
                 if (m_Feature_Water_Fitting.ComponentInfo.DrawingRevision.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                     return m_Feature_Water_Fitting.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -220,9 +218,7 @@ namespace ADACX
                 // An unset construction date is shown as today's date until it is edited. It is
                 // stored only through this setter.
                 if (m_Feature_Water_Fitting.ComponentInfo.ConstructionDate.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else 
                     return m_Feature_Water_Fitting.ComponentInfo.ConstructionDate.AsDateTime.Date;
@@ -296,9 +292,7 @@ namespace ADACX
                 // An unset engineer approval date is shown as today's date. The value is stored
                 // only when the setter runs.
                 if (m_Feature_Water_Fitting.ComponentInfo.Engineer.DateApproved.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                     return m_Feature_Water_Fitting.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
@@ -326,9 +320,7 @@ namespace ADACX
                 // An unset final survey date, with Year 0, is shown as today's date without being
                 // written back.
                 if (m_Feature_Water_Fitting.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                     return m_Feature_Water_Fitting.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date;
@@ -346,9 +338,7 @@ namespace ADACX
                 // An unset surveyor approval date is shown as today's date. The record changes
                 // only through SetDate.
                 if (m_Feature_Water_Fitting.ComponentInfo.Surveyor.DateApproved.Year == 0) {
-                    DateTime dt = new DateTime();
-                    dt = System.DateTime.Now.Date;
-                    return dt;
+                    return System.DateTime.Now.Date;
                 }
                 else
                     return m_Feature_Water_Fitting.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;

@@ -236,9 +236,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_Hydrant.ComponentInfo.DrawingRevision.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				// Only the date part is shown. For example, a stored 2014-03-05 with a time of
 				// 14:30 displays as 2014-03-05 00:00.
@@ -264,9 +262,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_Hydrant.ComponentInfo.ConstructionDate.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return Convert.ToDateTime(m_Feature_Water_Hydrant.ComponentInfo.ConstructionDate.AsDateTime.Date);
 			}
@@ -382,9 +378,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_Hydrant.ComponentInfo.Engineer.DateApproved.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return Convert.ToDateTime(m_Feature_Water_Hydrant.ComponentInfo.Engineer.DateApproved.AsDateTime.Date);
 			}
@@ -431,9 +425,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_Hydrant.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return Convert.ToDateTime(m_Feature_Water_Hydrant.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date);
 			}
@@ -453,9 +445,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_Hydrant.ComponentInfo.Surveyor.DateApproved.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return Convert.ToDateTime(m_Feature_Water_Hydrant.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date);
 			}

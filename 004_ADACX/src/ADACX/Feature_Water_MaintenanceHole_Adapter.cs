@@ -359,9 +359,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_MaintenanceHole.ComponentInfo.DrawingRevision.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				// Only the date part is shown. For example, a stored 2014-03-05 at 14:30 displays
 				// as 2014-03-05 00:00.
@@ -387,9 +385,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_MaintenanceHole.ComponentInfo.ConstructionDate.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return Convert.ToDateTime(m_Feature_Water_MaintenanceHole.ComponentInfo.ConstructionDate.AsDateTime.Date);
 			}
@@ -506,9 +502,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_MaintenanceHole.ComponentInfo.Engineer.DateApproved.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return Convert.ToDateTime(m_Feature_Water_MaintenanceHole.ComponentInfo.Engineer.DateApproved.AsDateTime.Date);
 			}
@@ -555,9 +549,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_MaintenanceHole.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return Convert.ToDateTime(m_Feature_Water_MaintenanceHole.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date);
 			}
@@ -581,9 +573,7 @@ namespace ADACX
 			get
 			{
 				if (m_Feature_Water_MaintenanceHole.ComponentInfo.Surveyor.DateApproved.Year == 0) {
-					DateTime dt = new DateTime();
-					dt = DateTime.Now.Date;
-					return dt;
+					return DateTime.Now.Date;
 				}
 				return Convert.ToDateTime(m_Feature_Water_MaintenanceHole.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date);
 			}

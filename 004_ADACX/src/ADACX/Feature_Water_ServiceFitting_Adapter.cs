@@ -242,11 +242,9 @@ public DateTime ComponentInfo_DrawingRevision
 		// the current day, but nothing is written back until the user sets a value.
 		if (m_Feature_Water_ServiceFitting.ComponentInfo.DrawingRevision.Year == 0)
 		{
-			DateTime val = new DateTime();
 			// DateTime.Now.Date drops the time of day, so a blank field always displays midnight
 			// and matches the stored dates, which are also truncated with .Date.
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{
@@ -275,9 +273,7 @@ public DateTime ComponentInfo_ConstructionDate
 		// stays unset until a value is committed.
 		if (m_Feature_Water_ServiceFitting.ComponentInfo.ConstructionDate.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{
@@ -388,9 +384,7 @@ public DateTime Engineer_DateApproved
 		// and must exist before this getter runs.
 		if (m_Feature_Water_ServiceFitting.ComponentInfo.Engineer.DateApproved.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{
@@ -434,9 +428,7 @@ public DateTime Surveyor_DateFinalSurvey
 		// Final survey date uses the same rule: a year of 0 shows as today at midnight.
 		if (m_Feature_Water_ServiceFitting.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{
@@ -464,9 +456,7 @@ public DateTime Surveyor_DateApproved
 		// set.
 		if (m_Feature_Water_ServiceFitting.ComponentInfo.Surveyor.DateApproved.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{

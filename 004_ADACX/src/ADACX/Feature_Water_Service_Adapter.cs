@@ -255,9 +255,7 @@ public DateTime ComponentInfo_DrawingRevision
 		// without storing it.
 		if (m_Feature_Water_Service.ComponentInfo.DrawingRevision.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{
@@ -285,9 +283,7 @@ public DateTime ComponentInfo_ConstructionDate
 		// set.
 		if (m_Feature_Water_Service.ComponentInfo.ConstructionDate.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{
@@ -396,9 +392,7 @@ public DateTime Engineer_DateApproved
 		// Engineer approval date: a year of 0 shows as today. Engineer must not be null here.
 		if (m_Feature_Water_Service.ComponentInfo.Engineer.DateApproved.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{
@@ -441,9 +435,7 @@ public DateTime Surveyor_DateFinalSurvey
 		// Final survey date: a year of 0 shows as today at midnight.
 		if (m_Feature_Water_Service.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{
@@ -469,9 +461,7 @@ public DateTime Surveyor_DateApproved
 		// Surveyor approval date: a year of 0 shows as today until a value is committed.
 		if (m_Feature_Water_Service.ComponentInfo.Surveyor.DateApproved.Year == 0)
 		{
-			DateTime val = new DateTime();
-			val = DateTime.Now.Date;
-			return val;
+			return DateTime.Now.Date;
 		}
 		else
 		{

@@ -157,7 +157,7 @@ namespace ADACX
             get {
                 // The fallback is only shown and is not written back, so the stored date stays
                 // unset until the user commits a value through the setter.
-                if( m_Feature_Water_StorageTank.ComponentInfo.DrawingRevision.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_StorageTank.ComponentInfo.DrawingRevision.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     // The time part is dropped so the grid edits a calendar date only.
                     return m_Feature_Water_StorageTank.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -175,7 +175,7 @@ namespace ADACX
             get {
                 // Same rule as DrawingRevision: year 0 shows today, and nothing is stored until
                 // set.
-                if( m_Feature_Water_StorageTank.ComponentInfo.ConstructionDate.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_StorageTank.ComponentInfo.ConstructionDate.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     return m_Feature_Water_StorageTank.ComponentInfo.ConstructionDate.AsDateTime.Date;
                 }
@@ -242,7 +242,7 @@ namespace ADACX
             get {
                 // An unset approval date shows as today; opening the grid and closing it without
                 // an edit leaves it unset.
-                if( m_Feature_Water_StorageTank.ComponentInfo.Engineer.DateApproved.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_StorageTank.ComponentInfo.Engineer.DateApproved.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     return m_Feature_Water_StorageTank.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
                 }
@@ -267,7 +267,7 @@ namespace ADACX
             get {
                 // Year 0 means no final survey date; today is shown only as the starting value for
                 // the editor.
-                if( m_Feature_Water_StorageTank.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_StorageTank.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     return m_Feature_Water_StorageTank.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date;
                 }
@@ -282,7 +282,7 @@ namespace ADACX
             get {
                 // Kept apart from Engineer_DateApproved although both are labelled DateApproved;
                 // the category tells them apart in the grid.
-                if( m_Feature_Water_StorageTank.ComponentInfo.Surveyor.DateApproved.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_StorageTank.ComponentInfo.Surveyor.DateApproved.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     return m_Feature_Water_StorageTank.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;
                 }

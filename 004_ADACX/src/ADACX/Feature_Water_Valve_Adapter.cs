@@ -165,7 +165,7 @@ namespace ADACX
             // Year 0 stands for an unset date; today is shown without being stored until the user
             // sets a value.
             get {
-                if( m_Feature_Water_Valve.ComponentInfo.DrawingRevision.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_Valve.ComponentInfo.DrawingRevision.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     // Returning only the Date part keeps the grid editing calendar days.
                     return m_Feature_Water_Valve.ComponentInfo.DrawingRevision.AsDateTime.Date;
@@ -181,7 +181,7 @@ namespace ADACX
             get {
                 // Same rule: an unset construction date reads as today, and the stored value is
                 // unchanged.
-                if( m_Feature_Water_Valve.ComponentInfo.ConstructionDate.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_Valve.ComponentInfo.ConstructionDate.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     return m_Feature_Water_Valve.ComponentInfo.ConstructionDate.AsDateTime.Date;
                 }
@@ -248,7 +248,7 @@ namespace ADACX
             get {
                 // An unset approval date is shown as today, and reading it never writes to the
                 // entity.
-                if( m_Feature_Water_Valve.ComponentInfo.Engineer.DateApproved.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_Valve.ComponentInfo.Engineer.DateApproved.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     return m_Feature_Water_Valve.ComponentInfo.Engineer.DateApproved.AsDateTime.Date;
                 }
@@ -277,7 +277,7 @@ namespace ADACX
             get {
                 // Year 0 means no final survey date; today is shown only as the value the editor
                 // starts from.
-                if( m_Feature_Water_Valve.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_Valve.ComponentInfo.Surveyor.DateFinalSurvey.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     return m_Feature_Water_Valve.ComponentInfo.Surveyor.DateFinalSurvey.AsDateTime.Date;
                 }
@@ -291,7 +291,7 @@ namespace ADACX
         public DateTime Surveyor_DateApproved {
             get {
                 // An unset Surveyor approval shows as today until the user commits a value.
-                if( m_Feature_Water_Valve.ComponentInfo.Surveyor.DateApproved.Year == 0) {DateTime f = new DateTime(); f = DateTime.Now.Date; return f;} 
+                if( m_Feature_Water_Valve.ComponentInfo.Surveyor.DateApproved.Year == 0) {return DateTime.Now.Date;} 
                 else {
                     return m_Feature_Water_Valve.ComponentInfo.Surveyor.DateApproved.AsDateTime.Date;
                 }
