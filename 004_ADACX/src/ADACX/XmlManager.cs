@@ -132,11 +132,11 @@ namespace ADACX
                     continue;   // No, skip this property
 
                 // Get the object holding the feature collections
-                object objWeltarix = pi.GetValue(projectData, null);
+                object objModel = pi.GetValue(projectData, null);
 
                 // A null ObjectModel property would throw here, so every such property must be
                 // populated on a new ProjectData.
-                PropertyInfo[] pisWeltarix = objWeltarix.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public);
+                PropertyInfo[] pisModel = objModel.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public);
 
                 // Split the class name by underscore and take the first string, chopping off the leading 'ObjectModel'
                 string[] s = pi.PropertyType.Name.Split(new char[] {'_'});
@@ -144,15 +144,15 @@ namespace ADACX
                 // "ObjectModelRoad_X" gives category "Road".
                 string categoryName = s[0].Substring(11);
                 // Now, process the ObjectModel_X classes
-                foreach (PropertyInfo piM in pisWeltarix)
+                foreach (PropertyInfo piM in pisModel)
                 {
                     // Ignore framework properties that won't have correct namespace
                     if (piM.PropertyType.Namespace != "tns")
                         continue;
-                    object objWeltarixFeatCols = piM.GetValue(objWeltarix, null);
+                    object objModelFeatCols = piM.GetValue(objModel, null);
 
                     // Feature collection objects
-                    PropertyInfo[] pisMFC = objWeltarixFeatCols.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public);
+                    PropertyInfo[] pisMFC = objModelFeatCols.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public);
                     // Group collections are tested first because their names also contain "Col"
                     // and would otherwise take the plain-collection branch.
                     foreach(PropertyInfo piMFC in pisMFC)
@@ -160,13 +160,13 @@ namespace ADACX
                         // Check if a Group collection first
                         if (piMFC.Name.Contains("GroupCol"))
                         {
-                            object objFCGrp = piMFC.GetValue(objWeltarixFeatCols, null);
+                            object objFCGrp = piMFC.GetValue(objModelFeatCols, null);
                             AddGroupCollectionToDictionary(categoryName, piMFC.Name, objFCGrp);
                         }
                         // Non-Group 
                         else if (piMFC.Name.Contains("Col"))
                         {
-                            object objFC = piMFC.GetValue(objWeltarixFeatCols, null);
+                            object objFC = piMFC.GetValue(objModelFeatCols, null);
                             AddCollectionToDictionary(categoryName, piMFC.Name, objFC);      
                         }
                     }
