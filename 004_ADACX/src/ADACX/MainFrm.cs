@@ -252,14 +252,14 @@ def command(cmd_name, cmd_flag):
         /// The first argument goes into the search list first, then the second, then this
         /// assembly's folder, and then any IRONPYTHONPATH entries.
         /// </summary>
-        public static string[] SetupPaths(string cadAppDir, string pluginsDir)
+        public static string[] SetupPaths(string pluginsDir, string cadAppDir)
         {
             // Create a list to house the search paths
             List<string> paths = new List<string>();
 
             // Add the directory each path
-            paths.Add(cadAppDir);
             paths.Add(pluginsDir);
+            paths.Add(cadAppDir);
             paths.Add(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location));
 
             // Grab any environment ("IRONPYTHONPATH") search path
