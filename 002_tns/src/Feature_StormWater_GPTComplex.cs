@@ -540,7 +540,7 @@ namespace tns
 			get { return m_MaintenanceCycle_mnths; }
 			set
 			{
-				// Index 21 is the maintenance cycle's position. The value is held as the ZENNEREN
+				// Index 21 is the maintenance cycle's position. The value is held as the runtime's
 				// BigInteger type, and the type_integer conversion is used for it.
 				CheckElementRestriction(21,value);
 				m_MaintenanceCycle_mnths		= value;

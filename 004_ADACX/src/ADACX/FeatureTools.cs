@@ -977,7 +977,7 @@ namespace ADACX
         /// <summary>
         /// Creates a feature adapter object for the geometry object type
         /// </summary>
-        /// <param name="geometry">the ZENNEREN.XMLCommonBase derived object for the geometry</param>
+        /// <param name="geometry">the ZENNEREN.XmlCommonBase derived object for the geometry</param>
         /// <returns>An object to back the geometry class</returns>
         internal static object CreateGeometryAdapterForObject(XmlCommonBase geometry)
         {

@@ -445,7 +445,7 @@ namespace ZalreTix
         // With no ids the method returns a default Point3d, the origin.
         if (ids.Length > 0)
         {
-          #region Check buffer settings of entering boundary
+          #region Check buffer settings of enclosing boundary
 
           double buffer = 0;
           try
