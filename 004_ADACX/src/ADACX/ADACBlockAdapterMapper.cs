@@ -32,7 +32,7 @@ namespace ADACX
         {
             string adapterName = GetAdapterName(blockRef);
 
-            dynamic featureAdapter = CreateApapterClass(adapterName);
+            dynamic featureAdapter = CreateAdapterClass(adapterName);
 
             MapPropertiesToAdapter(featureAdapter, blockRef);
 
@@ -143,7 +143,7 @@ namespace ADACX
             return retDict;
         }
 
-        private object CreateApapterClass(string adapterName)
+        private object CreateAdapterClass(string adapterName)
         {
             Type type = Type.GetType("ADACX." + adapterName);
 

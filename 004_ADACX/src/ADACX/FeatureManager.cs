@@ -186,14 +186,14 @@ namespace ADACX
                 // The stored feature XML is loaded as a dynamic object. Its Geometry member is
                 // then replaced with geometry rebuilt from the drawing entity, so the drawing is
                 // the source of geometry rather than the stored XML.
-                dynamic xml = FeatureIO.LoadFromXMLString(cf.FeatureXML);
+                dynamic feature = FeatureIO.LoadFromXMLString(cf.FeatureXML);
                 cadFeatureObj.Id = cf.Id;
                 // The runtime type name of the loaded geometry selects which geometry builder
                 // reads the entity.
-                string geomType = xml.Geometry.GetType().Name;
+                string geomType = feature.Geometry.GetType().Name;
                 dynamic geom = FeatureGeometry.FileGeometryBlock(geomType, cf.Id);
-                xml.Geometry = geom;
-                cadFeatureObj.Feature = xml;
+                feature.Geometry = geom;
+                cadFeatureObj.Feature = feature;
                 return cadFeatureObj;
             }
             catch (XmlException e)

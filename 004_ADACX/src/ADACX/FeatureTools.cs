@@ -839,10 +839,10 @@ namespace ADACX
                                                 }
                                                 else
                                                 {
-                                                    FeatureTypeCollection newjkCol = new FeatureTypeCollection(item1.Name);
+                                                    FeatureTypeCollection newTypeCol = new FeatureTypeCollection(item1.Name);
                                                     featureEnvelope.Feature = castObject;
-                                                    newjkCol.Add(featureEnvelope);
-                                                    FeatureCollection.FeatureTypes.Add(item1.Name, newjkCol);
+                                                    newTypeCol.Add(featureEnvelope);
+                                                    FeatureCollection.FeatureTypes.Add(item1.Name, newTypeCol);
                                                 }
                                             }
                                         } 
@@ -852,12 +852,12 @@ namespace ADACX
                         }
                         else if(item1.Name.EndsWith("Col"))
                         {
-                            Object objjk = item1.GetValue(objSub, null);
+                            Object featureCol = item1.GetValue(objSub, null);
                             // Unlike the grouped branch, this one has no null check, so a null
                             // collection throws here.
-                            foreach (object jk in ((IEnumerable)objjk))
+                            foreach (object featureItem in ((IEnumerable)featureCol))
                             {
-                                XmlCommonBase castObject = (XmlCommonBase)jk;
+                                XmlCommonBase castObject = (XmlCommonBase)featureItem;
                                 FeatureEnvelope featureEnvelope = new FeatureEnvelope();
                                 if (FeatureCollection.FeatureTypes.ContainsKey(item1.Name))
                                 {
@@ -866,10 +866,10 @@ namespace ADACX
                                 }
                                 else
                                 {
-                                    FeatureTypeCollection newjkCol = new FeatureTypeCollection(item1.Name);
+                                    FeatureTypeCollection newTypeCol = new FeatureTypeCollection(item1.Name);
                                     featureEnvelope.Feature = castObject;
-                                    newjkCol.Add(featureEnvelope); 
-                                    FeatureCollection.FeatureTypes.Add(item1.Name, newjkCol);
+                                    newTypeCol.Add(featureEnvelope); 
+                                    FeatureCollection.FeatureTypes.Add(item1.Name, newTypeCol);
                                 }
                             }
                         }

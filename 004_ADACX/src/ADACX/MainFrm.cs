@@ -373,11 +373,11 @@ def command(cmd_name, cmd_flag):
         [TD.Runtime.CommandMethod("AX_CONFIG")]
         public static void runConfig()
         {
-            List<string> labelStyles = new List<string>();
-            labelStyles.Add("Standard");
-            labelStyles.Add("Style1");
-            labelStyles.Add("Style2");
-            labelStyles.Add("Style3");
+            List<string> textStyles = new List<string>();
+            textStyles.Add("Standard");
+            textStyles.Add("Style1");
+            textStyles.Add("Style2");
+            textStyles.Add("Style3");
 
             List<string> layerList = new List<string>();
             layerList.Add("Standard");
@@ -385,7 +385,7 @@ def command(cmd_name, cmd_flag):
             layerList.Add("Layer2");
             layerList.Add("Layer3");
 
-            FeatureConfigWindow configWindow = new FeatureConfigWindow(AdacxEntry.AppPath + @"\Schemas\" + AdacxEntry.SchemaName + @"\OpenSpace_ActivityArea.lbl.cfg", labelStyles, layerList);
+            FeatureConfigWindow configWindow = new FeatureConfigWindow(AdacxEntry.AppPath + @"\Schemas\" + AdacxEntry.SchemaName + @"\OpenSpace_ActivityArea.lbl.cfg", textStyles, layerList);
             configWindow.ShowDialog();
         }
 

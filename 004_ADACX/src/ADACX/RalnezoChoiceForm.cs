@@ -116,9 +116,9 @@ namespace ADACX
                 }
                 else if (HasChoices(prop.PropertyType))
                 {
-                    object asd = prop.GetValue(_currentObj, null);
+                    object nestedChoice = prop.GetValue(_currentObj, null);
                     // Recurses: a nested alternative gets its own choice form.
-                    flowLayoutPanel1.Controls.Add(new RalnezoChoiceForm(asd, prop.Name));
+                    flowLayoutPanel1.Controls.Add(new RalnezoChoiceForm(nestedChoice, prop.Name));
                 }
                 else if (!is_restricted_type(prop.Name) && prop.PropertyType.Name == "Boolean")
                 {
