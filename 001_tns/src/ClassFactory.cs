@@ -95,7 +95,7 @@ namespace tns
             InnerMap.Add("Feature_Cadastre_Easement", typeof(Feature_Cadastre_Easement));
             // All three tables register under the same single namespace. An element whose type
             // name matches but whose namespace differs finds no entry.
-            _Iasset_abstractMap.Add("http://www.cynolin.com.au", InnerMap);
+            _Iasset_abstractMap.Add("http://www.adac.com.au", InnerMap);
             _Igeometry_plane_curve_abstractMap = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Type>>();
             InnerMap = new System.Collections.Generic.Dictionary<string, Type>();
             // The abstract base name is mapped too, so an element that declares the base type
@@ -104,7 +104,7 @@ namespace tns
             InnerMap.Add("geometry_plane_curve_bezier", typeof(Geometry_plane_curve_bezier));
             InnerMap.Add("geometry_plane_curve_circular", typeof(Geometry_plane_curve_circular));
             InnerMap.Add("geometry_plane_curve_elliptical", typeof(Geometry_plane_curve_elliptical));
-            _Igeometry_plane_curve_abstractMap.Add("http://www.cynolin.com.au", InnerMap);
+            _Igeometry_plane_curve_abstractMap.Add("http://www.adac.com.au", InnerMap);
             _Iobject_abstractMap = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, Type>>();
             InnerMap = new System.Collections.Generic.Dictionary<string, Type>();
             InnerMap.Add("Feature_Supplementary_Polygon", typeof(Feature_Supplementary_Polygon));
@@ -116,7 +116,7 @@ namespace tns
             InnerMap.Add("Feature_Surface_SpotHeight", typeof(Feature_Surface_SpotHeight));
             InnerMap.Add("Feature_Annotation", typeof(Feature_Annotation));
             InnerMap.Add("Feature_Dimension", typeof(Feature_Dimension));
-            _Iobject_abstractMap.Add("http://www.cynolin.com.au", InnerMap);
+            _Iobject_abstractMap.Add("http://www.adac.com.au", InnerMap);
         }
 
         /// <summary>

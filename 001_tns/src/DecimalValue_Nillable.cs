@@ -13,7 +13,7 @@ namespace tns
   /// class tns.DecimalValue_Nillable
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "DecimalValue_Nillable", "http://www.cynolin.com.au", true, false, (Conversions.ConversionType)11, null, true)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "DecimalValue_Nillable", "http://www.adac.com.au", true, false, (Conversions.ConversionType)11, null, true)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class DecimalValue_Nillable : XmlCommonBase, INillable
   {
@@ -81,7 +81,7 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
@@ -142,7 +142,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -161,7 +161,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("DecimalValue_Nillable", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("DecimalValue_Nillable", "http://www.adac.com.au");
     }
   }
 }

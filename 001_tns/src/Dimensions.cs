@@ -13,7 +13,7 @@ namespace tns
   /// class tns.Dimensions
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Dimensions", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Dimensions", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Dimensions : XmlCommonBase
   {
@@ -42,7 +42,7 @@ namespace tns
       Registration.iRegistrationIndicator = 0;
 
       // Elements
-      m_DimensionCol = new XmlObjectCollection<Feature_Dimension>("Dimension", "http://www.cynolin.com.au", 0, -1, false);
+      m_DimensionCol = new XmlObjectCollection<Feature_Dimension>("Dimension", "http://www.adac.com.au", 0, -1, false);
 
     }
     // Clone
@@ -64,12 +64,12 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     // Accessor methods for DimensionCol
-    [ElementInfoSeqClsCol("Dimension", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+    [ElementInfoSeqClsCol("Dimension", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_Dimension> DimensionCol
     {
       // The collection has no setter; callers add and remove items through the returned instance.
@@ -84,7 +84,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -103,7 +103,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("Dimensions", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("Dimensions", "http://www.adac.com.au");
     }
   }
 }

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.DrawingExtents
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "DrawingExtents", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "DrawingExtents", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class DrawingExtents : XmlCommonBase
   {
@@ -71,12 +71,12 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     // Accessor methods for SouthWest
-    [ElementInfoSeqClsMnd("SouthWest", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
+    [ElementInfoSeqClsMnd("SouthWest", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
     public Geometry_position_3d SouthWest
     {
       get
@@ -99,7 +99,7 @@ namespace tns
     }
 
     // Accessor methods for NorthEast
-    [ElementInfoSeqClsMnd("NorthEast", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
+    [ElementInfoSeqClsMnd("NorthEast", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element, typeof(Geometry_position_3d), true)]
     public Geometry_position_3d NorthEast
     {
       get
@@ -124,7 +124,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -143,7 +143,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("DrawingExtents", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("DrawingExtents", "http://www.adac.com.au");
     }
   }
 }

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.Easements
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Easements", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "Easements", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Easements : XmlCommonBase
   {
@@ -42,7 +42,7 @@ namespace tns
       Registration.iRegistrationIndicator = 0;
 
       // Elements
-      m_EasementCol = new XmlObjectCollection<Feature_Cadastre_Easement>("Easement", "http://www.cynolin.com.au", 0, -1, false);
+      m_EasementCol = new XmlObjectCollection<Feature_Cadastre_Easement>("Easement", "http://www.adac.com.au", 0, -1, false);
 
     }
     // Clone
@@ -63,12 +63,12 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     // Accessor methods for EasementCol
-    [ElementInfoSeqClsCol("Easement", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+    [ElementInfoSeqClsCol("Easement", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_Cadastre_Easement> EasementCol
     {
       // The getter only returns the collection; it is never replaced after Init.
@@ -83,7 +83,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -102,7 +102,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("Easements", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("Easements", "http://www.adac.com.au");
     }
   }
 }

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.ElectricalConduits
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ElectricalConduits", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ElectricalConduits", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class ElectricalConduits : XmlCommonBase
   {
@@ -42,7 +42,7 @@ namespace tns
       Registration.iRegistrationIndicator = 0;
 
       // Elements
-      m_ElectricalConduitCol = new XmlObjectCollection<Feature_OpenSpace_ElectricalConduit>("ElectricalConduit", "http://www.cynolin.com.au", 0, -1, false);
+      m_ElectricalConduitCol = new XmlObjectCollection<Feature_OpenSpace_ElectricalConduit>("ElectricalConduit", "http://www.adac.com.au", 0, -1, false);
 
     }
     // Clone
@@ -64,12 +64,12 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     // Accessor methods for ElectricalConduitCol
-    [ElementInfoSeqClsCol("ElectricalConduit", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+    [ElementInfoSeqClsCol("ElectricalConduit", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_OpenSpace_ElectricalConduit> ElectricalConduitCol
     {
       // This getter is read-only; change the contents through the returned collection, not by
@@ -85,7 +85,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -104,7 +104,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("ElectricalConduits", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("ElectricalConduits", "http://www.adac.com.au");
     }
   }
 }

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.ElectricalFittings
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ElectricalFittings", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ElectricalFittings", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class ElectricalFittings : XmlCommonBase
   {
@@ -42,7 +42,7 @@ namespace tns
       Registration.iRegistrationIndicator = 0;
 
       // Elements
-      m_ElectricalFittingCol = new XmlObjectCollection<Feature_OpenSpace_ElectricalFitting>("ElectricalFitting", "http://www.cynolin.com.au", 0, -1, false);
+      m_ElectricalFittingCol = new XmlObjectCollection<Feature_OpenSpace_ElectricalFitting>("ElectricalFitting", "http://www.adac.com.au", 0, -1, false);
 
     }
     // Clone
@@ -63,12 +63,12 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     // Accessor methods for ElectricalFittingCol
-    [ElementInfoSeqClsCol("ElectricalFitting", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+    [ElementInfoSeqClsCol("ElectricalFitting", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_OpenSpace_ElectricalFitting> ElectricalFittingCol
     {
       // Only a getter is given, so the collection made in Init stays for the life of the object.
@@ -83,7 +83,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -102,7 +102,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("ElectricalFittings", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("ElectricalFittings", "http://www.adac.com.au");
     }
   }
 }

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.EndStructures
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EndStructures", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EndStructures", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class EndStructures : XmlCommonBase
   {
@@ -42,7 +42,7 @@ namespace tns
       Registration.iRegistrationIndicator = 0;
 
       // Elements
-      m_EndStructureCol = new XmlObjectCollection<Feature_StormWater_EndStructure>("EndStructure", "http://www.cynolin.com.au", 0, -1, false);
+      m_EndStructureCol = new XmlObjectCollection<Feature_StormWater_EndStructure>("EndStructure", "http://www.adac.com.au", 0, -1, false);
 
     }
     // Clone
@@ -63,12 +63,12 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     // Accessor methods for EndStructureCol
-    [ElementInfoSeqClsCol("EndStructure", "http://www.cynolin.com.au", XmlObjectBase.XmlElementType.Element)]
+    [ElementInfoSeqClsCol("EndStructure", "http://www.adac.com.au", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<Feature_StormWater_EndStructure> EndStructureCol
     {
       // The collection cannot be replaced; callers change it through this reference.
@@ -83,7 +83,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -102,7 +102,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("EndStructures", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("EndStructures", "http://www.adac.com.au");
     }
   }
 }

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.EndWall_Nillable
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EndWall_Nillable", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EndWall_Nillable", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class EndWall_Nillable : XmlCommonBase, INillable
   {
@@ -76,12 +76,12 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     // Accessor methods for Type
-    [ElementInfoSeqEnumMnd("Type", "http://www.cynolin.com.au", null, typeof(tns.Enumerations), "Stormwater_construction_typeFromString", "Stormwater_construction_typeToString")]
+    [ElementInfoSeqEnumMnd("Type", "http://www.adac.com.au", null, typeof(tns.Enumerations), "Stormwater_construction_typeFromString", "Stormwater_construction_typeToString")]
     public Enumerations.Stormwater_construction_type Type
     {
       get
@@ -97,7 +97,7 @@ namespace tns
     }
 
     // Accessor methods for Construction
-    [ElementInfoSeqEnumMnd("Construction", "http://www.cynolin.com.au", null, typeof(tns.Enumerations), "Construction_methodFromString", "Construction_methodToString")]
+    [ElementInfoSeqEnumMnd("Construction", "http://www.adac.com.au", null, typeof(tns.Enumerations), "Construction_methodFromString", "Construction_methodToString")]
     public Enumerations.Construction_method Construction
     {
       get
@@ -132,7 +132,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -151,7 +151,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("EndWall_Nillable", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("EndWall_Nillable", "http://www.adac.com.au");
     }
   }
 }

@@ -13,7 +13,7 @@ namespace tns
   /// class tns.extended_struct_mm
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "extended_struct_mm", "http://www.cynolin.com.au", true, false, Conversions.ConversionType.None, null, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "extended_struct_mm", "http://www.adac.com.au", true, false, Conversions.ConversionType.None, null, false)]
   [XmlSchemaProvider("XmlSchemaProvider_GetSchema")]
   public class Extended_struct_mm : XmlCommonBase
   {
@@ -69,14 +69,14 @@ namespace tns
     {
         get
         {
-            return "http://www.cynolin.com.au";
+            return "http://www.adac.com.au";
         }
     }
 
     /// <summary>
     /// Accessor methods for Radius_mm. Conversion type is NonNegativeInteger, whitespace rule is collapse.
     /// </summary>
-    [ElementInfoSeqPrimMnd("Radius_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.NonNegativeInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMnd("Radius_mm", "http://www.adac.com.au", null, Conversions.ConversionType.NonNegativeInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
     public BigInteger Radius_mm
     {
       get
@@ -97,7 +97,7 @@ namespace tns
     /// <summary>
     /// Accessor methods for Extension_mm. Conversion type is NonNegativeInteger, whitespace rule is collapse.
     /// </summary>
-    [ElementInfoSeqPrimMnd("Extension_mm", "http://www.cynolin.com.au", null, Conversions.ConversionType.NonNegativeInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
+    [ElementInfoSeqPrimMnd("Extension_mm", "http://www.adac.com.au", null, Conversions.ConversionType.NonNegativeInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", "-1", "-1", "1", "", "", "", "-1", "-1", "-1")]
     public BigInteger Extension_mm
     {
       get
@@ -120,7 +120,7 @@ namespace tns
     {
       get
       {
-          return "http://www.cynolin.com.au";
+          return "http://www.adac.com.au";
       }
     }
 
@@ -139,7 +139,7 @@ namespace tns
     {
         xs.Add(GetXmlSchemaSet());
     
-        return new XmlQualifiedName("extended_struct_mm", "http://www.cynolin.com.au");
+        return new XmlQualifiedName("extended_struct_mm", "http://www.adac.com.au");
     }
   }
 }

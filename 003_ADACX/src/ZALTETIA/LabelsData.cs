@@ -50,7 +50,7 @@ namespace ZALTETIA
             var namespaceManager = new XmlNamespaceManager(doc.NameTable);
             // Field names from the label config are looked up only in this namespace. Elements in
             // any other namespace are never matched.
-            namespaceManager.AddNamespace("AA", "http://www.cynolin.com.au");
+            namespaceManager.AddNamespace("AA", "http://www.adac.com.au");
 
             foreach (var field in featureConfigs)
             {
