@@ -69,9 +69,7 @@ namespace tns
 			
 			_copy._isNil = this._isNil;
 			_copy.m_Valname = m_Valname;
-			// The reference is shared with the source. Changing the value in place on one object
-			// also changes it on the other.
-			_copy._primitiveValue = _primitiveValue;
+			_copy._primitiveValue = (XmlDateTime)_primitiveValue.Clone();
 			
 			return _copy; 
 		}

@@ -124,6 +124,7 @@ namespace ADACX.Tests
             tns.TimeValue_Nillable time = new tns.TimeValue_Nillable("TimeValue");
             time.Valname = "start";
             time.PrimitiveValue = start;
+            ((tns.TimeValue_Nillable)time.Clone()).PrimitiveValue.SetDateTime(new System.DateTime(2000, 1, 1, 8, 0, 0));
             tns.Engineer_Nillable engineer = new tns.Engineer_Nillable("Engineer");
             engineer.DateApproved.SetDate(new System.DateTime(2024, 2, 28));
 
