@@ -681,7 +681,7 @@ public bool IsNilSignText
 /// <summary>
 /// Rotation C# Representation
 /// </summary>
-[ElementInfoSeqPrimMnd("Rotation","http://www.adac.com.au","IsNilRotation",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.XmlInt,null,WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
+[ElementInfoSeqPrimMnd("Rotation","http://www.adac.com.au","IsNilRotation",global::LiquidTechnologies.Runtime.Net45.Conversions.ConversionType.Float,null,WhitespaceUtils.WhitespaceRule.Collapse,"","-1","-1","","","-360","360","-1","-1","-1")]
 public float Rotation
 {
    get
