@@ -74,17 +74,15 @@ namespace ADACX.GeometryClasses
       Point3d sp = Geometry_position_3d_Adapter.ToCadEntity(elip.FromPoint);
       Point3d ep = Geometry_position_3d_Adapter.ToCadEntity(elip.ToPoint);
 
-      // Angles are measured from the world X axis, not from the ellipse's own major axis.
-      Vector3d majorAxisVector = Vector3d.XAxis;
-      // GetAngleTo is unsigned, so both angles fall between 0 and pi and points below the centre
-      // are mirrored.
-      double sma = majorAxisVector.GetAngleTo(center.GetVectorTo(sp)); //angle to FromPoint
-      double ema = majorAxisVector.GetAngleTo(center.GetVectorTo(ep)); //angle to ToPoint
+      // The major axis is rebuilt from its stored rotation and length, and the angles are
+      // measured from it, counter-clockwise about Z.
+      Vector3d majorAxisVector = new Vector3d(System.Math.Cos(elip.Rotation), System.Math.Sin(elip.Rotation), 0) * elip.SemiMajor;
+      double sma = majorAxisVector.GetAngleTo(center.GetVectorTo(sp), Vector3d.ZAxis); //angle to FromPoint
+      double ema = majorAxisVector.GetAngleTo(center.GetVectorTo(ep), Vector3d.ZAxis); //angle to ToPoint
 
-      // The chord from start to end is passed as the major axis vector, and SemiMinor as the
-      // radius ratio, matching how ToXmlEntity stores it.
+      // SemiMinor is passed as the radius ratio, matching how ToXmlEntity stores it.
       Teigha.DatabaseServices.Ellipse cad = new Teigha.DatabaseServices.Ellipse(center, Vector3d.ZAxis, 
-        sp.GetVectorTo(ep),
+        majorAxisVector,
         elip.SemiMinor,
         sma,
         ema);
@@ -104,8 +102,10 @@ namespace ADACX.GeometryClasses
         elip.CentrePoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.Center);
         elip.FromPoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.StartPoint);
         elip.ToPoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.EndPoint);
-        // The ratio of minor to major radius is stored in SemiMinor; the major radius itself is
-        // not stored.
+        // The major axis is stored as its angle from world X and its length, and the ratio of
+        // minor to major radius in SemiMinor.
+        elip.Rotation = Vector3d.XAxis.GetAngleTo(ellipse.MajorAxis, Vector3d.ZAxis);
+        elip.SemiMajor = ellipse.MajorAxis.Length;
         elip.SemiMinor = ellipse.RadiusRatio;
       }
       return elip;

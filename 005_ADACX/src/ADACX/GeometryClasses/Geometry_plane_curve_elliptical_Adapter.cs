@@ -57,15 +57,11 @@ namespace ADACX.GeometryClasses
             Point3d pnt2 = new Point3d(elip.ToPoint.X, elip.ToPoint.Y, elip.ToPoint.Z);
             double minorR = elip.SemiMinor;
 
-            Vector3d axisX = (Vector3d.XAxis);
-            // Both angles are measured from world X and are unsigned (0 to π), so points below the
-            // centre give the same angle as their mirror above it.
-            double fAngle = axisX.GetAngleTo(center.GetVectorTo(pnt1));
-            double tAngle = axisX.GetAngleTo(center.GetVectorTo(pnt2));
-
-            // The major axis passed to the constructor is the chord from the start point to the
-            // end point, not the X axis used for the angles.
-            axisX = pnt1.GetVectorTo(pnt2);
+            // The major axis is rebuilt from the stored Rotation and SemiMajor, and both angles
+            // are measured from it, counter-clockwise about Z.
+            Vector3d axisX = new Vector3d(System.Math.Cos(elip.Rotation), System.Math.Sin(elip.Rotation), 0) * elip.SemiMajor;
+            double fAngle = axisX.GetAngleTo(center.GetVectorTo(pnt1), Vector3d.ZAxis);
+            double tAngle = axisX.GetAngleTo(center.GetVectorTo(pnt2), Vector3d.ZAxis);
 
             // The normal is always world Z, so the ellipse is rebuilt in the XY plane.
             Ellipse ell = new Ellipse(center, Vector3d.ZAxis, axisX, minorR, fAngle, tAngle);
@@ -83,8 +79,10 @@ namespace ADACX.GeometryClasses
                 retEntity.CentrePoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.Center);
                 retEntity.FromPoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.StartPoint);
                 retEntity.ToPoint = Geometry_position_3d_Adapter.ToXmlEntity(ellipse.EndPoint);
-                // SemiMinor holds the radius ratio, not a length, and ToCadEntity passes it back
-                // as the constructor's ratio argument.
+                // Rotation and SemiMajor hold the major axis. SemiMinor holds the radius ratio, not
+                // a length, and ToCadEntity passes it back as the constructor's ratio argument.
+                retEntity.Rotation = Vector3d.XAxis.GetAngleTo(ellipse.MajorAxis, Vector3d.ZAxis);
+                retEntity.SemiMajor = ellipse.MajorAxis.Length;
                 retEntity.SemiMinor = ellipse.RadiusRatio;
             }
 
