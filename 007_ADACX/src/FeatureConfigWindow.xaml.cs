@@ -122,6 +122,7 @@ namespace ADACX
                 ConfigFileName = System.IO.Path.GetFileName(ofd.FileName);
                 _folderPath = System.IO.Path.GetDirectoryName(ofd.FileName);
                 datagrid.ItemsSource = _fieldsData = FeatureConfig.GetConfig(ofd.FileName);
+                styleDatagrid.ItemsSource = _labelStylesData = LabelStyleConfig.GetConfig(_folderPath);
                 FeatureTypeName.Text = FeatureName;
 
             }
