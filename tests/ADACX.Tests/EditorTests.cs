@@ -88,4 +88,19 @@ public class EditorTests
             Assert.Same(rectangular, pit.BaseClass.ChamberSize.Rectangular);
         }
     }
+
+    [Fact]
+    public void ChoiceFormKeepsAStoredSizeWhoseNewTextIsNotAWholeNumber()
+    {
+        var pit = new Feature_StormWater_Pit_Adapter();
+        pit.BaseClass.ChamberSize.Rectangular = new tns.Rectangular_struct_mm { Width_mm = 300, Length_mm = 400 };
+        using (var form = new ChoiceForm(pit))
+        {
+            Find<TextBox>(form, "txt1").Text = "12.5";
+            Find<TextBox>(form, "txt2").Text = "450";
+            form.UpdateXmlObject();
+        }
+        Assert.Equal("300", pit.BaseClass.ChamberSize.Rectangular.Width_mm.ToString());
+        Assert.Equal("450", pit.BaseClass.ChamberSize.Rectangular.Length_mm.ToString());
+    }
 }

@@ -133,17 +133,17 @@ namespace ADACX
                     PropertyInfo pInfoBase = m_obj.GetType().GetProperty("BaseClass", BindingFlags.Public | BindingFlags.Instance);
                     object objBase = pInfoBase.GetValue(m_obj, null);
 
-                    // Each case builds a new struct and replaces the existing one, so fields whose
-                    // text does not parse stay at the struct's default instead of the old value.
+                    // Each case starts from the stored struct, or a new one when none is set, so
+                    // fields whose text does not parse keep their old value.
                     object objChoice = objBase.GetType().GetProperty(m_typeName).GetValue(objBase, null);
                     switch (cmbChoice.Text)
                     {
                         case "Rectangular":
                             m_choice = "Rectangular";
                             PropertyInfo p = objChoice.GetType().GetProperty(m_choice, BindingFlags.Public | BindingFlags.Instance);
-                            tns.Rectangular_struct_mm rect_struct = new tns.Rectangular_struct_mm();
+                            tns.Rectangular_struct_mm rect_struct = (tns.Rectangular_struct_mm)p.GetValue(objChoice, null) ?? new tns.Rectangular_struct_mm();
                             int w;
-                            // Text that is not an integer leaves the width unset and raises no
+                            // Text that is not an integer leaves the width unchanged and raises no
                             // error.
                             if (int.TryParse(txt1.Text, out w))
                             {
@@ -159,7 +159,7 @@ namespace ADACX
                         case "Circular":
                             m_choice = "Circular";
                             PropertyInfo p1 = objChoice.GetType().GetProperty(m_choice, BindingFlags.Public | BindingFlags.Instance);
-                            tns.Circular_struct_mm cir_struct = new tns.Circular_struct_mm();
+                            tns.Circular_struct_mm cir_struct = (tns.Circular_struct_mm)p1.GetValue(objChoice, null) ?? new tns.Circular_struct_mm();
                             int d;
                             if (int.TryParse(txt1.Text, out d))
                             {
@@ -170,7 +170,7 @@ namespace ADACX
                         case "Custom":
                             m_choice = "Custom";
                             PropertyInfo p2 = objChoice.GetType().GetProperty(m_choice, BindingFlags.Public | BindingFlags.Instance);
-                            tns.Custom_area_struct_sqm c_struct = new tns.Custom_area_struct_sqm();
+                            tns.Custom_area_struct_sqm c_struct = (tns.Custom_area_struct_sqm)p2.GetValue(objChoice, null) ?? new tns.Custom_area_struct_sqm();
                             float sqm;
                             // Area is parsed with the current culture, so the decimal separator
                             // follows the user's locale.
@@ -183,7 +183,7 @@ namespace ADACX
                         case "Extended":
                             m_choice = "Extended";
                             PropertyInfo p3 = objChoice.GetType().GetProperty(m_choice, BindingFlags.Public | BindingFlags.Instance);
-                            tns.Extended_struct_mm e_struct = new tns.Extended_struct_mm();
+                            tns.Extended_struct_mm e_struct = (tns.Extended_struct_mm)p3.GetValue(objChoice, null) ?? new tns.Extended_struct_mm();
                             int r;
                             if (int.TryParse(txt1.Text, out r))
                             {

@@ -140,8 +140,8 @@ namespace ADACX
 
         /// <summary>
         /// Copies the dialog's values into the choice object held by BaseClass. Each shape case
-        /// builds a new struct, so text that fails to parse leaves that field at the struct's
-        /// default. m_choice changes only for the four shape cases. Other option names write
+        /// starts from the stored struct, or a new one when none is set, so text that fails to
+        /// parse leaves that field at its old value. m_choice changes only for the four shape cases. Other option names write
         /// nothing and keep the earlier choice.
         /// </summary>
         internal void UpdateXmlObject()
@@ -168,7 +168,7 @@ namespace ADACX
 
                         PropertyInfo prop3 = choiceObj.GetType().GetProperty(m_choice,BindingFlags.Instance | BindingFlags.Public);
 
-                        tns.Rectangular_struct_mm Rectangular = new tns.Rectangular_struct_mm();
+                        tns.Rectangular_struct_mm Rectangular = (tns.Rectangular_struct_mm)prop3.GetValue(choiceObj, null) ?? new tns.Rectangular_struct_mm();
 
                         int out1;
                         if (Int32.TryParse(txt1.Text, out out1)) {
@@ -188,7 +188,7 @@ namespace ADACX
 
                         PropertyInfo prop4 = choiceObj.GetType().GetProperty(m_choice,BindingFlags.Instance | BindingFlags.Public);
 
-                        tns.Circular_struct_mm Circular = new tns.Circular_struct_mm();
+                        tns.Circular_struct_mm Circular = (tns.Circular_struct_mm)prop4.GetValue(choiceObj, null) ?? new tns.Circular_struct_mm();
 
                         int out3;
                         if (Int32.TryParse(txt1.Text, out out3)) {
@@ -203,7 +203,7 @@ namespace ADACX
 
                         PropertyInfo prop5 = choiceObj.GetType().GetProperty(m_choice,BindingFlags.Instance | BindingFlags.Public);
 
-                        tns.Custom_area_struct_sqm Custom_area_struct_sqm = new tns.Custom_area_struct_sqm();
+                        tns.Custom_area_struct_sqm Custom_area_struct_sqm = (tns.Custom_area_struct_sqm)prop5.GetValue(choiceObj, null) ?? new tns.Custom_area_struct_sqm();
 
                         float out5;
                         // Parsing follows the current culture's decimal separator.
@@ -219,7 +219,7 @@ namespace ADACX
 
                         PropertyInfo prop6 = choiceObj.GetType().GetProperty(m_choice,BindingFlags.Instance | BindingFlags.Public);
 
-                        tns.Extended_struct_mm Extended = new tns.Extended_struct_mm();
+                        tns.Extended_struct_mm Extended = (tns.Extended_struct_mm)prop6.GetValue(choiceObj, null) ?? new tns.Extended_struct_mm();
 
                         int out6;
                         if (Int32.TryParse(txt1.Text, out out6)) {
