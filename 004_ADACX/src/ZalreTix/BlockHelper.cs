@@ -98,9 +98,10 @@ namespace ZalreTix
                 }
                 catch (SystemException ex)
                 {
-                    // Only SystemException is caught. After it, the second transaction still looks
-                    // up blockName, which needs the definition to exist.
+                    // Only SystemException is caught. After it, nothing is inserted and a null id
+                    // is returned.
                     System.Windows.Forms.MessageBox.Show("Error with inserting block: " + blockPath + blockName + "\n" +ex.Message);
+                    return ObjectId.Null;
                 }
 
             }

@@ -116,9 +116,10 @@ namespace ZalreTix
                 }
                 catch (System.SystemException sysEx)
                 {
-                    // Errors are shown in a message box and not rethrown, so the second
-                    // transaction below still runs and needs blockName to be in the block table.
+                    // Errors are shown in a message box and not rethrown; nothing is inserted and
+                    // a null id is returned.
                     System.Windows.Forms.MessageBox.Show("Error with inserting block: " + blockPath + blockName + "\n" + sysEx.Message);
+                    return ObjectId.Null;
 
                 }
             }
