@@ -57,10 +57,10 @@ namespace ADACX
             {
                 string attName = pi.Name.ToUpper();
 
-                if (attName == "GENERAL_OBJECTID")
+                if (attName == "GENERAL_OBJECTID" && !attsDict.ContainsKey(attName))
                 {
-                    // An adapter with a GENERAL_OBJECTID property always gets "test" for that key.
-                    // This holds even when the block has no such attribute.
+                    // An adapter with a GENERAL_OBJECTID property gets "test" for that key when the
+                    // block has no such attribute.
                     attsDict[attName] = "test";
                 }
 

@@ -51,10 +51,10 @@ namespace ADACX
 
 
                 // Work around for Geographic ID
-                if (s == "GENERAL_OBJECTID")
+                if (s == "GENERAL_OBJECTID" && !dict.ContainsKey(s))
                 {
-                    // Any GENERAL_OBJECTID property gets this fixed value in place of the block's
-                    // attribute, and the key is added even if the block has no such tag.
+                    // Any GENERAL_OBJECTID property gets this fixed value when the block has no
+                    // such tag; the block's own attribute is kept.
                     dict[s] = "test";
                 }
 
